@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using DrataVel.Reader.Api.Utils;
+
+namespace DrataVel.Reader.Api.Protocol.Gx
+{
+    /// <summary>
+    /// Models the application layer message at the reader module level.
+    /// </summary>
+    public class MsgAppHttpUpgrade : Message
+    {
+		public MsgAppHttpUpgrade ()
+		{
+			try {
+				msgType = new MsgType();
+				msgType.mt_8_11 = "03B8";
+				msgType.msgId = 0x54;
+				ag = 0;
+
+			} catch {
+			}
+
+		}
+		
+		private string lsUrl;
+		
+		public string LsUrl {
+			get {
+				return lsUrl;
+			}
+			set {
+				this.lsUrl = value;
+			}
+		}
+		
+        public override void pack()
+        {
+           bool[] tmp = new bool[Message.BUFFER_SIZE*8];      
+           int curSize = 0;
+
+           BitArray ba;
+
+
+			// param Length_9
+			ba = Util.ConvertIntToBitArray((uint)this.lsUrl.Length, 16);
+			ba.CopyTo(tmp, curSize);
+			curSize += 16;
+
+			// param Url_14
+			byte[] buffer=System.Text.Encoding.ASCII.GetBytes(this.lsUrl);
+			ba = Util.ConvertByteArrayToBitArray(buffer);
+			ba.CopyTo(tmp, curSize);
+			curSize += buffer.Length*8;
+  
+            bool[] bData = new bool[curSize];
+            Array.Copy(tmp, 0, bData, 0, curSize);
+
+            this.cData = Util.ConvertBitArrayToByteArray(bData);
+            this.ag = this.cData.Length;
+        }
+        public override void ackUnpack()
+        {
+        	Dictionary<byte,string> rtCodeDefs = new Dictionary<byte, string>();
+		
+		
+			rtCodeDefs.Add((byte)0x00, "OK");
+			
+			rtCodeDefs.Add((byte)0x01, "FAIL");
+        	
+            if(this.cData!=null){
+            	if(this.cData.Length==1){
+            		this.RtCode = this.cData[0];
+            		if(rtCodeDefs.ContainsKey(this.RtCode)){
+            			this.RtMsg = rtCodeDefs[this.RtCode];
+            		}
+            	}
+            }
+        }
+    }
+}

@@ -1,0 +1,193 @@
+using System;
+using System.Threading;
+using System.Windows.Forms;
+
+using DrataVel.Reader.Demo.Frms;
+using DrataVel.Reader.Demo.Config;
+using DrataVel.Reader.Api.DAL;
+using DrataVel.Reader.Api.Utils;
+using DrataVel.Reader.Api.TclMap;
+
+using DrataVel.Reader.Language;
+using DrataVel.Reader.Demo.Entity;
+using DrataVel.Reader.Api.Protocol.GClient;
+
+using System.Collections.Concurrent;
+using DevComponents.DotNetBar.Metro;
+using DrataVel.Reader.Api.Protocol.Serial;
+using DevComponents.DotNetBar.Controls;
+using DrataVel.Reader.Demo.Helper;
+
+namespace DrataVel.Reader.Demo
+{
+    public partial class MainForm : MetroAppForm
+    {
+        static MainForm()
+        {
+            NO_SUPPORT = RCL.Val("该模块尚未实现！");
+        }
+
+        private void Echo(string e)
+        {
+            Echo(new InvokeData(eDisplayType.ApiLog, e));
+        }
+
+        private void CountStats(object e)
+        {
+            LKognEOaEm = true;
+            while (LKognEOaEm)
+            {
+                System.Threading.Thread.Sleep(999);
+                DrataVel.Reader.Demo.Entity.Counter.Update(out ES5g5h1kf3, out zcogx04uNN, out NyAggx5UQ4, out t7Mg1qQ9NH);
+                Echo(new InvokeData(eDisplayType.UpdateGauge, null));
+            }
+        }
+
+        private void CalcTagRateThread(object e)
+        {
+            wYLgDxppQa = true;
+            while (true)
+            {
+                try
+                {
+                    if (o8IgHPFTG0)
+                    {
+                        Echo(new InvokeData(eDisplayType.UpdateDatagrid, false));
+                        System.Threading.Thread.Sleep(300);
+                        Echo(new InvokeData(eDisplayType.UpdateDatagrid, true));
+                        System.Threading.Thread.Sleep(200);
+                    }
+                    else
+                    {
+                        lock (Ua0gz31L5F)
+                        {
+                            System.Threading.Monitor.Wait(Ua0gz31L5F);
+                        }
+                    }
+
+                }
+                catch
+                {
+                }
+            }
+        }
+
+        private void InventoryNoTimeoutThread(object e)
+        {
+            while (IjO1yJvsu9)
+            {
+                try
+                {
+                    lock (CVn1e5TlYj)
+                    {
+                        System.Threading.Monitor.Wait(CVn1e5TlYj);
+                    }
+
+                    bool isSignaled = true;
+                    lock (sY41NO0SQT)
+                    {
+                        isSignaled = System.Threading.Monitor.Wait(sY41NO0SQT, BB71qedIM3);
+                    }
+
+                    if (!isSignaled && W2EHt4Y9ps.Checked) Echo(new InvokeData(eDisplayType.Stop, null));
+                }
+                catch
+                {
+                    System.Threading.Thread.Sleep(1000);
+                }
+            }
+        }
+
+        private void ClearDataThread(object e)
+        {
+            while (hjK181XeHY)
+            {
+                try
+                {
+                    bool isTimeout = true;
+
+                    lock (WhI1FnhA3h)
+                    {
+                        isTimeout = System.Threading.Monitor.Wait(WhI1FnhA3h, P2K1UmakUl);
+                    }
+
+                    if (isTimeout) break;
+
+                    if (UUxHATCs0e.Checked) Echo(new InvokeData(eDisplayType.Clear, null));
+                    else break;
+                }
+                catch
+                {
+                    break;
+                }
+            }
+
+            hjK181XeHY = false;
+        }
+
+        private void DataBeepThread(object e)
+        {
+            while (OIv1k7AtAP)
+            {
+                try
+                {
+                    lock (HyW1wvjMNb)
+                    {
+                        System.Threading.Monitor.Wait(HyW1wvjMNb);
+                    }
+
+                    if (!zuwHI0nlwy.Checked) continue;
+
+                    PlaySound("main.wav", IntPtr.Zero, 131073);
+                    Thread.Sleep(120);
+                }
+                catch
+                {
+                }
+            }
+        }
+    }
+
+    public class DataGridViewPlus : DataGridView
+    {
+        public DataGridViewPlus()
+        {
+            this.DoubleBuffered = true;
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            try
+            {
+                base.OnPaint(e);
+            }
+            catch
+            {
+                this.Invalidate();
+            }
+        }
+    }
+
+    public class InvokeData
+    {
+        private eDisplayType type;
+        public eDisplayType Type 
+        {
+            get { return type; }
+            set { type = value; }
+        }
+
+        private object data;
+        public object Data
+        {
+            get { return data; }
+            set { data = value; }
+        }
+
+        public InvokeData(eDisplayType type, object data)
+        {
+            Type = type;
+            Data = data;
+        }
+    }
+}

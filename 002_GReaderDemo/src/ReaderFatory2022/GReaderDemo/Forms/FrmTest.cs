@@ -1,0 +1,160 @@
+using DrataVel.Reader.Api.DAL;
+using DrataVel.Reader.Api.Protocol.GxHub;
+using DrataVel.Reader.Api.Utils;
+using System;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace DrataVel.Reader.Demo.Frms
+{
+	public partial class FrmTest : FrmBaseDialog
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void WriteChipTestDebugMsg(string msg)
+		{
+			if (DU3YpjM57s.InvokeRequired)
+			{
+				DU3YpjM57s.BeginInvoke(new WriteDebug(WriteChipTestDebugMsg), msg);
+			}
+			else
+			{
+				if (kpguUAfupm >= 50000)
+				{
+					kpguUAfupm = 0;
+					DU3YpjM57s.Clear();
+				}
+				DU3YpjM57s.AppendText(DateTimeUtils.Now + "::" + msg + Environment.NewLine);
+				kpguUAfupm++;
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void btnChangePort_Click(object e, EventArgs m)
+		{
+			try
+			{
+				if (JlOuyg9f07 != null)
+				{
+					MsgHubChange msgHubChange = new MsgHubChange();
+					msgHubChange.PortIndex = (byte)(iD6YVNELXD.SelectedIndex + 1);
+					if (msgHubChange.PortIndex == iD6YVNELXD.Items.Count)
+					{
+						msgHubChange.PortIndex = 255;
+					}
+					JlOuyg9f07.SendHubSynMsg(msgHubChange);
+					if (msgHubChange.RtCode == 0)
+					{
+						ShowTip(FrmBaseDialog.SET_SUCCESS, 2000);
+					}
+				}
+			}
+			catch
+			{
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void btnGetVersion_Click(object e, EventArgs m)
+		{
+			try
+			{
+				MsgHubGetVersion msgHubGetVersion = new MsgHubGetVersion();
+				JlOuyg9f07.SendHubSynMsg(msgHubGetVersion, 3000);
+				if (msgHubGetVersion.RtCode == 0)
+				{
+					string text3 = string.Concat(msgHubGetVersion.Ver1, ".", msgHubGetVersion.Ver2, ".", msgHubGetVersion.Ver3, ".", msgHubGetVersion.Ver4);
+					ShowTip(text3, 2000);
+				}
+			}
+			catch
+			{
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void Subscribe()
+		{
+			SEkuFY4L9r = OnEncapedTagEpcLog;
+			JlOuyg9f07.OnEncapedTagEpcLog = (DrataVel.Reader.Api.DAL.delegateEncapedTagEpcLog)Delegate.Combine(JlOuyg9f07.OnEncapedTagEpcLog, SEkuFY4L9r);
+			hDFuwMvkWQ = delegateEncapedTagEpcOver;
+			JlOuyg9f07.OnEncapedTagEpcOver = (DrataVel.Reader.Api.DAL.delegateEncapedTagEpcOver)Delegate.Combine(JlOuyg9f07.OnEncapedTagEpcOver, hDFuwMvkWQ);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void CancelSubscribe()
+		{
+			if (SEkuFY4L9r != null)
+			{
+				JlOuyg9f07.OnEncapedTagEpcLog = (DrataVel.Reader.Api.DAL.delegateEncapedTagEpcLog)Delegate.Remove(JlOuyg9f07.OnEncapedTagEpcLog, SEkuFY4L9r);
+			}
+			if (hDFuwMvkWQ != null)
+			{
+				JlOuyg9f07.OnEncapedTagEpcOver = (DrataVel.Reader.Api.DAL.delegateEncapedTagEpcOver)Delegate.Remove(JlOuyg9f07.OnEncapedTagEpcOver, hDFuwMvkWQ);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void OnEncapedTagEpcLog(EncapedLogBaseEpcInfo msg)
+		{
+			try
+			{
+				if (msg == null || msg.logBaseEpcInfo.Result != 0)
+				{
+					return;
+				}
+				atZuNHHc0k++;
+				if (atZuNHHc0k >= V8yu8y9PMp)
+				{
+					lock (JogueIxaLT)
+					{
+						Monitor.Pulse(JogueIxaLT);
+					}
+				}
+			}
+			catch
+			{
+				WriteChipTestDebugMsg("OnEncapedTagEpcLog Error:");
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void delegateEncapedTagEpcOver(EncapedLogBaseEpcOver msg)
+		{
+			if (msg != null)
+			{
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void btnStartBurn_Click(object e, EventArgs m)
+		{
+			AB5YGg7akF.Enabled = false;
+			AB5YGg7akF.Text = "正在烧写......";
+			ThreadPool.QueueUserWorkItem(jr9PzDX1Yb);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void OnBurnFinished(string e)
+		{
+			if (InvokeRequired)
+			{
+				BeginInvoke(new Action<string>(OnBurnFinished), e);
+				return;
+			}
+			ShowTip(e, 2000);
+			AB5YGg7akF.Enabled = true;
+			AB5YGg7akF.Text = "开始烧写";
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && LuqukB8yh2 != null)
+			{
+				LuqukB8yh2.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+	}
+}
