@@ -93,7 +93,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             try
             {
                 base.msgType = new MsgType();
-                base.msgType.mt_8_11 = 24;
+                base.msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_APP;
                 base.msgType.msgId = 68;
                 base.ag = 0;
             }

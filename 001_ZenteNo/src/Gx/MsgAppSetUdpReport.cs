@@ -58,7 +58,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
         public MsgAppSetUdpReport()
         {
             base.msgType = new MsgType();
-            base.msgType.mt_8_11 = (byte)MsgTypePrefix.SysSetMsgPrefix;
+            base.msgType.mt_8_11 = MsgTypePrefix.SysSetMsgPrefix;
             base.msgType.msgId = 39;
             ag = 0;
         }

@@ -36,7 +36,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
         public MsgAppSetWhiteList()
         {
             base.msgType = new MsgType();
-            base.msgType.mt_8_11 = (byte)MsgTypePrefix.SysSetMsgPrefix;
+            base.msgType.mt_8_11 = MsgTypePrefix.SysSetMsgPrefix;
             base.msgType.msgId = 33;
             ag = 0;
         }

@@ -74,7 +74,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
         public MsgAppSetWiegand()
         {
             base.msgType = new MsgType();
-            base.msgType.mt_8_11 = (byte)MsgTypePrefix.SysSetMsgPrefix;
+            base.msgType.mt_8_11 = MsgTypePrefix.SysSetMsgPrefix;
             base.msgType.msgId = 13;
             this.pulseWidth = 0xffff;
             this.symbolPeriod = 0xffff;

@@ -63,7 +63,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
         public MsgAppSetWifiHotspot()
         {
             base.msgType = new MsgType();
-            base.msgType.mt_8_11 = (byte)MsgTypePrefix.SysSetMsgPrefix;
+            base.msgType.mt_8_11 = MsgTypePrefix.SysSetMsgPrefix;
             base.msgType.msgId = 51;
             this.authType = 0xff;
             this.encryptionType = 0xff;

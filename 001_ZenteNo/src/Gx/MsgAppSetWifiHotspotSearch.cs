@@ -14,7 +14,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
         public MsgAppSetWifiHotspotSearch()
         {
             base.msgType = new MsgType();
-            base.msgType.mt_8_11 = (byte)MsgTypePrefix.SysSetMsgPrefix;
+            base.msgType.mt_8_11 = MsgTypePrefix.SysSetMsgPrefix;
             base.msgType.msgId = 49;
             ag = 0;
         }

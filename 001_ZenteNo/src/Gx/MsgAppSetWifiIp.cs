@@ -88,7 +88,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
         public MsgAppSetWifiIp()
         {
             base.msgType = new MsgType();
-            base.msgType.mt_8_11 = (byte)MsgTypePrefix.SysSetMsgPrefix;
+            base.msgType.mt_8_11 = MsgTypePrefix.SysSetMsgPrefix;
             base.msgType.msgId = 53;
             this.ip = "0.0.0.0";
             this.mask = "0.0.0.0";

@@ -29,8 +29,8 @@ namespace DrataVel.Reader.Api.Protocol.Gx {
 		{
 			try
 			{
-				this.msgType = new Protocol.MsgType ();
-				msgType.mt_8_11 = 0x04;
+				this.msgType = new MsgType ();
+				msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_APP;
 				msgType.msgId = 0x17;
 				ag=0;
 			}
@@ -43,7 +43,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx {
 		/// </summary>
         public override void pack()
         {
-            bool[] cDataTmpBitArray = new bool[Protocol.Message.BUFFER_SIZE * 8];
+            bool[] cDataTmpBitArray = new bool[Message.BUFFER_SIZE * 8];
 
             int index = 0;
 

@@ -24,8 +24,8 @@ namespace DrataVel.Reader.Api.Protocol.Gx {
 		{
 			try
 			{
-				this.msgType = new Protocol.MsgType ();
-				msgType.mt_8_11 = 0x04;
+				this.msgType = new MsgType ();
+				msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_APP;
 				msgType.msgId = 0x02;
 				ag=0;
 			}

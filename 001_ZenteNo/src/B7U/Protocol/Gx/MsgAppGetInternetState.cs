@@ -11,7 +11,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             try
             {
                 msgType = new MsgType();
-                msgType.mt_8_11 = 952;
+                msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_APP;
                 msgType.msgId = (byte)MessageType.GET_INTERNET_STATE;
                 ag = 0;
             }

@@ -14,7 +14,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             try
             {
                 msgType = new MsgType();
-                msgType.mt_8_11 = 952;
+                msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_APP;
                 msgType.msgId = (byte)MessageType.APP_GET_READER_INFO;
                 ag = 0;
             }

@@ -99,7 +99,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
                 linkLocalIpv6 = "";
                 msgType = new MsgType();
                 msgType.mt_8_11 = MessageType.DT_GX_MACHINE_CONTROL;
-                msgType.msgId = (byte)MessageTypeGx.MSG_GET_ETH_IP;
+                msgType.msgId = (byte)MessageTypeGx.MSG_GET_WIFI_IP;
                 ag = 0;
             }
             catch (Exception)

@@ -14,7 +14,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 		{
 			try {
 				msgType = new MsgType();
-				msgType.mt_8_11 = "03B8";
+				msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_APP;
 				msgType.msgId = 0x54;
 				ag = 0;
 

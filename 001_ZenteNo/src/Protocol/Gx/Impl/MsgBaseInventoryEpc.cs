@@ -251,7 +251,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             try
             {
                 this.msgType = new MsgType();
-                this.msgType.mt_8_11 = "ldk0C8OYeQ1YSG46FA";
+                this.msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_BASE;
                 this.msgType.msgId = 0x10; 
                 this.ag = 0;
             }

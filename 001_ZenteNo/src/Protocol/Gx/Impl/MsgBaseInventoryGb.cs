@@ -105,7 +105,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             try
             {
                 this.msgType = new MsgType();
-                this.msgType.mt_8_11 = "ldk0C8OYeQ1YSG46FA";
+                this.msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_BASE;
                 this.msgType.msgId = 0x50; 
                 this.ag = 0;
             }

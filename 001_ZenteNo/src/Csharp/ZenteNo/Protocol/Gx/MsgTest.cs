@@ -24,7 +24,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 			{
 				msgType = new MsgType
 				{
-									mt_8_11=(byte)MessageTye.MessageClassFlag.MT_CLASS_READER,
+									mt_8_11=MessageTye.MessageClassFlag.MT_CLASS_READER,
 					msgId= (byte) MessageTye.MessageFiledFlag.MSGID_TEST_gjb_ERASE,
 				};
 				this.ag = 0;
@@ -93,7 +93,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 			{
 				msgType = new MsgType
 				{
-									mt_8_11=(byte)MessageTye.MessageClassFlag.MT_CLASS_READER,
+									mt_8_11=MessageTye.MessageClassFlag.MT_CLASS_READER,
 					msgId= (byte) MessageTye.MessageFiledFlag.MSGID_TEST_gjb_GET_RN,
 
 				};
@@ -162,7 +162,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 			{
 				msgType = new MsgType
 				{
-									mt_8_11=(byte)MessageTye.MessageClassFlag.MT_CLASS_READER,
+									mt_8_11=MessageTye.MessageClassFlag.MT_CLASS_READER,
 					msgId= (byte) MessageTye.MessageFiledFlag.MSGID_TEST_gjb_KILL,
 
 				};
@@ -231,7 +231,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 			{
 				msgType = new MsgType
 				{
-									mt_8_11=(byte)MessageTye.MessageClassFlag.MT_CLASS_READER,
+									mt_8_11=MessageTye.MessageClassFlag.MT_CLASS_READER,
 					msgId= (byte) MessageTye.MessageFiledFlag.MSGID_TEST_gjb_LOCK,
 				};
 				this.ag = 0;
@@ -300,7 +300,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 			{
 				msgType = new MsgType
 				{
-									mt_8_11=(byte)MessageTye.MessageClassFlag.MT_CLASS_READER,
+									mt_8_11=MessageTye.MessageClassFlag.MT_CLASS_READER,
 					msgId= (byte) MessageTye.MessageFiledFlag.MSGID_TEST_gjb_NAK,
 				};
 				this.ag = 0;
@@ -369,7 +369,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 			{
 				msgType = new MsgType
 				{
-									mt_8_11=(byte)MessageTye.MessageClassFlag.MT_CLASS_READER,
+									mt_8_11=MessageTye.MessageClassFlag.MT_CLASS_READER,
 					msgId= (byte) MessageTye.MessageFiledFlag.MSGID_TEST_gjb_QUERY,
 				};
 				this.ag = 0;
@@ -438,7 +438,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 			{
 				msgType = new MsgType
 				{
-									mt_8_11=(byte)MessageTye.MessageClassFlag.MT_CLASS_READER,
+									mt_8_11=MessageTye.MessageClassFlag.MT_CLASS_READER,
 					msgId= (byte) MessageTye.MessageFiledFlag.MSGID_TEST_gjb_QUERY_REP,
 				};
 				this.ag = 0;
@@ -506,7 +506,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 			{
 				msgType = new MsgType
 				{
-									mt_8_11=(byte)MessageTye.MessageClassFlag.MT_CLASS_READER,
+									mt_8_11=MessageTye.MessageClassFlag.MT_CLASS_READER,
 					msgId= (byte) MessageTye.MessageFiledFlag.MSGID_TEST_gjb_READ,
 
 				};

@@ -93,7 +93,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
         public MsgBaseInventory6b()
         {
             msgType = new MsgType();
-            msgType.mt_8_11 = (byte)MsgTypes.MSG_TYPE_SEND_SYNC;
+            msgType.mt_8_11 = MsgTypes.MSG_TYPE_SEND_SYNC;
             msgType.msgId = (byte)OperateTagGroupConfig.MSG_INVENTORY_6B;
             ag = 0;
         }

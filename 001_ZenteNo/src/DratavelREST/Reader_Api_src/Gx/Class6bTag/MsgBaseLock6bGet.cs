@@ -69,7 +69,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
         public MsgBaseLock6bGet()
         {
             msgType = new MsgType();
-            msgType.mt_8_11 = (byte)MsgTypes.MSG_TYPE_SEND_SYNC;
+            msgType.mt_8_11 = MsgTypes.MSG_TYPE_SEND_SYNC;
             msgType.msgId = (byte)OperateTagGroupConfig.MSG_LOCK_6B_GET;
             ag = 0;
         }

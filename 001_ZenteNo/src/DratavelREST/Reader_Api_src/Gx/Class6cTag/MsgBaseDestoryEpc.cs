@@ -43,7 +43,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
         public MsgBaseDestoryEpc()
         {
             msgType = new MsgType();
-            msgType.mt_8_11 = (byte)MsgTypes.MSG_TYPE_SEND_SYNC;
+            msgType.mt_8_11 = MsgTypes.MSG_TYPE_SEND_SYNC;
             msgType.msgId = (byte)OperateTagGroupConfig.MSG_DESTORY6C_EPC;
             ag = 0;
         }

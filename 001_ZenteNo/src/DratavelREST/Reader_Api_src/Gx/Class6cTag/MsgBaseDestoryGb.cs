@@ -43,7 +43,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
         public MsgBaseDestoryGb()
         {
             msgType = new MsgType();
-            msgType.mt_8_11 = (byte)MsgTypes.MSG_TYPE_SEND_SYNC;
+            msgType.mt_8_11 = MsgTypes.MSG_TYPE_SEND_SYNC;
             msgType.msgId = (byte)OperateTagGroupConfig.MSG_DESTORYGB_EPC;
             ag = 0;
         }

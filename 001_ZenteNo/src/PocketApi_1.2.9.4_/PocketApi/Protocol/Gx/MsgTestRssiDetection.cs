@@ -66,7 +66,7 @@ public class MsgTestRssiDetection : Message
         try
         {
             msgType = new MsgType();
-            msgType.mt_8_11 = "";
+            msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_TEST;
             msgType.msgId = 7;
             ag = 0;
         }

@@ -67,7 +67,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 			try
 			{
 				msgType = new MsgType();
-				msgType.mt_8_11 = "";
+				msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_TEST;
 				msgType.msgId = 10;
 				ag = 0;
 			}

@@ -82,7 +82,7 @@ public class MsgTestSerialNoSet : Message
         try
         {
             msgType = new MsgType();
-            msgType.mt_8_11 = "";
+            msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_TEST;
             msgType.msgId = 16;
             ag = 0;
         }

@@ -24,7 +24,7 @@ public class MsgTestSetEpcEncryParam : Message
         try
         {
             msgType = new MsgType();
-            msgType.mt_8_11 = "";
+            msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_TEST;
             msgType.msgId = 19;
             ag = 0;
         }

@@ -24,7 +24,7 @@ public class MsgTestSetRssiCalibration : Message
         try
         {
             msgType = new MsgType();
-            msgType.mt_8_11 = "";
+            msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_TEST;
             msgType.msgId = 8;
             ag = 0;
         }

@@ -38,7 +38,7 @@ public class MsgTestVSWRcheck : Message
         try
         {
             msgType = new MsgType();
-            msgType.mt_8_11 = "";
+            msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_TEST;
             msgType.msgId = 5;
             ag = 0;
         }

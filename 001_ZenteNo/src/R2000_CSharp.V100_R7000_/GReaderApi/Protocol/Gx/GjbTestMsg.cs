@@ -38,7 +38,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 			try 
 			{
                 msgType = new MsgType();
-                msgType.mt_8_11 = 0xF0;
+                msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_TEST;
                 msgType.msgId = 0x21;
                 ag = 0;			
 			}
@@ -125,7 +125,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 			try 
 			{
                 msgType = new MsgType();
-                msgType.mt_8_11 = 0xF0;
+                msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_TEST;
                 msgType.msgId = 0x2B;
                 ag = 0;			
 			}
@@ -212,7 +212,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 			try 
 			{
                 msgType = new MsgType();
-                msgType.mt_8_11 = 0xF0;
+                msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_TEST;
                 msgType.msgId = 0x2C;
                 ag = 0;			
 			}
@@ -299,7 +299,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 			try 
 			{
                 msgType = new MsgType();
-                msgType.mt_8_11 = 0xF0;
+                msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_TEST;
                 msgType.msgId = 0x25;
                 ag = 0;			
 			}
@@ -398,7 +398,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 			try 
 			{
                 msgType = new MsgType();
-                msgType.mt_8_11 = 0xF0;
+                msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_TEST;
                 msgType.msgId = 0x03;
                 ag = 0;			
 			}
@@ -493,7 +493,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             try
             {
                 msgType = new MsgType();
-                msgType.mt_8_11 = 0xF0;
+                msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_TEST;
                 msgType.msgId = 0x04;
                 ag = 0;
             }
@@ -576,7 +576,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             try
             {
                 msgType = new MsgType();
-                msgType.mt_8_11 = 0xF0;
+                msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_TEST;
                 msgType.msgId = 0x16;
                 ag = 0;
             }

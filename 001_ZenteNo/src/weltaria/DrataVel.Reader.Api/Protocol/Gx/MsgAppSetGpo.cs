@@ -240,7 +240,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 			try
 			{
 				msgType = new MsgType();
-				msgType.mt_8_11 = (byte)MessageType.MT_OLD_TYPE;
+				msgType.mt_8_11 = MessageType.MT_OLD_TYPE;
 				msgType.msgId = 0x09;
 				ag = 0;
 			}

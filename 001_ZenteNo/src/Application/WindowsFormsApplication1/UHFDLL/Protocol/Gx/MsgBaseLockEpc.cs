@@ -93,7 +93,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             try
             {
                 msgType = new MsgType();
-                msgType.mt_8_11 = (byte)MessageType.Normal;
+                msgType.mt_8_11 = MessageType.Normal;
                 msgType.msgId = 18;
                 ag = 0;
             }

@@ -97,7 +97,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             try
             {
                 msgType = new MsgType();
-                msgType.mt_8_11 = (byte)MessageType.Normal;
+                msgType.mt_8_11 = MessageType.Normal;
                 msgType.msgId = 82;
                 ag = 0;
             }

@@ -1,4 +1,5 @@
 using System.Collections;
+using DrataVel.Reader.Api.Protocol.Gx;
 using DrataVel.Reader.Api.Utils;
 
 namespace DrataVel.Reader.Api.Protocol.GxHub

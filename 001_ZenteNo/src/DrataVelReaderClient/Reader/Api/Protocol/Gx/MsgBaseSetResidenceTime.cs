@@ -54,7 +54,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 			try
 			{
 				this.msgType = new MsgType();
-				this.msgType.mt_8_11 = 244;
+				this.msgType.mt_8_11 = EnumG.MSG_TYPE_BIT_BASE;
 				this.msgType.msgId = 224;
 				this.ag = 0;
 			}
