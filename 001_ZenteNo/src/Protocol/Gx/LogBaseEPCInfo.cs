@@ -223,9 +223,9 @@ namespace DrataVel.Reader.Api.Protocol.Gx
                         case 0x07:
                             ///UTC时间为从1970年1月1日0时开始所经过的秒数，通过Microseconds属性获取
                             ///信息从中获取UTC时间格式：YYYY-MM-DD hh:mm:ss
-                            string microsecondsStr = (uint)Util.CalculateVal(ref bits, ref index, 32) + "." + ((uint)Util.CalculateVal(ref bits, ref index, 32) / 1000);
+                            string microsecondsStr = (uint)Util.CalculateVal(ref bits, ref index, 32) + "." + ((uint)Util.CalculateVal(ref bits, ref index, 32) / 1000).ToString("D3");
                             double microseconds;
-                            bool parsed = double.TryParse(microsecondsStr, out microseconds);
+                            bool parsed = double.TryParse(microsecondsStr, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out microseconds);
                             Microseconds = microseconds;
                             if (parsed)
                             {

@@ -215,12 +215,12 @@ namespace DrataVel.Reader.Api.Protocol.Gx
         {
             Dictionary<byte, string> rtMsgs;
             rtMsgs = new Dictionary<byte, string>();
-            rtMsgs.Add(0, "DgpsL2kFLxKX");
-            rtMsgs.Add(1, "WiEErcjXH0JK");
-            rtMsgs.Add(2, "MSAbTljI7lS7");
-            rtMsgs.Add(3, "FTh_HUM1YihYOKmGUM");
-            rtMsgs.Add(4, "CWTGvSOw_XsswmVD");
-            rtMsgs.Add(5, "J3CJsve4i7RMEsfcO2");
+            rtMsgs.Add(0, LPVZbtifjWq5XP19ds.cYeXk3RgYdyX7PNiKc.m2QhFUFVcM(2562));
+            rtMsgs.Add(1, LPVZbtifjWq5XP19ds.cYeXk3RgYdyX7PNiKc.m2QhFUFVcM(3562));
+            rtMsgs.Add(2, LPVZbtifjWq5XP19ds.cYeXk3RgYdyX7PNiKc.m2QhFUFVcM(3608));
+            rtMsgs.Add(3, LPVZbtifjWq5XP19ds.cYeXk3RgYdyX7PNiKc.m2QhFUFVcM(4062));
+            rtMsgs.Add(4, LPVZbtifjWq5XP19ds.cYeXk3RgYdyX7PNiKc.m2QhFUFVcM(4120));
+            rtMsgs.Add(5, LPVZbtifjWq5XP19ds.cYeXk3RgYdyX7PNiKc.m2QhFUFVcM(3134));
 
             if (cData != null && cData.Length == 1)
             {

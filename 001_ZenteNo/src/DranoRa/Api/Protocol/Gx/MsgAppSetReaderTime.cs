@@ -43,7 +43,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             BitArray bitArray;
 
             double doubleSecondSec = (this.systemTime - TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1, 0, 0, 0))).TotalSeconds;
-            string strDoubleValue = doubleSecondSec.ToString(StringTable.Get(3428));
+            string strDoubleValue = doubleSecondSec.ToString(StringTable.Get(3428), System.Globalization.CultureInfo.InvariantCulture);
             string[] arryStrDoubleValue = strDoubleValue.Split('.');
 
             uint uintSecondSec = UInt32.Parse(arryStrDoubleValue[0]);

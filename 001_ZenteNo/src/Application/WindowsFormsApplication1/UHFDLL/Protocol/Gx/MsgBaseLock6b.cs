@@ -146,7 +146,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             //local lookup table
             var Lookup = new Dictionary<byte, string>()
         {
-            {0,GStrings.getGlobalInstance().GetString("error")},
+            {0,GStrings.getGlobalInstance().GetString("success")},
             {1,GStrings.getGlobalInstance().GetString("Antenna_not_connected")}
 
         };

@@ -171,7 +171,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
         {
             var Lookup = new Dictionary<byte, string>()
             {
-                {0,GStrings.getGlobalInstance().GetString("error")},
+                {0,GStrings.getGlobalInstance().GetString("success")},
                 {1,GStrings.getGlobalInstance().GetString("model_parameter_error")},
                 {2,GStrings.getGlobalInstance().GetString("Label_error")},
                 {3,GStrings.getGlobalInstance().GetString("field_area_parameter_error")},

@@ -181,7 +181,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 
                 var Lookup = new Dictionary<byte, string>()
                 {
-                    {0,GStrings.getGlobalInstance().GetString("error")},
+                    {0,GStrings.getGlobalInstance().GetString("success")},
                     {1,GStrings.getGlobalInstance().GetString("model_parameter_error")},
                     {2,GStrings.getGlobalInstance().GetString("Label_error")},
                     {3,GStrings.getGlobalInstance().GetString("Specific_Value_setting_command_successfully,_return_setting_Specific_Value")},

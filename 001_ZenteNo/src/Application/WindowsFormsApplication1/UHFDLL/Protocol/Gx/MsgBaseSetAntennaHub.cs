@@ -80,9 +80,9 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             //local lookup table
             var Lookup = new Dictionary<byte, string>()
                 {
-                    {0,GStrings.getGlobalInstance().GetString("error")},
+                    {0,GStrings.getGlobalInstance().GetString("success")},
                     {1,GStrings.getGlobalInstance().GetString("Parameter_Error")},
-                    {2,GStrings.getGlobalInstance().GetString("success")}
+                    {2,GStrings.getGlobalInstance().GetString("error")}
             };
 
             if (cData != null && cData.Length == 1)

@@ -385,7 +385,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 
                             double milliseconds = -1;
 
-                            string timeFirst = ((uint)(Util.CalculateVal(ref bitArray, ref offset, 32))).ToString() + "." + (((uint)(Util.CalculateVal(ref bitArray, ref offset, 32))) / 1000).ToString();
+                            string timeFirst = ((uint)(Util.CalculateVal(ref bitArray, ref offset, 32))).ToString() + "." + (((uint)(Util.CalculateVal(ref bitArray, ref offset, 32))) / 1000).ToString("D3");
 
                             milliseconds = -1;
 
@@ -403,7 +403,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 
                             double millisecondsSecond = -1;
 
-                            string timeSecond = ((uint)(Util.CalculateVal(ref bitArray, ref offset, 32))).ToString() + "." + (((uint)(Util.CalculateVal(ref bitArray, ref offset, 32))) / 1000).ToString();
+                            string timeSecond = ((uint)(Util.CalculateVal(ref bitArray, ref offset, 32))).ToString() + "." + (((uint)(Util.CalculateVal(ref bitArray, ref offset, 32))) / 1000).ToString("D3");
 
                             millisecondsSecond = -1;
 
