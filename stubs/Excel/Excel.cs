@@ -40,31 +40,31 @@ namespace Microsoft.Office.Interop.Excel
             {
                 w.WriteStartDocument();
                 w.WriteProcessingInstruction("mso-application", "progid=\"Excel.Sheet\"");
-                w.WriteStartElement("Workbook", Ns);
+                w.WriteStartElement("", "Workbook", Ns);
                 w.WriteAttributeString("xmlns", "ss", null, Ns);
                 foreach (Worksheet sheet in Worksheets.List)
                 {
-                    w.WriteStartElement("Worksheet", Ns);
-                    w.WriteAttributeString("Name", Ns, sheet.Name);
-                    w.WriteStartElement("Table", Ns);
+                    w.WriteStartElement("", "Worksheet", Ns);
+                    w.WriteAttributeString("ss", "Name", Ns, sheet.Name);
+                    w.WriteStartElement("", "Table", Ns);
                     foreach (KeyValuePair<int, double> column in sheet.ColumnWidths)
                     {
-                        w.WriteStartElement("Column", Ns);
-                        w.WriteAttributeString("Index", Ns, column.Key.ToString(CultureInfo.InvariantCulture));
-                        w.WriteAttributeString("Width", Ns, column.Value.ToString(CultureInfo.InvariantCulture));
+                        w.WriteStartElement("", "Column", Ns);
+                        w.WriteAttributeString("ss", "Index", Ns, column.Key.ToString(CultureInfo.InvariantCulture));
+                        w.WriteAttributeString("ss", "Width", Ns, column.Value.ToString(CultureInfo.InvariantCulture));
                         w.WriteEndElement();
                     }
                     foreach (KeyValuePair<int, SortedDictionary<int, object>> row in sheet.Rows)
                     {
-                        w.WriteStartElement("Row", Ns);
-                        w.WriteAttributeString("Index", Ns, row.Key.ToString(CultureInfo.InvariantCulture));
+                        w.WriteStartElement("", "Row", Ns);
+                        w.WriteAttributeString("ss", "Index", Ns, row.Key.ToString(CultureInfo.InvariantCulture));
                         foreach (KeyValuePair<int, object> cell in row.Value)
                         {
                             bool number = cell.Value is IConvertible && !(cell.Value is string) && !(cell.Value is bool) && !(cell.Value is char);
-                            w.WriteStartElement("Cell", Ns);
-                            w.WriteAttributeString("Index", Ns, cell.Key.ToString(CultureInfo.InvariantCulture));
-                            w.WriteStartElement("Data", Ns);
-                            w.WriteAttributeString("Type", Ns, number ? "Number" : "String");
+                            w.WriteStartElement("", "Cell", Ns);
+                            w.WriteAttributeString("ss", "Index", Ns, cell.Key.ToString(CultureInfo.InvariantCulture));
+                            w.WriteStartElement("", "Data", Ns);
+                            w.WriteAttributeString("ss", "Type", Ns, number ? "Number" : "String");
                             w.WriteString(Convert.ToString(cell.Value, CultureInfo.InvariantCulture));
                             w.WriteEndElement();
                             w.WriteEndElement();

@@ -87,17 +87,18 @@ namespace DevComponents.DotNetBar
                 return;
             }
             Control host = parent.FindForm() ?? parent;
-            Label toast = new Label
+            FlowLayoutPanel toast = new FlowLayoutPanel
             {
                 AutoSize = true,
-                Text = message,
-                Image = image,
-                ImageAlign = ContentAlignment.MiddleLeft,
-                Padding = new Padding((image?.Width ?? 0) + 12, 10, 12, 10),
+                AutoSizeMode = AutoSizeMode.GrowAndShrink,
+                WrapContents = false,
+                Padding = new Padding(8),
                 BackColor = Color.FromArgb(235, 243, 255),
-                ForeColor = Color.Black,
                 BorderStyle = BorderStyle.FixedSingle,
             };
+            if (image != null)
+                toast.Controls.Add(new PictureBox { Image = image, SizeMode = PictureBoxSizeMode.AutoSize });
+            toast.Controls.Add(new Label { AutoSize = true, Text = message, ForeColor = Color.Black, Anchor = AnchorStyles.Left, Font = new Font(host.Font.FontFamily, host.Font.Size + 1) });
             host.Controls.Add(toast);
             toast.Location = new Point((host.ClientSize.Width - toast.Width) / 2, (host.ClientSize.Height - toast.Height) / 2);
             toast.BringToFront();
@@ -169,16 +170,22 @@ namespace DevComponents.DotNetBar.Controls
         {
             Controls.Add(max);
             Controls.Add(min);
-            max.Value = max.Maximum;
+            SelectAll();
             min.ValueChanged += (s, e) => { if (max.Value < min.Value) max.Value = min.Value; ValueChanged?.Invoke(this, EventArgs.Empty); };
             max.ValueChanged += (s, e) => { if (min.Value > max.Value) min.Value = max.Value; ValueChanged?.Invoke(this, EventArgs.Empty); };
         }
 
         public event EventHandler ValueChanged;
 
-        /// <summary>Lowest value (the demo's missing designer sets the bounds).</summary>
-        public int Minimum { get => min.Minimum; set { min.Minimum = value; max.Minimum = value; } }
-        public int Maximum { get => max.Maximum; set { min.Maximum = value; max.Maximum = value; } }
+        /// <summary>Bounds (the demo's missing designer sets them); setting one selects the whole range.</summary>
+        public int Minimum { get => min.Minimum; set { min.Minimum = max.Minimum = value; SelectAll(); } }
+        public int Maximum { get => max.Maximum; set { min.Maximum = max.Maximum = value; SelectAll(); } }
+
+        private void SelectAll()
+        {
+            min.Value = min.Minimum;
+            max.Value = max.Maximum;
+        }
 
         public RangeValue Value
         {

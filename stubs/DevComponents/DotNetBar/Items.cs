@@ -97,10 +97,30 @@ namespace DevComponents.DotNetBar
         public override bool CanSelect => false;
     }
 
-    /// <summary>A check box item: a click toggles Checked, then raises Click.</summary>
+    /// <summary>A check box item: a click toggles Checked, then raises Click; its image is a check box.</summary>
     public class CheckBoxItem : BaseItem
     {
-        public CheckBoxItem() { CheckOnClick = true; }
+        private static readonly Image[] Boxes = { Box(ButtonState.Normal), Box(ButtonState.Checked) };
+
+        public CheckBoxItem()
+        {
+            CheckOnClick = true;
+            Image = Boxes[0];
+        }
+
+        private static Image Box(ButtonState state)
+        {
+            Bitmap box = new Bitmap(13, 13);
+            using (Graphics g = Graphics.FromImage(box))
+                ControlPaint.DrawCheckBox(g, 0, 0, 13, 13, state | ButtonState.Flat);
+            return box;
+        }
+
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            Image = Boxes[Checked ? 1 : 0];
+            base.OnCheckedChanged(e);
+        }
 
         public bool AutoCollapseOnClick { get; set; }
         public eCheckBoxPosition CheckBoxPosition { get; set; }

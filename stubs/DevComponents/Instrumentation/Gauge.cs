@@ -1,8 +1,8 @@
 // Stand-in for DevComponents Instrumentation (the DotNetBar gauge; commercial, cannot be had). Own code,
 // written from the demo's calls. GaugeControl draws with System.Drawing: each circular scale as a 270 degree
 // dial around PivotPoint (fractions of the control's width and height) with Radius (fraction of the
-// width): its sections and ranges as coloured bands, major and minor ticks with values, custom labels and
-// needle pointers at their Value; then each indicator (NumericIndicator, GaugeText) as a box centred on
+// width): its sections and ranges as coloured bands, major and minor ticks with values (a custom label
+// stands for the value at its place), custom labels and needle pointers at their Value; then each indicator (NumericIndicator, GaugeText) as a box centred on
 // Location with Size (fractions of width and height) showing its Text. Setting a pointer's Value or an
 // indicator's Text or Value redraws the control. Colours taken from GradientFillColor: Color1 fills,
 // Color2 (when set) is the needle/range colour.
@@ -243,8 +243,8 @@ namespace DevComponents.Instrumentation
             {
                 float a = Angle(v);
                 g.DrawLine(pen, On(c, r, a), On(c, r * (1 - length), a));
-                if (text == null)
-                    continue;
+                if (text == null || CustomLabels.Any(l => l.Value == v))
+                    continue; // a custom label stands for the value
                 string s = v.ToString("0.##");
                 SizeF size = g.MeasureString(s, font);
                 PointF at = On(c, r * (1 - length) - Math.Max(size.Width, size.Height) * 0.6f, a);
