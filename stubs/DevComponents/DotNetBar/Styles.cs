@@ -62,7 +62,6 @@ namespace DevComponents.DotNetBar
     /// <summary>Application-wide colour scheme: kept, not applied.</summary>
     public class StyleManager : Component
     {
-        public StyleManager() { }
         public StyleManager(IContainer container) { container?.Add(this); }
 
         public eStyle ManagerStyle { get; set; }
