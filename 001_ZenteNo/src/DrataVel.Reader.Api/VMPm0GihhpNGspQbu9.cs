@@ -229,7 +229,7 @@ namespace ReaderConnections
 					ushort dataSize = 0;
 					try
 					{
-						if (this.receiveBuffer.DataCount <= 9)
+						if (this.receiveBuffer.DataCount < 9)
 						{
 							System.Threading.Monitor.Wait(this.bufferLock);
 							continue;

@@ -53,7 +53,7 @@ namespace SerialConnections
 					':'
 				}).Length == 2)
 				{
-					comPara += ":None";
+					comPara += ":None:8:1";
 				}
                 serialPort = new SerialPorts.SafeSerialPort();
                 string[] paras = comPara.Split(new char[]

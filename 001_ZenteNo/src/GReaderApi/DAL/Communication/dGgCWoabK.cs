@@ -15,4 +15,6 @@ namespace DrataVel.Reader.Api.DAL.Communication
     public delegate void delegateDisconnected();
 
     public delegate void delegateHidRemoved();
+
+    internal delegate void ClientAcceptHandle(ReaderClient client);
 }

@@ -95,6 +95,6 @@ namespace DrataVel.Reader.Api.DAL
 
     public delegate void delegateEncapedTagEpcGroupReport(EncapedLogBaseEpcGroupReport msg);
 
-    internal delegate void delegateInnerClientConnected(NFHaNwkMfOhmkrckh8.gkqesOXGH4x3Xon8v4 client);
+    internal delegate void delegateInnerClientConnected(Utils.Tcp.TcpClientSocket client);
 
 }

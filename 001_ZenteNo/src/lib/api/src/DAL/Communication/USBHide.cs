@@ -10,7 +10,7 @@ namespace DrataVel.Reader.Api.DAL.Communication
     /// <summary>
     /// 这是一个Hid设备通信类，完成了与HID设备交换。
     /// </summary>
-    class UsbHidDevice : KeepvDa6Xo7STBYodM.KZIpjnymMdXef5PGa8, IDisposable
+    class UsbHidDevice : ReaderConnections.ConnectionBase, IDisposable
     {
         private const int DigcfPresent = 0x02;
         private const int DigcfDeviceInterface = 0x10;
@@ -437,12 +437,12 @@ namespace DrataVel.Reader.Api.DAL.Communication
                 int length = e.data.Length;
                 if (length > 0)   //有数据就放入缓存
                 {
-                    lock (rAC3yyby6)
+                    lock (bufferLock)
                     {
-                        while (length + Netkx2leH.DataCount > 1048576)
-                            System.Threading.Monitor.Wait(rAC3yyby6, 10000);
-                        Netkx2leH.WriteBuffer(e.data, 0, length);
-                        System.Threading.Monitor.PulseAll(rAC3yyby6);
+                        while (length + receiveBuffer.DataCount > 1048576)
+                            System.Threading.Monitor.Wait(bufferLock, 10000);
+                        receiveBuffer.WriteBuffer(e.data, 0, length);
+                        System.Threading.Monitor.PulseAll(bufferLock);
                     }
                 }
             }
@@ -456,9 +456,9 @@ namespace DrataVel.Reader.Api.DAL.Communication
         protected void HandleFailedConnection(object sender, EventArgs e)
         {
             Log.Error(LPVZbtifjWq5XP19ds.cYeXk3RgYdyX7PNiKc.m2QhFUFVcM(702));
-            IriOzWYAhS();
+            Close();
             isConnected = false;
-            SwHXrVB5I();
+            RaiseHidRemoved();
         }
 
         /// <summary>
@@ -513,7 +513,7 @@ namespace DrataVel.Reader.Api.DAL.Communication
         /// 重新启用数据传输
         /// </summary>
         /// <returns>success :true ,error :false</returns>
-        public override bool uKGOawuwWn(string path)
+        public override bool Connect(string path)
         {
             try
             {
@@ -522,9 +522,9 @@ namespace DrataVel.Reader.Api.DAL.Communication
                 {
                     return false;
                 }
-                this.qW0QjneEM = true;
+                base.isConnected = true;
                 StartReading();
-                BKFCYsTbJ();
+                StartProcessing();
                 isConnected = true;
                 return true;
             }
@@ -538,7 +538,7 @@ namespace DrataVel.Reader.Api.DAL.Communication
         /// 将数据写入
         /// </summary>
         /// <param name="buffer"></param>
-        public override void mhDhHRlVXB(byte[] buffer)
+        public override void Send(byte[] buffer)
         {
 
             lock (this)
@@ -556,15 +556,15 @@ namespace DrataVel.Reader.Api.DAL.Communication
         /// <summary>
         /// 关闭数据传输
         /// </summary>
-        public override void IriOzWYAhS()
+        public override void Close()
         {
             try
             {
-                this.qW0QjneEM = false;
+                base.isConnected = false;
                 Reset();
-                lock (rAC3yyby6)
+                lock (bufferLock)
                 {
-                    System.Threading.Monitor.PulseAll(rAC3yyby6);
+                    System.Threading.Monitor.PulseAll(bufferLock);
                 }
                 isConnected = false;
             }
