@@ -327,12 +327,13 @@ namespace GReader.Tests
             GMulticast got = null;
             udp.OnUdpMulticast += m => got = m;
             udp.Start();
+            // the listener is bound to port 8161 on every address: announce on loopback
             byte[] text = Encoding.ASCII.GetBytes("^DT:SIM,IP:127.0.0.1,MASK:255.0.0.0,MAC:00-11-22-33-44-55,SP:8160$");
-            using (UdpClient sender = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+            using (UdpClient reader = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
             {
                 for (int i = 0; i < 40 && got == null; i++)
                 {
-                    sender.Send(text, text.Length, new IPEndPoint(IPAddress.Loopback, 8161));
+                    reader.Send(text, text.Length, new IPEndPoint(IPAddress.Loopback, 8161));
                     Thread.Sleep(100);
                 }
             }
