@@ -9,6 +9,7 @@ using System.Threading;
 using DrataVel.Reader.Api.DAL;
 using DrataVel.Reader.Api.Entity;
 using DrataVel.Reader.Api.Protocol.Gx;
+using DrataVel.Reader.Api.Protocol.GxHub;
 using DrataVel.Reader.Api.Utils;
 using Xunit;
 
@@ -19,9 +20,9 @@ namespace GReader.Tests
         #region test helper: a fake reader peer on 127.0.0.1
 
         /// <summary>A frame: 5A 00 01 ctrl mid [addr] len16 data crc16.</summary>
-        static byte[] Frame(byte ctrl, byte mid, byte[] data, int addr = -1)
+        static byte[] Frame(byte ctrl, byte mid, byte[] data, int addr = -1, byte pType = 0x00)
         {
-            List<byte> f = new List<byte> { 0x5A, 0x00, 0x01, ctrl, mid };
+            List<byte> f = new List<byte> { 0x5A, pType, 0x01, ctrl, mid };
             if (addr >= 0) f.Add((byte)addr);
             f.Add((byte)(data.Length >> 8)); f.Add((byte)data.Length); f.AddRange(data);
             f.AddRange(CRC16Util.makeCrc16_1021(f.GetRange(1, f.Count - 1).ToArray()));
@@ -213,6 +214,23 @@ namespace GReader.Tests
                 Thread.Sleep(100);
                 Assert.Equal(4, reader.Received.Count);
                 client.Close();
+            }
+        }
+
+        [Fact]
+        public void SendHubSynMsg_TakesTheHubReplyOnly()
+        {
+            using (FakeReader reader = new FakeReader((ctrl, mid, data) =>
+                new[] { Frame(0x02, 0x00, new byte[] { 9, 9, 9, 9 }), Frame(0x02, 0x00, new byte[] { 1, 2, 3, 4 }, -1, 0x0F) }))
+            {
+                GClient client = Connect(reader);
+                MsgHubGetVersion version = new MsgHubGetVersion();
+                client.SendHubSynMsg(version, 2000);
+                client.Close();
+
+                Assert.Equal(0x0F, reader.Received[0][1]);
+                Assert.Equal(0, version.RtCode);
+                Assert.Equal("1.2.3.4", version.Version);
             }
         }
 
