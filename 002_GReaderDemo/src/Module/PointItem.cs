@@ -1,4 +1,4 @@
-namespace DrataVel.Reader.Demo.Module
+namespace DrataVel.Reader.Demo.Frms
 {
     public class PointItem
     {

@@ -18,7 +18,7 @@ namespace DrataVel.Reader.Demo.Frms
         [MethodImpl(MethodImplOptions.NoInlining)]
         public FrmGJbWriteUserdata()
         {
-            h1qX4x8O2oXxva5UVe.NoAuvtpixN2b2vJTAk.FLaGZ5rzN2BSg();
+            ReaderRuntime.RuntimeGuard.Initialize();
             antEnable = 1;
             InitializeComponent();
         }
@@ -27,7 +27,7 @@ namespace DrataVel.Reader.Demo.Frms
         public FrmGJbWriteUserdata(GClient clientConn, DataGridViewRow dgvrSelected, uint antennaEnable)
             : this()
         {
-            h1qX4x8O2oXxva5UVe.NoAuvtpixN2b2vJTAk.FLaGZ5rzN2BSg();
+            ReaderRuntime.RuntimeGuard.Initialize();
             client = clientConn;
             selectedRow = dgvrSelected;
             antEnable = antennaEnable;

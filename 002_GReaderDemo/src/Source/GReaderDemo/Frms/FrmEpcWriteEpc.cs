@@ -13,6 +13,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
 using Reader_Demo.Ext;
 using DrataVel.Reader.Api.DAL.DalExtInterface;
+using DrataVel.Reader.Demo.Properties;
 
 namespace DrataVel.Reader.Demo.Frms
 {

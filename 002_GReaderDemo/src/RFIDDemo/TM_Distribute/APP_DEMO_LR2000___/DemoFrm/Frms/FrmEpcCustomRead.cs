@@ -13,6 +13,7 @@ using DrataVel.Reader.Api.Utils;
 using System.Text.RegularExpressions;
 using DrataVel.Reader.Demo.Config;
 using DrataVel.Reader.Language;
+using DrataVel.Reader.Demo.Properties;
 
 /// <summary>
 /// EpcCustom模式读写参数界面

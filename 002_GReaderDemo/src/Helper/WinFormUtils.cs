@@ -1,0 +1,50 @@
+using System;
+using System.IO;
+using System.Reflection;
+
+namespace DrataVel.Reader.Demo.Helper
+{
+    /// <summary>
+    /// 窗体程序工具
+    /// </summary>
+    public static class WinFormUtils
+    {
+        /// <summary>
+        /// 本程序实例持有的运行锁
+        /// </summary>
+        private static FileStream runLock;
+
+        /// <summary>
+        /// 检查本程序是否已有另一个实例在运行。
+        /// 每个实例锁住临时目录下以程序名命名的锁文件的首字节，锁不到说明另一个实例正在运行。
+        /// </summary>
+        public static bool CheckRepeatRun()
+        {
+            if (runLock != null)
+            {
+                return false;
+            }
+            string name = Assembly.GetExecutingAssembly().GetName().Name;
+            FileStream stream = new FileStream(Path.Combine(Path.GetTempPath(), name + ".lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+            try
+            {
+                stream.Lock(0, 1);
+                runLock = stream;
+                return false;
+            }
+            catch (IOException)
+            {
+                stream.Dispose();
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// 程序版本号
+        /// </summary>
+        public static string GetAssemblyVersion()
+        {
+            return "V" + Assembly.GetExecutingAssembly().GetName().Version.ToString();
+        }
+    }
+}
