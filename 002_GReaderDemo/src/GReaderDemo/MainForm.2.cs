@@ -28,7 +28,7 @@ namespace DrataVel.Reader.Demo
         /// <param name="msg"></param>
         public void OnEncapedTagTlLog(EncapedLogBaseTlInfo msg)
         {
-            if (!PTaglLejnE)
+            if (!activeEPCMode)
             {
                 return;
 
@@ -41,7 +41,7 @@ namespace DrataVel.Reader.Demo
             ReadBeep();
 
             DataGridViewRow row = null;
-            lock (N93gdTKkcC)
+            lock (lockTagEpcOb)
             {
                 if (msg != null)
                 {
@@ -51,7 +51,7 @@ namespace DrataVel.Reader.Demo
                         //ROCO 基础信息
                         TagRow tagRow = new TagRow(msg.reader,msg.logBaseTlInfo);
                         //滚动记录
-                        O9nxDEjZ9v(tagRow);
+                        RecordTagRow(tagRow);
 
                         Counter.ReadCount ++;
                         string primaryKey = tagRow.PrimaryKey;
@@ -91,7 +91,7 @@ namespace DrataVel.Reader.Demo
                 }
             }
 
-            if (K3MDtixW3P.Checked)
+            if (checkBox3.Checked)
             {
                 this.Echo(new InvokeData(eDisplayType.ApiLog, MsgName.GetName(LOG_REPORT) + ":" + Util.BytesToHexString(msg.logBaseTlInfo.msgData) + "\t"));
 
@@ -103,7 +103,7 @@ namespace DrataVel.Reader.Demo
         /// <param name="msg"></param>
         public void delegateEncapedTagTlOver(EncapedLogBaseTlOver msg)
         {
-            PjXxHKq6a6();
+            KeepReadIdle();
             if (null !=msg)
             {
                 this.Echo(new InvokeData(eDisplayType.ApiLog,DateTimeUtils.Now+"\t" + msg.reader + ":" + MsgName.GetName(LOG_REPORT) + "\t"));
@@ -121,7 +121,7 @@ namespace DrataVel.Reader.Demo
         /// <param name="msg"></param>
         public void OnEncapedGpiStart(EncapedLogBaseGpiStart msg)
         {
-            if (null != msg && zUrDaEoWSF.Checked)
+            if (null != msg && checkBox1.Checked)
             {
                 this.Echo(new InvokeData(eDisplayType.ApiLog,(MsgName.GetName(LOG_GPI_REPORT) + ":" + msg.reader) + ":" + RCL.Val("gpi") + msg.logBaseGpiStart.GpiPort + "\t" +
                     (msg.logBaseGpiStart.Level == 0?"Low  ":"High ") + "\t" + RCL.Val("time") + "\t" +
@@ -134,7 +134,7 @@ namespace DrataVel.Reader.Demo
         /// <param name="msg"></param>
         public void OnEncapedGpiOver(EncapedLogBaseGpiOver msg)
         {
-            if (null != msg && zUrDaEoWSF.Checked)
+            if (null != msg && checkBox1.Checked)
             {
                 this.Echo(new InvokeData(eDisplayType.ApiLog,(MsgName.GetName(LOG_GPI_REPORT) + ":" + msg.reader)+":" + RCL.Val("gpi") + msg.logBaseGpiOver.GpiPort + "\t" +
                     (msg.logBaseGpiOver.Level == 0 ? "Low  ":"High ") + "\t" +RCL.Val("time")+ "\t" +
@@ -147,7 +147,7 @@ namespace DrataVel.Reader.Demo
         /// <param name="msg"></param>
         public void OnEncapedGpiAll(EncapedLogBaseGpiAll msg)
         {
-            if (null != msg && zUrDaEoWSF.Checked)
+            if (null != msg && checkBox1.Checked)
             {
                 this.Echo(new InvokeData(eDisplayType.ApiLog, MsgName.GetName(LOG_GPI_REPORT) + ":" + msg.reader+" Status:" + Convert.ToString(msg.logBaseGpiAll.GpiAllState, 2) + "\t" ));
             }

@@ -309,7 +309,7 @@ namespace DrataVel.Reader.Demo
             metroShell1.SystemText.QatPlaceAboveRibbonText = resources.GetString(StringTable.Get(132962));
             metroShell1.SystemText.QatPlaceBelowRibbonText = resources.GetString(StringTable.Get(133064));
             metroShell1.SystemText.QatRemoveItemText = resources.GetString(StringTable.Get(133166));
-            metroShell1.SettingsButtonClick += new System.EventHandler(metroShell1_SettingsButtonClick);
+            metroShell1.SettingsButtonClick += new System.EventHandler(btnAppSettings_Click);
             // 
             // metroTabPanel1
             // 
@@ -352,7 +352,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton1, StringTable.Get(133328));
             toolStripButton1.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton1.Name = StringTable.Get(133328);
-            toolStripButton1.Click += new System.EventHandler(toolStripButton1_Click);
+            toolStripButton1.Click += new System.EventHandler(btnReadEpc_Click);
             // 
             // toolStripButton2
             // 
@@ -361,7 +361,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton2, StringTable.Get(133352));
             toolStripButton2.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton2.Name = StringTable.Get(133352);
-            toolStripButton2.Click += new System.EventHandler(toolStripButton2_Click);
+            toolStripButton2.Click += new System.EventHandler(btnReadEpcTid_Click);
             // 
             // toolStripButton3
             // 
@@ -370,7 +370,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton3, StringTable.Get(133376));
             toolStripButton3.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton3.Name = StringTable.Get(133376);
-            toolStripButton3.Click += new System.EventHandler(toolStripButton3_Click);
+            toolStripButton3.Click += new System.EventHandler(btnCustomRead_Click);
             // 
             // toolStripSeparator1
             // 
@@ -385,7 +385,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton4, StringTable.Get(133406));
             toolStripButton4.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton4.Name = StringTable.Get(133406);
-            toolStripButton4.Click += new System.EventHandler(toolStripButton4_Click);
+            toolStripButton4.Click += new System.EventHandler(btnReadHumidity_Click);
             // 
             // toolStripButton5
             // 
@@ -394,7 +394,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton5, StringTable.Get(133440));
             toolStripButton5.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton5.Name = StringTable.Get(133440);
-            toolStripButton5.Click += new System.EventHandler(toolStripButton5_Click);
+            toolStripButton5.Click += new System.EventHandler(btnQuanray_Click);
             // 
             // toolStripButton6
             // 
@@ -403,7 +403,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton6, StringTable.Get(133474));
             toolStripButton6.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton6.Name = StringTable.Get(133474);
-            toolStripButton6.Click += new System.EventHandler(toolStripButton6_Click);
+            toolStripButton6.Click += new System.EventHandler(btnReadLtu27_Click);
             // 
             // toolStripButton7
             // 
@@ -412,7 +412,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton7, StringTable.Get(133508));
             toolStripButton7.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton7.Name = StringTable.Get(133508);
-            toolStripButton7.Click += new System.EventHandler(toolStripButton7_Click);
+            toolStripButton7.Click += new System.EventHandler(btnReadLtu31_Click);
             // 
             // toolStripButton8
             // 
@@ -421,7 +421,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton8, StringTable.Get(133548));
             toolStripButton8.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton8.Name = StringTable.Get(133548);
-            toolStripButton8.Click += new System.EventHandler(toolStripButton8_Click);
+            toolStripButton8.Click += new System.EventHandler(btnMagnusS3_Click);
             // 
             // toolStripButton9
             // 
@@ -430,7 +430,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton9, StringTable.Get(133582));
             toolStripButton9.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton9.Name = StringTable.Get(133582);
-            toolStripButton9.Click += new System.EventHandler(toolStripButton9_Click);
+            toolStripButton9.Click += new System.EventHandler(btnNmv2d_Click);
             // 
             // toolStripButton10
             // 
@@ -439,7 +439,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton10, StringTable.Get(133620));
             toolStripButton10.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton10.Name = StringTable.Get(133620);
-            toolStripButton10.Click += new System.EventHandler(toolStripButton10_Click);
+            toolStripButton10.Click += new System.EventHandler(btnNmv2d2_Click);
             // 
             // toolStripSeparator2
             // 
@@ -454,7 +454,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton11, StringTable.Get(133666));
             toolStripButton11.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton11.Name = StringTable.Get(133666);
-            toolStripButton11.Click += new System.EventHandler(toolStripButton11_Click);
+            toolStripButton11.Click += new System.EventHandler(btn_RealTimeHybrid_Click);
             // 
             // toolStripSeparator3
             // 
@@ -469,7 +469,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton12, StringTable.Get(133708));
             toolStripButton12.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton12.Name = StringTable.Get(133708);
-            toolStripButton12.Click += new System.EventHandler(toolStripButton12_Click);
+            toolStripButton12.Click += new System.EventHandler(btn_StopInventroy_Click);
             // 
             // toolStripButton13
             // 
@@ -478,7 +478,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton13, StringTable.Get(133726));
             toolStripButton13.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton13.Name = StringTable.Get(133726);
-            toolStripButton13.Click += new System.EventHandler(toolStripButton13_Click);
+            toolStripButton13.Click += new System.EventHandler(btn_clear_Click);
             // 
             // toolStripDropDownButton1
             // 
@@ -487,7 +487,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripDropDownButton1, StringTable.Get(133754));
             toolStripDropDownButton1.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripDropDownButton1.Name = StringTable.Get(133754);
-            toolStripDropDownButton1.DropDownItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(toolStripDropDownButton1_DropDownItemClicked);
+            toolStripDropDownButton1.DropDownItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(数据表头设置_ItemClicked);
             // 
             // toolStripMenuItem1
             // 
@@ -752,7 +752,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripDropDownButton2, StringTable.Get(134964));
             toolStripDropDownButton2.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripDropDownButton2.Name = StringTable.Get(134964);
-            toolStripDropDownButton2.DropDownItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(toolStripDropDownButton2_DropDownItemClicked);
+            toolStripDropDownButton2.DropDownItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(MainForm_TS_EpcType_ItemClicked);
             // 
             // toolStripMenuItem30
             // 
@@ -797,7 +797,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton14, StringTable.Get(135148));
             toolStripButton14.Margin = new System.Windows.Forms.Padding(16, 1, 0, 2);
             toolStripButton14.Name = StringTable.Get(135148);
-            toolStripButton14.Click += new System.EventHandler(toolStripButton14_Click);
+            toolStripButton14.Click += new System.EventHandler(Png2Excel_Click);
             // 
             // metroTabPanel2
             // 
@@ -825,7 +825,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton15, StringTable.Get(135228));
             toolStripButton15.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton15.Name = StringTable.Get(135228);
-            toolStripButton15.Click += new System.EventHandler(toolStripButton15_Click);
+            toolStripButton15.Click += new System.EventHandler(btnSettings_Click);
             // 
             // toolStripButton16
             // 
@@ -834,7 +834,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton16, StringTable.Get(135248));
             toolStripButton16.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton16.Name = StringTable.Get(135248);
-            toolStripButton16.Click += new System.EventHandler(toolStripButton16_Click);
+            toolStripButton16.Click += new System.EventHandler(btnAppSettings_Click);
             // 
             // toolStripButton17
             // 
@@ -843,7 +843,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton17, StringTable.Get(135286));
             toolStripButton17.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton17.Name = StringTable.Get(135286);
-            toolStripButton17.Click += new System.EventHandler(toolStripButton17_Click);
+            toolStripButton17.Click += new System.EventHandler(获取读写器支持的天线数量ToolStripMenuItem_Click);
             // 
             // toolStripSeparator5
             // 
@@ -858,7 +858,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton18, StringTable.Get(135350));
             toolStripButton18.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton18.Name = StringTable.Get(135350);
-            toolStripButton18.Click += new System.EventHandler(toolStripButton18_Click);
+            toolStripButton18.Click += new System.EventHandler(getCacheToolStripMenuItem1_Click);
             // 
             // toolStripButton19
             // 
@@ -867,7 +867,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton19, StringTable.Get(135376));
             toolStripButton19.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton19.Name = StringTable.Get(135376);
-            toolStripButton19.Click += new System.EventHandler(toolStripButton19_Click);
+            toolStripButton19.Click += new System.EventHandler(bt_ClearCache_Click);
             // 
             // toolStripSeparator6
             // 
@@ -882,7 +882,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton20, StringTable.Get(135448));
             toolStripButton20.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton20.Name = StringTable.Get(135448);
-            toolStripButton20.Click += new System.EventHandler(toolStripButton20_Click);
+            toolStripButton20.Click += new System.EventHandler(customfToolStripMenuItem1_Click);
             // 
             // toolStripButton21
             // 
@@ -891,7 +891,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton21, StringTable.Get(135476));
             toolStripButton21.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton21.Name = StringTable.Get(135476);
-            toolStripButton21.Click += new System.EventHandler(toolStripButton21_Click);
+            toolStripButton21.Click += new System.EventHandler(transportfToolStripMenuItem1_Click);
             // 
             // toolStripButton22
             // 
@@ -900,7 +900,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton22, StringTable.Get(135508));
             toolStripButton22.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton22.Name = StringTable.Get(135508);
-            toolStripButton22.Click += new System.EventHandler(toolStripButton22_Click);
+            toolStripButton22.Click += new System.EventHandler(upgradeToolStripMenuItem1_Click);
             // 
             // toolStripButton23
             // 
@@ -909,7 +909,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton23, StringTable.Get(135530));
             toolStripButton23.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton23.Name = StringTable.Get(135530);
-            toolStripButton23.Click += new System.EventHandler(toolStripButton23_Click);
+            toolStripButton23.Click += new System.EventHandler(upgradeMcuToolStripMenuItem1_Click);
             // 
             // toolStripSeparator7
             // 
@@ -924,7 +924,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton24, StringTable.Get(135606));
             toolStripButton24.Name = StringTable.Get(135606);
             toolStripButton24.Padding = new System.Windows.Forms.Padding(8, 0, 0, 0);
-            toolStripButton24.Click += new System.EventHandler(toolStripButton24_Click);
+            toolStripButton24.Click += new System.EventHandler(restoreToolStripMenuItem1_Click);
             // 
             // toolStripButton25
             // 
@@ -933,7 +933,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton25, StringTable.Get(135636));
             toolStripButton25.Name = StringTable.Get(135636);
             toolStripButton25.Padding = new System.Windows.Forms.Padding(8, 0, 0, 0);
-            toolStripButton25.Click += new System.EventHandler(toolStripButton25_Click);
+            toolStripButton25.Click += new System.EventHandler(resetToolStripMenuItem1_Click);
             // 
             // toolStripSeparator8
             // 
@@ -948,7 +948,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton26, StringTable.Get(135710));
             toolStripButton26.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton26.Name = StringTable.Get(135710);
-            toolStripButton26.Click += new System.EventHandler(toolStripButton26_Click);
+            toolStripButton26.Click += new System.EventHandler(infoToolStripMenuItem1_Click);
             // 
             // metroTabPanel3
             // 
@@ -976,7 +976,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton27, StringTable.Get(135790));
             toolStripButton27.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton27.Name = StringTable.Get(135790);
-            toolStripButton27.Click += new System.EventHandler(toolStripButton27_Click);
+            toolStripButton27.Click += new System.EventHandler(btnPerformanceForm_Click);
             // 
             // toolStripButton28
             // 
@@ -985,7 +985,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton28, StringTable.Get(135816));
             toolStripButton28.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton28.Name = StringTable.Get(135816);
-            toolStripButton28.Click += new System.EventHandler(toolStripButton28_Click);
+            toolStripButton28.Click += new System.EventHandler(btnPerformance_Click);
             // 
             // toolStripButton29
             // 
@@ -994,7 +994,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton29, StringTable.Get(135852));
             toolStripButton29.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton29.Name = StringTable.Get(135852);
-            toolStripButton29.Click += new System.EventHandler(toolStripButton29_Click);
+            toolStripButton29.Click += new System.EventHandler(btnTypicalApp_Click);
             // 
             // toolStripSeparator9
             // 
@@ -1009,7 +1009,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton30, StringTable.Get(135914));
             toolStripButton30.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton30.Name = StringTable.Get(135914);
-            toolStripButton30.Click += new System.EventHandler(toolStripButton30_Click);
+            toolStripButton30.Click += new System.EventHandler(MulticastBtn_Click);
             // 
             // metroTabPanel4
             // 
@@ -1037,7 +1037,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(toolStripButton31, StringTable.Get(135990));
             toolStripButton31.Margin = new System.Windows.Forms.Padding(8, 1, 0, 2);
             toolStripButton31.Name = StringTable.Get(135990);
-            toolStripButton31.Click += new System.EventHandler(toolStripButton31_Click);
+            toolStripButton31.Click += new System.EventHandler(btnSwitch_Click);
             // 
             // toolStripButton32
             // 
@@ -1069,31 +1069,31 @@ namespace DrataVel.Reader.Demo
             // 
             buttonItem2.Name = StringTable.Get(136110);
             resources.ApplyResources(buttonItem2, StringTable.Get(136110));
-            buttonItem2.Click += new System.EventHandler(buttonItem2_Click);
+            buttonItem2.Click += new System.EventHandler(TcpServer_Click);
             // 
             // buttonItem3
             // 
             buttonItem3.Name = StringTable.Get(136146);
             resources.ApplyResources(buttonItem3, StringTable.Get(136146));
-            buttonItem3.Click += new System.EventHandler(buttonItem3_Click);
+            buttonItem3.Click += new System.EventHandler(Local_Click);
             // 
             // buttonItem4
             // 
             buttonItem4.Name = StringTable.Get(136182);
             resources.ApplyResources(buttonItem4, StringTable.Get(136182));
-            buttonItem4.Click += new System.EventHandler(buttonItem4_Click);
+            buttonItem4.Click += new System.EventHandler(HighEndBluetooth_Click);
             // 
             // buttonItem5
             // 
             buttonItem5.Name = StringTable.Get(136226);
             resources.ApplyResources(buttonItem5, StringTable.Get(136226));
-            buttonItem5.Click += new System.EventHandler(buttonItem5_Click);
+            buttonItem5.Click += new System.EventHandler(BluetoothSetting_Click);
             // 
             // buttonItem6
             // 
             buttonItem6.Name = StringTable.Get(136264);
             resources.ApplyResources(buttonItem6, StringTable.Get(136264));
-            buttonItem6.Click += new System.EventHandler(buttonItem6_Click);
+            buttonItem6.Click += new System.EventHandler(TcpClient_Order_Click);
             // 
             // buttonItem7
             // 
@@ -1101,7 +1101,7 @@ namespace DrataVel.Reader.Demo
             buttonItem7.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F1);
             buttonItem7.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlD);
             resources.ApplyResources(buttonItem7, StringTable.Get(136308));
-            buttonItem7.Click += new System.EventHandler(buttonItem7_Click);
+            buttonItem7.Click += new System.EventHandler(Disconnect_Click);
             // 
             // buttonItem8
             // 
@@ -1109,20 +1109,20 @@ namespace DrataVel.Reader.Demo
             buttonItem8.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F2);
             buttonItem8.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlR);
             resources.ApplyResources(buttonItem8, StringTable.Get(136346));
-            buttonItem8.Click += new System.EventHandler(buttonItem8_Click);
+            buttonItem8.Click += new System.EventHandler(btnListener_Click);
             // 
             // buttonItem9
             // 
             buttonItem9.Name = StringTable.Get(136380);
             resources.ApplyResources(buttonItem9, StringTable.Get(136380));
             buttonItem9.Visible = false;
-            buttonItem9.Click += new System.EventHandler(buttonItem9_Click);
+            buttonItem9.Click += new System.EventHandler(png2Txt_Click);
             // 
             // buttonItem10
             // 
             buttonItem10.Name = StringTable.Get(136412);
             resources.ApplyResources(buttonItem10, StringTable.Get(136412));
-            buttonItem10.Click += new System.EventHandler(buttonItem10_Click);
+            buttonItem10.Click += new System.EventHandler(btnSwitch_Click);
             // 
             // buttonItem11
             // 
@@ -1131,20 +1131,20 @@ namespace DrataVel.Reader.Demo
             buttonItem11.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlShiftT);
             resources.ApplyResources(buttonItem11, StringTable.Get(136442));
             buttonItem11.Visible = false;
-            buttonItem11.Click += new System.EventHandler(buttonItem11_Click);
+            buttonItem11.Click += new System.EventHandler(btnTest_Click);
             // 
             // buttonItem12
             // 
             buttonItem12.Name = StringTable.Get(136460);
             resources.ApplyResources(buttonItem12, StringTable.Get(136460));
-            buttonItem12.Click += new System.EventHandler(buttonItem12_Click);
+            buttonItem12.Click += new System.EventHandler(infoToolStripMenuItem1_Click);
             // 
             // buttonItem13
             // 
             buttonItem13.Name = StringTable.Get(136490);
             buttonItem13.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlX);
             resources.ApplyResources(buttonItem13, StringTable.Get(136490));
-            buttonItem13.Click += new System.EventHandler(buttonItem13_Click);
+            buttonItem13.Click += new System.EventHandler(btnExit_Click);
             // 
             // metroTabItem1
             // 
@@ -1179,7 +1179,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(checkBoxX1, StringTable.Get(129404));
             checkBoxX1.Name = StringTable.Get(129404);
             checkBoxX1.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            checkBoxX1.CheckedChanged += new System.EventHandler(checkBoxX1_CheckedChanged);
+            checkBoxX1.CheckedChanged += new System.EventHandler(chk_AllAnt_CheckedChanged);
             // 
             // checkBoxX2
             // 
@@ -1190,7 +1190,7 @@ namespace DrataVel.Reader.Demo
             checkBoxX2.Name = StringTable.Get(109176);
             checkBoxX2.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             checkBoxX2.Tag = StringTable.Get(37620);
-            checkBoxX2.CheckedChanged += new System.EventHandler(checkBoxX2_CheckedChanged);
+            checkBoxX2.CheckedChanged += new System.EventHandler(CG_AntChanged);
             // 
             // checkBoxX3
             // 
@@ -1201,7 +1201,7 @@ namespace DrataVel.Reader.Demo
             checkBoxX3.Name = StringTable.Get(109488);
             checkBoxX3.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             checkBoxX3.Tag = StringTable.Get(38108);
-            checkBoxX3.CheckedChanged += new System.EventHandler(checkBoxX2_CheckedChanged);
+            checkBoxX3.CheckedChanged += new System.EventHandler(CG_AntChanged);
             // 
             // checkBoxX4
             // 
@@ -1212,7 +1212,7 @@ namespace DrataVel.Reader.Demo
             checkBoxX4.Name = StringTable.Get(109296);
             checkBoxX4.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             checkBoxX4.Tag = StringTable.Get(37864);
-            checkBoxX4.CheckedChanged += new System.EventHandler(checkBoxX2_CheckedChanged);
+            checkBoxX4.CheckedChanged += new System.EventHandler(CG_AntChanged);
             // 
             // checkBoxX5
             // 
@@ -1227,7 +1227,7 @@ namespace DrataVel.Reader.Demo
             checkBoxX5.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             checkBoxX5.Tag = StringTable.Get(10448);
             checkBoxX5.TextColor = System.Drawing.Color.Black;
-            checkBoxX5.CheckedChanged += new System.EventHandler(checkBoxX2_CheckedChanged);
+            checkBoxX5.CheckedChanged += new System.EventHandler(CG_AntChanged);
             // 
             // checkBoxX6
             // 
@@ -1238,7 +1238,7 @@ namespace DrataVel.Reader.Demo
             checkBoxX6.Name = StringTable.Get(109600);
             checkBoxX6.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             checkBoxX6.Tag = StringTable.Get(38340);
-            checkBoxX6.CheckedChanged += new System.EventHandler(checkBoxX2_CheckedChanged);
+            checkBoxX6.CheckedChanged += new System.EventHandler(CG_AntChanged);
             // 
             // checkBoxX7
             // 
@@ -1249,7 +1249,7 @@ namespace DrataVel.Reader.Demo
             checkBoxX7.Name = StringTable.Get(109372);
             checkBoxX7.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             checkBoxX7.Tag = StringTable.Get(37986);
-            checkBoxX7.CheckedChanged += new System.EventHandler(checkBoxX2_CheckedChanged);
+            checkBoxX7.CheckedChanged += new System.EventHandler(CG_AntChanged);
             // 
             // checkBoxX8
             // 
@@ -1260,7 +1260,7 @@ namespace DrataVel.Reader.Demo
             checkBoxX8.Name = StringTable.Get(109214);
             checkBoxX8.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             checkBoxX8.Tag = StringTable.Get(37742);
-            checkBoxX8.CheckedChanged += new System.EventHandler(checkBoxX2_CheckedChanged);
+            checkBoxX8.CheckedChanged += new System.EventHandler(CG_AntChanged);
             // 
             // checkBoxX9
             // 
@@ -1271,7 +1271,7 @@ namespace DrataVel.Reader.Demo
             checkBoxX9.Name = StringTable.Get(109524);
             checkBoxX9.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             checkBoxX9.Tag = StringTable.Get(38230);
-            checkBoxX9.CheckedChanged += new System.EventHandler(checkBoxX2_CheckedChanged);
+            checkBoxX9.CheckedChanged += new System.EventHandler(CG_AntChanged);
             // 
             // styleManager1
             // 
@@ -1387,9 +1387,8 @@ namespace DrataVel.Reader.Demo
             dataGridView1.ShowRowErrors = false;
             dataGridView1.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(dataGridView1_CellFormatting);
             dataGridView1.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(dataGridView1_CellMouseDown);
-            dataGridView1.ColumnHeaderMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(dataGridView1_ColumnHeaderMouseDoubleClick);
+            dataGridView1.ColumnHeaderMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(dataGridView_EpcTagData_CellMouseUp);
             dataGridView1.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(dataGridView1_RowPostPaint);
-            dataGridView1.MouseDown += new System.Windows.Forms.MouseEventHandler(dataGridView1_MouseDown);
             // 
             // column1
             // 
@@ -1619,37 +1618,37 @@ namespace DrataVel.Reader.Demo
             contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { toolStripMenuItem34, toolStripMenuItem35, toolStripMenuItem36, toolStripMenuItem37, toolStripMenuItem38 });
             contextMenuStrip1.Name = StringTable.Get(136684);
             resources.ApplyResources(contextMenuStrip1, StringTable.Get(136684));
-            contextMenuStrip1.Opening += new System.ComponentModel.CancelEventHandler(contextMenuStrip1_Opening);
+            contextMenuStrip1.Opening += new System.ComponentModel.CancelEventHandler(cpCopyEpc_Opening);
             // 
             // toolStripMenuItem34
             // 
             toolStripMenuItem34.Name = StringTable.Get(136710);
             resources.ApplyResources(toolStripMenuItem34, StringTable.Get(136710));
-            toolStripMenuItem34.Click += new System.EventHandler(toolStripMenuItem34_Click);
+            toolStripMenuItem34.Click += new System.EventHandler(epcToolStripMenuItem1_Click);
             // 
             // toolStripMenuItem35
             // 
             toolStripMenuItem35.Name = StringTable.Get(136736);
             resources.ApplyResources(toolStripMenuItem35, StringTable.Get(136736));
-            toolStripMenuItem35.Click += new System.EventHandler(toolStripMenuItem35_Click);
+            toolStripMenuItem35.Click += new System.EventHandler(userdataToolStripMenuItem1_Click);
             // 
             // toolStripMenuItem36
             // 
             toolStripMenuItem36.Name = StringTable.Get(136770);
             resources.ApplyResources(toolStripMenuItem36, StringTable.Get(136770));
-            toolStripMenuItem36.Click += new System.EventHandler(toolStripMenuItem36_Click);
+            toolStripMenuItem36.Click += new System.EventHandler(optionToolStripMenuItem1_Click);
             // 
             // toolStripMenuItem37
             // 
             toolStripMenuItem37.Name = StringTable.Get(136814);
             resources.ApplyResources(toolStripMenuItem37, StringTable.Get(136814));
-            toolStripMenuItem37.Click += new System.EventHandler(toolStripMenuItem37_Click);
+            toolStripMenuItem37.Click += new System.EventHandler(superRwToolStripMenuItem1_Click);
             // 
             // toolStripMenuItem38
             // 
             toolStripMenuItem38.Name = StringTable.Get(136844);
             resources.ApplyResources(toolStripMenuItem38, StringTable.Get(136844));
-            toolStripMenuItem38.Click += new System.EventHandler(toolStripMenuItem38_Click);
+            toolStripMenuItem38.Click += new System.EventHandler(c1_Click);
             // 
             // expandableSplitter1
             // 
@@ -1942,7 +1941,7 @@ namespace DrataVel.Reader.Demo
             flowLayoutPanel1.ForeColor = System.Drawing.Color.Black;
             flowLayoutPanel1.Name = StringTable.Get(137768);
             flowLayoutPanel1.Tag = StringTable.Get(38340);
-            flowLayoutPanel1.DoubleClick += new System.EventHandler(flowLayoutPanel1_DoubleClick);
+            flowLayoutPanel1.DoubleClick += new System.EventHandler(获取读写器支持的天线数量ToolStripMenuItem_Click);
             // 
             // checkBoxX11
             // 
@@ -1953,7 +1952,7 @@ namespace DrataVel.Reader.Demo
             checkBoxX11.Name = StringTable.Get(109716);
             checkBoxX11.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             checkBoxX11.Tag = StringTable.Get(37498);
-            checkBoxX11.CheckedChanged += new System.EventHandler(checkBoxX2_CheckedChanged);
+            checkBoxX11.CheckedChanged += new System.EventHandler(CG_AntChanged);
             // 
             // checkBoxX12
             // 
@@ -1964,7 +1963,7 @@ namespace DrataVel.Reader.Demo
             checkBoxX12.Name = StringTable.Get(109676);
             checkBoxX12.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             checkBoxX12.Tag = StringTable.Get(38302);
-            checkBoxX12.CheckedChanged += new System.EventHandler(checkBoxX2_CheckedChanged);
+            checkBoxX12.CheckedChanged += new System.EventHandler(CG_AntChanged);
             // 
             // checkBoxX13
             // 
@@ -1975,7 +1974,7 @@ namespace DrataVel.Reader.Demo
             checkBoxX13.Name = StringTable.Get(109638);
             checkBoxX13.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             checkBoxX13.Tag = StringTable.Get(38190);
-            checkBoxX13.CheckedChanged += new System.EventHandler(checkBoxX2_CheckedChanged);
+            checkBoxX13.CheckedChanged += new System.EventHandler(CG_AntChanged);
             // 
             // checkBoxX14
             // 
@@ -1986,7 +1985,7 @@ namespace DrataVel.Reader.Demo
             checkBoxX14.Name = StringTable.Get(109562);
             checkBoxX14.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             checkBoxX14.Tag = StringTable.Get(38068);
-            checkBoxX14.CheckedChanged += new System.EventHandler(checkBoxX2_CheckedChanged);
+            checkBoxX14.CheckedChanged += new System.EventHandler(CG_AntChanged);
             // 
             // checkBoxX15
             // 
@@ -1997,7 +1996,7 @@ namespace DrataVel.Reader.Demo
             checkBoxX15.Name = StringTable.Get(109448);
             checkBoxX15.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             checkBoxX15.Tag = StringTable.Get(37946);
-            checkBoxX15.CheckedChanged += new System.EventHandler(checkBoxX2_CheckedChanged);
+            checkBoxX15.CheckedChanged += new System.EventHandler(CG_AntChanged);
             // 
             // checkBoxX16
             // 
@@ -2008,7 +2007,7 @@ namespace DrataVel.Reader.Demo
             checkBoxX16.Name = StringTable.Get(109410);
             checkBoxX16.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             checkBoxX16.Tag = StringTable.Get(37824);
-            checkBoxX16.CheckedChanged += new System.EventHandler(checkBoxX2_CheckedChanged);
+            checkBoxX16.CheckedChanged += new System.EventHandler(CG_AntChanged);
             // 
             // checkBoxX17
             // 
@@ -2019,7 +2018,7 @@ namespace DrataVel.Reader.Demo
             checkBoxX17.Name = StringTable.Get(109334);
             checkBoxX17.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             checkBoxX17.Tag = StringTable.Get(37702);
-            checkBoxX17.CheckedChanged += new System.EventHandler(checkBoxX2_CheckedChanged);
+            checkBoxX17.CheckedChanged += new System.EventHandler(CG_AntChanged);
             // 
             // checkBoxX18
             // 
@@ -2030,7 +2029,7 @@ namespace DrataVel.Reader.Demo
             checkBoxX18.Name = StringTable.Get(109250);
             checkBoxX18.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             checkBoxX18.Tag = StringTable.Get(37580);
-            checkBoxX18.CheckedChanged += new System.EventHandler(checkBoxX2_CheckedChanged);
+            checkBoxX18.CheckedChanged += new System.EventHandler(CG_AntChanged);
             // 
             // checkBoxX19
             // 
@@ -2041,7 +2040,7 @@ namespace DrataVel.Reader.Demo
             checkBoxX19.Name = StringTable.Get(129374);
             checkBoxX19.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             checkBoxX19.Tag = StringTable.Get(38340);
-            checkBoxX19.CheckedChanged += new System.EventHandler(checkBoxX19_CheckedChanged);
+            checkBoxX19.CheckedChanged += new System.EventHandler(chk_AntSelectAll_CheckedChanged);
             // 
             // checkBoxX20
             // 
@@ -2052,7 +2051,7 @@ namespace DrataVel.Reader.Demo
             checkBoxX20.Name = StringTable.Get(137792);
             checkBoxX20.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             checkBoxX20.Tag = StringTable.Get(38340);
-            checkBoxX20.CheckedChanged += new System.EventHandler(checkBoxX20_CheckedChanged);
+            checkBoxX20.CheckedChanged += new System.EventHandler(chkKeepRead_CheckedChanged);
             // 
             // checkBoxX21
             // 
@@ -2063,7 +2062,7 @@ namespace DrataVel.Reader.Demo
             checkBoxX21.Name = StringTable.Get(137816);
             checkBoxX21.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             checkBoxX21.Tag = StringTable.Get(38340);
-            checkBoxX21.CheckedChanged += new System.EventHandler(checkBoxX20_CheckedChanged);
+            checkBoxX21.CheckedChanged += new System.EventHandler(chkKeepRead_CheckedChanged);
             // 
             // checkBoxX22
             // 
@@ -2074,7 +2073,7 @@ namespace DrataVel.Reader.Demo
             checkBoxX22.Name = StringTable.Get(137842);
             checkBoxX22.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             checkBoxX22.Tag = StringTable.Get(38340);
-            checkBoxX22.CheckedChanged += new System.EventHandler(checkBoxX20_CheckedChanged);
+            checkBoxX22.CheckedChanged += new System.EventHandler(chkKeepRead_CheckedChanged);
             // 
             // groupBox1
             // 
@@ -2095,7 +2094,7 @@ namespace DrataVel.Reader.Demo
             radioButton1.Name = StringTable.Get(104070);
             radioButton1.Tag = StringTable.Get(10448);
             radioButton1.UseVisualStyleBackColor = false;
-            radioButton1.CheckedChanged += new System.EventHandler(radioButton1_CheckedChanged);
+            radioButton1.CheckedChanged += new System.EventHandler(rad_PerformanceMode_CheckedChanged);
             // 
             // radioButton2
             // 
@@ -2107,7 +2106,7 @@ namespace DrataVel.Reader.Demo
             radioButton2.TabStop = true;
             radioButton2.Tag = StringTable.Get(38340);
             radioButton2.UseVisualStyleBackColor = false;
-            radioButton2.CheckedChanged += new System.EventHandler(radioButton1_CheckedChanged);
+            radioButton2.CheckedChanged += new System.EventHandler(rad_PerformanceMode_CheckedChanged);
             // 
             // groupBox2
             // 
@@ -2131,7 +2130,7 @@ namespace DrataVel.Reader.Demo
             radioButton3.Name = StringTable.Get(137870);
             radioButton3.Tag = StringTable.Get(37986);
             radioButton3.UseVisualStyleBackColor = false;
-            radioButton3.CheckedChanged += new System.EventHandler(radioButton3_CheckedChanged);
+            radioButton3.CheckedChanged += new System.EventHandler(CG_InventoryModeChanged);
             // 
             // radioButton4
             // 
@@ -2141,7 +2140,7 @@ namespace DrataVel.Reader.Demo
             radioButton4.Name = StringTable.Get(137888);
             radioButton4.Tag = StringTable.Get(38108);
             radioButton4.UseVisualStyleBackColor = false;
-            radioButton4.CheckedChanged += new System.EventHandler(radioButton3_CheckedChanged);
+            radioButton4.CheckedChanged += new System.EventHandler(CG_InventoryModeChanged);
             // 
             // radioButton5
             // 
@@ -2151,7 +2150,7 @@ namespace DrataVel.Reader.Demo
             radioButton5.Name = StringTable.Get(101610);
             radioButton5.Tag = StringTable.Get(38230);
             radioButton5.UseVisualStyleBackColor = false;
-            radioButton5.CheckedChanged += new System.EventHandler(radioButton3_CheckedChanged);
+            radioButton5.CheckedChanged += new System.EventHandler(CG_InventoryModeChanged);
             // 
             // radioButton6
             // 
@@ -2161,7 +2160,7 @@ namespace DrataVel.Reader.Demo
             radioButton6.Name = StringTable.Get(101636);
             radioButton6.Tag = StringTable.Get(38340);
             radioButton6.UseVisualStyleBackColor = false;
-            radioButton6.CheckedChanged += new System.EventHandler(radioButton3_CheckedChanged);
+            radioButton6.CheckedChanged += new System.EventHandler(CG_InventoryModeChanged);
             // 
             // radioButton7
             // 
@@ -2173,7 +2172,7 @@ namespace DrataVel.Reader.Demo
             radioButton7.TabStop = true;
             radioButton7.Tag = StringTable.Get(10448);
             radioButton7.UseVisualStyleBackColor = false;
-            radioButton7.CheckedChanged += new System.EventHandler(radioButton3_CheckedChanged);
+            radioButton7.CheckedChanged += new System.EventHandler(CG_InventoryModeChanged);
             // 
             // superTabItem1
             // 
@@ -2222,7 +2221,7 @@ namespace DrataVel.Reader.Demo
             resources.ApplyResources(buttonX1, StringTable.Get(137988));
             buttonX1.Name = StringTable.Get(137988);
             buttonX1.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            buttonX1.Click += new System.EventHandler(buttonX1_Click);
+            buttonX1.Click += new System.EventHandler(btnCleanLog_Click);
             // 
             // checkBox1
             // 
@@ -2241,7 +2240,7 @@ namespace DrataVel.Reader.Demo
             checkBox2.ForeColor = System.Drawing.Color.Black;
             checkBox2.Name = StringTable.Get(138050);
             checkBox2.UseVisualStyleBackColor = false;
-            checkBox2.CheckedChanged += new System.EventHandler(checkBox2_CheckedChanged);
+            checkBox2.CheckedChanged += new System.EventHandler(cbxIsPrintError_CheckedChanged);
             // 
             // checkBox3
             // 
@@ -2293,7 +2292,6 @@ namespace DrataVel.Reader.Demo
             checkBoxItem2.CheckSignSize = new System.Drawing.Size(15, 15);
             checkBoxItem2.Name = StringTable.Get(138290);
             resources.ApplyResources(checkBoxItem2, StringTable.Get(138290));
-            checkBoxItem2.Click += new System.EventHandler(checkBoxItem2_Click);
             // 
             // checkBoxItem3
             // 
@@ -2314,9 +2312,9 @@ namespace DrataVel.Reader.Demo
             this.KeyPreview = true;
             this.Name = StringTable.Get(138352);
             this.Sizable = false;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(MainForm_FormClosing);
-            this.Load += new System.EventHandler(MainForm_Load);
-            this.Shown += new System.EventHandler(MainForm_Shown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmMain_FormClosing);
+            this.Load += new System.EventHandler(frmMain_Load);
+            this.Shown += new System.EventHandler(frmMain_Shown);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(MainForm_KeyDown);
             metroShell1.ResumeLayout(false);
             metroShell1.PerformLayout();

@@ -17,7 +17,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 using Newtonsoft.Json;
 
-using System.Speech.Synthesis;
 using DrataVel.Reader.Demo.Dialog;
 using System.Drawing;
 
@@ -28,7 +27,7 @@ namespace DrataVel.Reader.Demo
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void WriteAbnormalTagLog(TagRow tag)
         {
-            if (!bdBzoAcTnx.Checked) return;
+            if (!checkBoxItem3.Checked) return;
             if (tag == null) return;
             try
             {
@@ -47,10 +46,10 @@ namespace DrataVel.Reader.Demo
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearChildAntTags()
         {
-            if (lBr1BOa1Xs != null && lBr1BOa1Xs.Count > 0)
+            if (mTagName != null && mTagName.Count > 0)
             {
                 // 清空数据源
-                lBr1BOa1Xs.Clear();
+                mTagName.Clear();
 
                 // 恢复状态
                 ResetAntHeaders();
@@ -67,19 +66,19 @@ namespace DrataVel.Reader.Demo
             try
             {
                 string strPrimaryKey = tag.Epc + "_" + tag.Tid;
-                if (!lBr1BOa1Xs.ContainsKey((int)tag.AntId))
+                if (!mTagName.ContainsKey((int)tag.AntId))
                 {
                     Dictionary<string, TagRow> dicPrimaryKey = new Dictionary<string, TagRow>();
                     TagRow firstTag = (TagRow)tag.Clone();
 
                     firstTag.InitChildAntId(firstTag.ChildAnt);
                     dicPrimaryKey.Add(strPrimaryKey, firstTag);
-                    lBr1BOa1Xs.Add((int)firstTag.AntId, dicPrimaryKey);
+                    mTagName.Add((int)firstTag.AntId, dicPrimaryKey);
                     ShowAntHeader(tag.AntId);
                 }
                 else
                 {
-                    Dictionary<string, TagRow> dicPrimaryKey = lBr1BOa1Xs[(int)tag.AntId];
+                    Dictionary<string, TagRow> dicPrimaryKey = mTagName[(int)tag.AntId];
 
                     if (dicPrimaryKey.ContainsKey(strPrimaryKey))
                     {
@@ -106,9 +105,9 @@ namespace DrataVel.Reader.Demo
         [MethodImpl(MethodImplOptions.NoInlining)]
         private Dictionary<string, TagRow> GetChildAntTags(int antId)
         {
-            if (lBr1BOa1Xs != null && lBr1BOa1Xs.ContainsKey(antId))
+            if (mTagName != null && mTagName.ContainsKey(antId))
             {
-                return lBr1BOa1Xs[antId];
+                return mTagName[antId];
             }
             return null;
         }
@@ -119,53 +118,53 @@ namespace DrataVel.Reader.Demo
             switch (antId)
             {
                 case 1:
-                    Lb5zkawZ2E.HeaderText = "天线1";
+                    column15.HeaderText = "天线1";
                     break;
                 case 2:
-                    AXVzpXBJng.HeaderText = "天线2";
+                    column16.HeaderText = "天线2";
                     break;
                 case 3:
-                    ja1zC8L4r7.HeaderText = "天线3";
+                    column17.HeaderText = "天线3";
                     break;
                 case 4:
-                    RH4zBppkjE.HeaderText = "天线4";
+                    column18.HeaderText = "天线4";
                     break;
                 case 5:
-                    Eq2z9HRVNX.HeaderText = "天线5";
+                    column19.HeaderText = "天线5";
                     break;
                 case 6:
-                    hUTzmGMX0i.HeaderText = "天线6";
+                    column20.HeaderText = "天线6";
                     break;
                 case 7:
-                    uUOz4iUopX.HeaderText = "天线7";
+                    column21.HeaderText = "天线7";
                     break;
                 case 8:
-                    qp1z6Ndlv7.HeaderText = "天线8";
+                    column22.HeaderText = "天线8";
                     break;
 
                 case 9:
-                    IFOzXDCooG.HeaderText = "天线9";
+                    column23.HeaderText = "天线9";
                     break;
                 case 10:
-                    RQ5zMQxmyD.HeaderText = "天线10";
+                    column24.HeaderText = "天线10";
                     break;
                 case 11:
-                    rhLzV5tIPC.HeaderText = "天线11";
+                    column25.HeaderText = "天线11";
                     break;
                 case 12:
-                    MtXzhkYxrX.HeaderText = "天线12";
+                    column26.HeaderText = "天线12";
                     break;
                 case 13:
-                    uVczJEJm71.HeaderText = "天线13";
+                    column27.HeaderText = "天线13";
                     break;
                 case 14:
-                    YYlz2j82Le.HeaderText = "天线14";
+                    column28.HeaderText = "天线14";
                     break;
                 case 15:
-                    MwZzQ4Sfx1.HeaderText = "天线15";
+                    column29.HeaderText = "天线15";
                     break;
                 case 16:
-                    emwz7prVqr.HeaderText = "天线16";
+                    column30.HeaderText = "天线16";
                     break;
             }
         }
@@ -173,44 +172,44 @@ namespace DrataVel.Reader.Demo
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetAntHeaders()
         {
-            Lb5zkawZ2E.HeaderText = "RefAnt1";
-            AXVzpXBJng.HeaderText = "RefAnt2";
-            ja1zC8L4r7.HeaderText = "RefAnt3";
-            RH4zBppkjE.HeaderText = "RefAnt4";
-            Eq2z9HRVNX.HeaderText = "RefAnt5";
-            hUTzmGMX0i.HeaderText = "RefAnt6";
-            uUOz4iUopX.HeaderText = "RefAnt7";
+            column15.HeaderText = "RefAnt1";
+            column16.HeaderText = "RefAnt2";
+            column17.HeaderText = "RefAnt3";
+            column18.HeaderText = "RefAnt4";
+            column19.HeaderText = "RefAnt5";
+            column20.HeaderText = "RefAnt6";
+            column21.HeaderText = "RefAnt7";
 
-            qp1z6Ndlv7.HeaderText = "RefAnt8";
+            column22.HeaderText = "RefAnt8";
 
-            IFOzXDCooG.HeaderText = "RefAnt9";
-            RQ5zMQxmyD.HeaderText = "RefAnt10";
-            rhLzV5tIPC.HeaderText = "RefAnt11";
-            MtXzhkYxrX.HeaderText = "RefAnt12";
-            uVczJEJm71.HeaderText = "RefAnt13";
-            YYlz2j82Le.HeaderText = "RefAnt14";
-            MwZzQ4Sfx1.HeaderText = "RefAnt15";
-            emwz7prVqr.HeaderText = "RefAnt16";
+            column23.HeaderText = "RefAnt9";
+            column24.HeaderText = "RefAnt10";
+            column25.HeaderText = "RefAnt11";
+            column26.HeaderText = "RefAnt12";
+            column27.HeaderText = "RefAnt13";
+            column28.HeaderText = "RefAnt14";
+            column29.HeaderText = "RefAnt15";
+            column30.HeaderText = "RefAnt16";
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnEncapedTagEpcLog(EncapedLogBaseEpcInfo msg)
         {
             // 如果为不显示epc日志，则返回
-            if (!PTaglLejnE || msg == null) return;
-            if (msg.logBaseEpcInfo.Result != 0 && !TfmHuWe5hL.Checked) return;
+            if (!activeEPCMode || msg == null) return;
+            if (msg.logBaseEpcInfo.Result != 0 && !checkBox4.Checked) return;
 
 
             ReadBeep();
 
             DataGridViewRow row = null;
-            lock (N93gdTKkcC)
+            lock (lockTagEpcOb)
             {
                 try
                 {
 
                     TagRow tag = new TagRow(msg.reader, msg.logBaseEpcInfo);
-                    ProcessTagRow(tag);
+                    RecordTagRow(tag);
 
                     RecordChildAntTag(tag);
 
@@ -224,7 +223,7 @@ namespace DrataVel.Reader.Demo
                         // 如果校验不正确，添加记录颜色为红色
                         if (msg.logBaseEpcInfo.Result != 0)
                             row.DefaultCellStyle.BackColor = Color.LightCoral;
-                        row.CreateCells(QGfzraRQyW,
+                        row.CreateCells(dataGridView1,
                             tag.ReaderName,
                             tag.Type,
                             tag.Icon,
@@ -280,7 +279,7 @@ namespace DrataVel.Reader.Demo
                 {
                 }
             }
-            if (K3MDtixW3P.Checked)
+            if (checkBox3.Checked)
                 Echo(new InvokeData(eDisplayType.ApiLog, DateTimeUtils.Now + " 标签上报:" + Util.BytesToHexString(msg.logBaseEpcInfo.msgData) + "\r\n"));
 
         }
@@ -289,7 +288,7 @@ namespace DrataVel.Reader.Demo
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void delegateEncapedTagEpcOver(EncapedLogBaseEpcOver msg)
         {
-            showCustomResult();
+            KeepReadIdle();
             if (msg == null) return;
             Echo(new InvokeData(eDisplayType.ApiLog, DateTimeUtils.Now + " 读标签结束。读写器:" + msg.reader + "\r\n"));
         }
@@ -297,17 +296,17 @@ namespace DrataVel.Reader.Demo
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnEncapedTagEpcGroupReport(EncapedLogBaseEpcGroupReport msg)
         {
-            if (!PTaglLejnE || msg == null) return;
-            if (msg.logBaseEpcGroupReport.Result != 0 && !TfmHuWe5hL.Checked) return;
+            if (!activeEPCMode || msg == null) return;
+            if (msg.logBaseEpcGroupReport.Result != 0 && !checkBox4.Checked) return;
 
             DataGridViewRow row = null;
-            lock (N93gdTKkcC)
+            lock (lockTagEpcOb)
             {
                 try
                 {
                     TagRow tag = new TagRow(msg.reader, msg.logBaseEpcGroupReport);
 
-                    ProcessTagRow(tag);
+                    RecordTagRow(tag);
 
                     RecordChildAntTag(tag);
 
@@ -321,7 +320,7 @@ namespace DrataVel.Reader.Demo
                         // 如果校验不正确，添加记录颜色为红色
                         if (msg.logBaseEpcGroupReport.Result != 0)
                             row.DefaultCellStyle.BackColor = Color.LightCoral;
-                        row.CreateCells(QGfzraRQyW,
+                        row.CreateCells(dataGridView1,
                             tag.ReaderName,
                             tag.Type,
                             tag.Icon,
@@ -379,7 +378,7 @@ namespace DrataVel.Reader.Demo
                 {
                 }
             }
-            if (K3MDtixW3P.Checked)
+            if (checkBox3.Checked)
                 Echo(new InvokeData(eDisplayType.ApiLog, DateTimeUtils.Now + " 标签上报:" + Util.BytesToHexString(msg.logBaseEpcGroupReport.msgData) + "\r\n"));
         }
 
@@ -405,12 +404,12 @@ namespace DrataVel.Reader.Demo
         public void OnEncapedTag6bLog(EncapedLogBase6bInfo msg)
         {
             // 如果为不显示epc日志，则返回
-            if (!PTaglLejnE || msg == null || msg.logBase6bInfo.Result != 0) return;
+            if (!activeEPCMode || msg == null || msg.logBase6bInfo.Result != 0) return;
 
             ReadBeep();
 
             DataGridViewRow row = null;
-            lock (N93gdTKkcC)
+            lock (lockTagEpcOb)
             {
                 if (msg != null)
                 {
@@ -418,7 +417,7 @@ namespace DrataVel.Reader.Demo
                     {
 
                         TagRow tag = new TagRow(msg.reader, msg.logBase6bInfo);
-                        ProcessTagRow(tag);
+                        RecordTagRow(tag);
                         Counter.ReadCount++;
 
                         string strPrimaryKey = tag.PrimaryKey;
@@ -426,7 +425,7 @@ namespace DrataVel.Reader.Demo
                         if (!dicTagViewRow.ContainsKey(strPrimaryKey) && strPrimaryKey != null)
                         {
                             row = new DataGridViewRow();
-                            row.CreateCells(QGfzraRQyW,
+                            row.CreateCells(dataGridView1,
                                 tag.ReaderName,
                                 tag.Type,
                                 tag.Icon,
@@ -481,7 +480,7 @@ namespace DrataVel.Reader.Demo
                     }
                 }
             }
-            if (K3MDtixW3P.Checked)
+            if (checkBox3.Checked)
                 Echo(new InvokeData(eDisplayType.ApiLog, " 标签上报:" + Util.BytesToHexString(msg.logBase6bInfo.msgData) + "\r\n"));
         }
 
@@ -490,7 +489,7 @@ namespace DrataVel.Reader.Demo
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void delegateEncapedTag6bOver(EncapedLogBase6bOver msg)
         {
-            showCustomResult();
+            KeepReadIdle();
             if (msg == null) return;
             Echo(new InvokeData(eDisplayType.ApiLog, DateTimeUtils.Now + " 读标签结束。读写器:" + msg.reader + "\r\n"));
         }
@@ -501,12 +500,12 @@ namespace DrataVel.Reader.Demo
         public void OnEncapedTagGbLog(EncapedLogBaseGbInfo msg)
         {
             // 如果为不显示epc日志，则返回
-            if (!PTaglLejnE || msg == null || msg.logBaseGbInfo.Result != 0) return;
+            if (!activeEPCMode || msg == null || msg.logBaseGbInfo.Result != 0) return;
 
             ReadBeep();
 
             DataGridViewRow row = null;
-            lock (N93gdTKkcC)
+            lock (lockTagEpcOb)
             {
                 if (msg != null)
                 {
@@ -514,7 +513,7 @@ namespace DrataVel.Reader.Demo
                     {
 
                         TagRow tag = new TagRow(msg.reader, msg.logBaseGbInfo);
-                        ProcessTagRow(tag);
+                        RecordTagRow(tag);
                         Counter.ReadCount++;
 
                         string strPrimaryKey = tag.PrimaryKey;
@@ -522,7 +521,7 @@ namespace DrataVel.Reader.Demo
                         if (!dicTagViewRow.ContainsKey(strPrimaryKey) && strPrimaryKey != null)
                         {
                             row = new DataGridViewRow();
-                            row.CreateCells(QGfzraRQyW,
+                            row.CreateCells(dataGridView1,
                                 tag.ReaderName,
                                 tag.Type,
                                 tag.Icon,
@@ -576,7 +575,7 @@ namespace DrataVel.Reader.Demo
                     }
                 }
             }
-            if (K3MDtixW3P.Checked)
+            if (checkBox3.Checked)
                 Echo(new InvokeData(eDisplayType.ApiLog, " 标签上报:" + Util.BytesToHexString(msg.logBaseGbInfo.msgData) + "\r\n"));
         }
 
@@ -586,7 +585,7 @@ namespace DrataVel.Reader.Demo
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void delegateEncapedTagGbOver(EncapedLogBaseGbOver msg)
         {
-            showCustomResult();
+            KeepReadIdle();
             if (msg == null) return;
             Echo(new InvokeData(eDisplayType.ApiLog, DateTimeUtils.Now + " 读标签结束。读写器:" + msg.reader + "\r\n"));
         }
@@ -597,12 +596,12 @@ namespace DrataVel.Reader.Demo
         public void OnEncapedTagGJbLog(EncapedLogBaseGJbInfo msg)
         {
             // 如果为不显示epc日志，则返回
-            if (!PTaglLejnE || msg == null || msg.logBaseGJbInfo.Result != 0) return;
+            if (!activeEPCMode || msg == null || msg.logBaseGJbInfo.Result != 0) return;
 
             ReadBeep();
 
             DataGridViewRow row = null;
-            lock (N93gdTKkcC)
+            lock (lockTagEpcOb)
             {
                 if (msg != null)
                 {
@@ -610,7 +609,7 @@ namespace DrataVel.Reader.Demo
                     {
 
                         TagRow tag = new TagRow(msg.reader, msg.logBaseGJbInfo);
-                        ProcessTagRow(tag);
+                        RecordTagRow(tag);
                         Counter.ReadCount++;
 
                         string strPrimaryKey = tag.PrimaryKey;
@@ -618,7 +617,7 @@ namespace DrataVel.Reader.Demo
                         if (!dicTagViewRow.ContainsKey(strPrimaryKey) && strPrimaryKey != null)
                         {
                             row = new DataGridViewRow();
-                            row.CreateCells(QGfzraRQyW,
+                            row.CreateCells(dataGridView1,
                                 tag.ReaderName,
                                 tag.Type,
                                 tag.Icon,
@@ -672,7 +671,7 @@ namespace DrataVel.Reader.Demo
                     }
                 }
             }
-            if (K3MDtixW3P.Checked)
+            if (checkBox3.Checked)
                 Echo(new InvokeData(eDisplayType.ApiLog, " 标签上报:" + Util.BytesToHexString(msg.logBaseGJbInfo.msgData) + "\r\n"));
         }
 
@@ -682,7 +681,7 @@ namespace DrataVel.Reader.Demo
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void delegateEncapedTagGJbOver(EncapedLogBaseGJbOver msg)
         {
-            showCustomResult();
+            KeepReadIdle();
             if (msg == null) return;
             Echo(new InvokeData(eDisplayType.ApiLog, DateTimeUtils.Now + " 读标签结束。读写器:" + msg.reader + "\r\n"));
         }

@@ -26,7 +26,7 @@ namespace DrataVel.Reader.Demo
             {
                 MsgBaseStop msg = new MsgBaseStop();
                 this.clientConn.SendUnsynMsg(msg);
-                Message inventoryMsg = MakeInventoryMsg(DrataVel.Reader.Api.Protocol.Gx.eParamFilterArea.TAG_FILTER_AREA__BASE_AND_USER);
+                Message inventoryMsg = BuildInventoryMessage(DrataVel.Reader.Api.Protocol.Gx.eParamFilterArea.TAG_FILTER_AREA__BASE_AND_USER);
                 #region same code
 
                 MsgBaseInventoryEpc realTimeMsg = inventoryMsg as MsgBaseInventoryEpc;
@@ -44,7 +44,7 @@ namespace DrataVel.Reader.Demo
                 }
                 else
                 {
-                    if (chkKeepRead.Checked)
+                    if (checkBoxX20.Checked)
                     {
                         EnableButton(eReaderState.ReadCtesiusMagnusS3);
                     }
@@ -61,7 +61,7 @@ namespace DrataVel.Reader.Demo
             {
                 MsgBaseStop msg = new MsgBaseStop();
                 this.clientConn.SendUnsynMsg(msg);
-                Message inventoryMsg = MakeInventoryMsg(DrataVel.Reader.Api.Protocol.Gx.eParamFilterArea.TAG_FILTER_AREA__BASE_AND_USER);
+                Message inventoryMsg = BuildInventoryMessage(DrataVel.Reader.Api.Protocol.Gx.eParamFilterArea.TAG_FILTER_AREA__BASE_AND_USER);
                 #region same code
 
                 MsgBaseInventoryEpc realTimeMsg = inventoryMsg as MsgBaseInventoryEpc;
@@ -84,7 +84,7 @@ namespace DrataVel.Reader.Demo
                 }
                 else
                 {
-                    if (chkKeepRead.Checked)
+                    if (checkBoxX20.Checked)
                     {
                         EnableButton(eReaderState.ReadNmv2d);
                     }
@@ -100,7 +100,7 @@ namespace DrataVel.Reader.Demo
 			{
 				MsgBaseStop msg = new MsgBaseStop();
 				this.clientConn.SendUnsynMsg(msg);
-				Message inventoryMsg = MakeInventoryMsg(DrataVel.Reader.Api.Protocol.Gx.eParamFilterArea.TAG_FILTER_AREA__BASE_AND_USER);
+				Message inventoryMsg = BuildInventoryMessage(DrataVel.Reader.Api.Protocol.Gx.eParamFilterArea.TAG_FILTER_AREA__BASE_AND_USER);
 				#region same code
 
 				MsgBaseInventoryEpc realTimeMsg = inventoryMsg as MsgBaseInventoryEpc;
@@ -118,7 +118,7 @@ namespace DrataVel.Reader.Demo
 				}
 				else
 				{
-                    if (chkKeepRead.Checked)
+                    if (checkBoxX20.Checked)
                     {
 						EnableButton(eReaderState.Read);
 					}
@@ -135,7 +135,7 @@ namespace DrataVel.Reader.Demo
             {
                 MsgBaseStop msg = new MsgBaseStop();
                 this.clientConn.SendUnsynMsg(msg);
-                Message inventoryMsg = MakeInventoryMsg(DrataVel.Reader.Api.Protocol.Gx.eParamFilterArea.TAG_FILTER_AREA__BASE_AND_USER);
+                Message inventoryMsg = BuildInventoryMessage(DrataVel.Reader.Api.Protocol.Gx.eParamFilterArea.TAG_FILTER_AREA__BASE_AND_USER);
                 #region same code
 
                 MsgBaseInventoryEpc realTimeMsg = inventoryMsg as MsgBaseInventoryEpc;
@@ -155,7 +155,7 @@ namespace DrataVel.Reader.Demo
                 }
                 else
                 {
-                    if (chkKeepRead.Checked)
+                    if (checkBoxX20.Checked)
                     {
                         EnableButton(eReaderState.ReadNmv2d);
                     }
@@ -196,7 +196,7 @@ namespace DrataVel.Reader.Demo
 				ToolStripMenuItem item = e.ClickedItem as ToolStripMenuItem;
 				if (item != null)
 				{
-					foreach (var o in MainForm_TS_EpcType.DropDownItems)
+					foreach (var o in toolStripDropDownButton2.DropDownItems)
 					{
 						ToolStripMenuItem cItem = o as ToolStripMenuItem;
 						if (cItem != null)
@@ -228,7 +228,7 @@ namespace DrataVel.Reader.Demo
 		private void chk_AllAnt_CheckedChanged(object sender, EventArgs e)
 		{
 			bool bChecked;
-			if (chk_AllAnt.Checked)
+			if (checkBoxX1.Checked)
 			{
 				bChecked = true;
 			}
@@ -236,10 +236,10 @@ namespace DrataVel.Reader.Demo
 			{
 				bChecked = false;
 			}
-			foreach (object o in xuan_ApplyAntCheckedList.Controls)
+			foreach (object o in flowLayoutPanel1.Controls)
 			{
 				CheckBoxX item = o as CheckBoxX;
-				if (item != null && item.Enabled && !item.Name.Equals("chk_AllAnt"))
+				if (item != null && item.Enabled && !item.Name.Equals("checkBoxX1"))
 				{
 					item.Checked = bChecked;
 				}
@@ -250,16 +250,16 @@ namespace DrataVel.Reader.Demo
 		private void chk_AntSelectAll_CheckedChanged(object sender, EventArgs e)
 		{
 			bool bChecked = false;
-			if (chk_AntSelectAll.Checked)
+			if (checkBoxX19.Checked)
 			{
 				bChecked = true;
 			}
 			if (bChecked)
 			{
-				foreach (object o in xuan_ApplyAntCheckedList.Controls)
+				foreach (object o in flowLayoutPanel1.Controls)
 				{
 					CheckBoxX item = o as CheckBoxX;
-					if (item != null && item.Enabled && !item.Name.Equals("chk_AntSelectAll"))
+					if (item != null && item.Enabled && !item.Name.Equals("checkBoxX19"))
 					{
 						item.Checked = bChecked;
 					}
@@ -274,7 +274,7 @@ namespace DrataVel.Reader.Demo
 			try
 			{
 				CheckBoxX item = sender as CheckBoxX;
-				uint curBit = uint.Parse(xuan_ApplyAntCheckedList.Tag.ToString());
+				uint curBit = uint.Parse(flowLayoutPanel1.Tag.ToString());
 				if (item != null)
 				{
 					uint bit = (uint)Math.Pow(2, uint.Parse(item.Tag.ToString()));
@@ -288,7 +288,7 @@ namespace DrataVel.Reader.Demo
 						curBit &= ~bit;
 					}
 				}
-				xuan_ApplyAntCheckedList.Tag = curBit.ToString();
+				flowLayoutPanel1.Tag = curBit.ToString();
 			}
 			catch
 			{
@@ -304,7 +304,7 @@ namespace DrataVel.Reader.Demo
 
 				if (rbItem != null && rbItem.Checked)
 				{
-					grp_InventoryMode.Tag = rbItem.Tag;
+					groupBox2.Tag = rbItem.Tag;
 				}
 
 			}
@@ -324,7 +324,7 @@ namespace DrataVel.Reader.Demo
 
 				if (rbItem != null && rbItem.Checked)
 				{
-					rad_PerformanceMode.Tag = rbItem.Tag;
+					groupBox1.Tag = rbItem.Tag;
 				}
 
 			}
@@ -345,7 +345,7 @@ namespace DrataVel.Reader.Demo
 					this.clientConn.SendSynMsg(msg);
 					if (msg.RtCode == 0)
 					{
-						foreach (Control con in xuan_ApplyAntCheckedList.Controls)
+						foreach (Control con in flowLayoutPanel1.Controls)
 						{
 							CheckBoxX chkBox = con as CheckBoxX;
 							int intParseRes;
@@ -403,9 +403,9 @@ namespace DrataVel.Reader.Demo
 				MsgBaseStop msg = new MsgBaseStop();
 				this.clientConn.SendUnsynMsg(msg);
 				MsgBaseInventoryHybrid msgHybrid = new MsgBaseInventoryHybrid();
-				msgHybrid.AntennaEnable = uint.Parse(xuan_ApplyAntCheckedList.Tag.ToString());
-				msgHybrid.InventoryMode = byte.Parse(rad_PerformanceMode.Tag.ToString());
-				FrmHybridRead frmHybrid = new FrmHybridRead(msgHybrid, GetSelectedRow());
+				msgHybrid.AntennaEnable = uint.Parse(flowLayoutPanel1.Tag.ToString());
+				msgHybrid.InventoryMode = byte.Parse(groupBox1.Tag.ToString());
+				FrmHybridRead frmHybrid = new FrmHybridRead(msgHybrid, getSelectRow());
 				frmHybrid.ShowDialog();
 				if (frmHybrid.DialogResult == DialogResult.OK)
 				{
@@ -416,7 +416,7 @@ namespace DrataVel.Reader.Demo
 					}
 					else
 					{
-						if (chkKeepRead.Checked)
+						if (checkBoxX20.Checked)
 						{
 							EnableButton(eReaderState.ReadHybrid);
 						}
@@ -431,7 +431,7 @@ namespace DrataVel.Reader.Demo
 		{
 			try
 			{
-				if (dataGridView_EpcTagData.Columns[e.ColumnIndex].Name.Equals("hide_Column1"))
+				if (dataGridView1.Columns[e.ColumnIndex].Name.Equals("hide_Column1"))
 				{
 					e.Value = Resources.GetHideColumnImage();
 				}
@@ -507,14 +507,14 @@ namespace DrataVel.Reader.Demo
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void dataGridView_EpcTagData_CellMouseUp(object sender, DataGridViewCellMouseEventArgs e)
 		{
-			if (eState == eReaderState.Read)
+			if (readerState == eReaderState.Read)
 			{
 				return;
 			}
 			if (!(e.ColumnIndex <= columnStart || e.ColumnIndex > (columnStart + 16)))
 			{
 				int curAntId = e.ColumnIndex - columnStart;
-				Dictionary<string, TagRow> selectRows = getTagRowByAntId(curAntId);
+				Dictionary<string, TagRow> selectRows = GetChildAntTags(curAntId);
 				if (selectRows == null || selectRows.Count <= 0)
 				{
 					return;
@@ -528,18 +528,18 @@ namespace DrataVel.Reader.Demo
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void cpCopyEpc_Opening(object sender, CancelEventArgs e)
 		{
-			if (GetSelectedRow() == null || eState == eReaderState.Read)
+			if (getSelectRow() == null || readerState == eReaderState.Read)
 			{
-				pmiCopy.Enabled = false;
-				btnRead.Enabled = false;
-				btnExport.Enabled = false;
-				pmiWrite.Enabled = false;
+				toolStripMenuItem38.Enabled = false;
+				toolStripMenuItem35.Enabled = false;
+				toolStripMenuItem36.Enabled = false;
+				toolStripMenuItem34.Enabled = false;
 				return;
 			}
-			pmiCopy.Enabled = true;
-			btnRead.Enabled = true;
-			btnExport.Enabled = true;
-			pmiWrite.Enabled = true;
+			toolStripMenuItem38.Enabled = true;
+			toolStripMenuItem35.Enabled = true;
+			toolStripMenuItem36.Enabled = true;
+			toolStripMenuItem34.Enabled = true;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -547,7 +547,7 @@ namespace DrataVel.Reader.Demo
 		{
 			try
 			{
-				Clipboard.SetDataObject(dataGridView_EpcTagData.SelectedCells[0].Value.ToString());
+				Clipboard.SetDataObject(dataGridView1.SelectedCells[0].Value.ToString());
 			}
 			catch
 			{
@@ -558,13 +558,13 @@ namespace DrataVel.Reader.Demo
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void pmiExport_Click(object sender, EventArgs e)
 		{
-			btnExport_Click(null, null);
+			Png2Excel_Click(null, null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void pmiRead_Click(object sender, EventArgs e)
 		{
-			btnRead_Click(null, null);
+			btnReadEpc_Click(null, null);
 		}
 		#endregion
 
@@ -575,15 +575,15 @@ namespace DrataVel.Reader.Demo
 			Monitor.Enter(__lock = this.m_DicTagLock);
 			try
 			{
-				if (dataGridView_EpcTagData != null)
+				if (dataGridView1 != null)
 				{
-					dataGridView_EpcTagData.Rows.Clear();
+					dataGridView1.Rows.Clear();
 				}
 				if (dicTagViewRow != null)
 				{
 					dicTagViewRow.Clear();
 				}
-				switchPerformaceframe();
+				ClearChildAntTags();
 				Counter.Reset();
 			}
 			finally
@@ -597,10 +597,10 @@ namespace DrataVel.Reader.Demo
 		{
 			if (CheckConnected())
 			{
-				int checkIndex = int.Parse(grp_InventoryMode.Tag.ToString());
+				int checkIndex = int.Parse(groupBox2.Tag.ToString());
 
-				DataGridViewRow rSelectRow = GetSelectedRow();
-				uint apply = uint.Parse(xuan_ApplyAntCheckedList.Tag.ToString());
+				DataGridViewRow rSelectRow = getSelectRow();
+				uint apply = uint.Parse(flowLayoutPanel1.Tag.ToString());
 				#region same  code
 				if (checkIndex == 0)
 				{
@@ -636,7 +636,7 @@ namespace DrataVel.Reader.Demo
 			{
 				return;
 			}
-			ThreadPool.QueueUserWorkItem(UpdateGaugeProc);
+			ThreadPool.QueueUserWorkItem(CountStats);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void UpdaeDataGrid()
@@ -645,7 +645,7 @@ namespace DrataVel.Reader.Demo
 			{
 				return;
 			}
-			ThreadPool.QueueUserWorkItem(UpdateDataGridProc);
+			ThreadPool.QueueUserWorkItem(CalcTagRateThread);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -667,17 +667,17 @@ namespace DrataVel.Reader.Demo
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SinKeepRead()
 		{
-			if (chkLoopRead.Checked)
+			if (checkBoxX21.Checked)
 			{
 				return;
 			}
 			InitKeepReadThread();
 			try
 			{
-				if (chkRecordTime.Checked)
+				if (checkBoxX10.Checked)
 				{
 
-					iLoopCt = int.Parse(txtLoopCt.Text.Trim());
+					iLoopCt = int.Parse(textBoxX2.Text.Trim());
 				}
 				lock (thd_KeepRead)
 				{
@@ -713,15 +713,15 @@ namespace DrataVel.Reader.Demo
 				return;
 			}
 			threadKeepReadIsBusy = true;
-			ThreadPool.QueueUserWorkItem(KeepReadThreadProc);
+			ThreadPool.QueueUserWorkItem(InventoryNoTimeoutThread);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void chkKeepRead_CheckedChanged(object sender, EventArgs e)
 		{
-			if (chkRecordTime.Checked)
+			if (checkBoxX10.Checked)
 			{
-				chkKeepRead.Checked = true;
+				checkBoxX20.Checked = true;
 			}
 		}
 
@@ -730,9 +730,9 @@ namespace DrataVel.Reader.Demo
 		{
 			try
 			{
-				if (echartBtnSyncRadar.Checked)
+				if (checkBoxX22.Checked)
 				{
-					iOloopDuration = int.Parse(txtLoopTime.Text.Trim());
+					iOloopDuration = int.Parse(textBoxX1.Text.Trim());
 					if (iOloopDuration < 1000)
 					{
 						iOloopDuration = 1000;
@@ -770,7 +770,7 @@ namespace DrataVel.Reader.Demo
 				return;
 			}
 			threadBufferIsBusy = true;
-			ThreadPool.QueueUserWorkItem(DisplayBufferThreadProc);
+			ThreadPool.QueueUserWorkItem(ClearDataThread);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -785,13 +785,13 @@ namespace DrataVel.Reader.Demo
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void RunKeepReadBeep()
 		{
-			ThreadPool.QueueUserWorkItem(KeepBeep, new object());
+			ThreadPool.QueueUserWorkItem(DataBeepThread, new object());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OpenTagLog()
 		{
-			if (chkSaveLog.Checked && tagLogWriter == null)
+			if (checkBoxItem2.Checked && tagLogWriter == null)
 			{
 				try
 				{
@@ -814,8 +814,8 @@ namespace DrataVel.Reader.Demo
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void RecordTagRow(TagRow row)
 		{
-			DisplayTagRow(row);
-			if (!chkSaveLog.Checked || row == null || tagLogWriter == null)
+			WriteAbnormalTagLog(row);
+			if (!checkBoxItem2.Checked || row == null || tagLogWriter == null)
 			{
 				return;
 			}
@@ -849,7 +849,7 @@ namespace DrataVel.Reader.Demo
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void cmbConnType_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			echartBtnSyncRadar.Checked = bEchartRadarSync0.Checked;
+			checkBoxX22.Checked = checkBoxX22.Checked;
 		}
 		#endregion
 	}

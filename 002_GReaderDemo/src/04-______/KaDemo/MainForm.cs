@@ -18,194 +18,194 @@ namespace DrataVel.Reader.Demo
             switch (type)
             {
                 case eReaderState.Connected:            //已连接
-                    V08guKTlvW = eReaderState.Connected;
-                    rynDy3cQhU.Enabled = true;
-                    KW4Dql7e1r.Enabled = true;
-                    npTDesx90v.Enabled = true;
-                    ObBHiB184Q.Enabled = true;
-                    diIHRrFprc.Enabled = true;
-                    d65HvSKWNr.Enabled = true;
-                    R8kHrJTCIu.Enabled = true;
-                    yEKHsJw32V.Enabled = true;
-                    R8kHrJTCIu.Enabled = true;
-                    cleHP247bL.Enabled = true;
-                    fMnHl2N7Wm.Enabled = true;
-                    SVfHciA7oO.Enabled = true;
-                    BZ91zthk8Q.Enabled = true;
-                    jNIDmfy31X.Enabled = true;
-                    HgKDhEpmaE.Enabled = true;
+                    readerState = eReaderState.Connected;
+                    toolStripButton1.Enabled = true;
+                    toolStripButton2.Enabled = true;
+                    toolStripButton3.Enabled = true;
+                    toolStripButton4.Enabled = true;
+                    toolStripButton5.Enabled = true;
+                    toolStripButton6.Enabled = true;
+                    toolStripButton7.Enabled = true;
+                    toolStripButton8.Enabled = true;
+                    toolStripButton7.Enabled = true;
+                    toolStripButton9.Enabled = true;
+                    toolStripButton10.Enabled = true;
+                    toolStripButton11.Enabled = true;
+                    toolStripButton12.Enabled = true;
+                    toolStripButton15.Enabled = true;
+                    toolStripButton16.Enabled = true;
 
                     Counter.TimeStop();
                     UpdateTabSelection();
                     break;
                 case eReaderState.Disconnected:         //已退出
-                    V08guKTlvW = eReaderState.Disconnected;
-                    BZ91zthk8Q.Enabled = false;
-                    jNIDmfy31X.Enabled = false;
-                    HgKDhEpmaE.Enabled = false;
+                    readerState = eReaderState.Disconnected;
+                    toolStripButton12.Enabled = false;
+                    toolStripButton15.Enabled = false;
+                    toolStripButton16.Enabled = false;
 
                     UpdateTabSelection();
                     break;
                 case eReaderState.Read:
-                    V08guKTlvW = eReaderState.Read;
-                    rynDy3cQhU.Enabled = false;
-                    KW4Dql7e1r.Enabled = false;
-                    npTDesx90v.Enabled = false;
-                    ObBHiB184Q.Enabled = false;
-                    diIHRrFprc.Enabled = false;
-                    d65HvSKWNr.Enabled = false;
-                    R8kHrJTCIu.Enabled = false;
-                    fMnHl2N7Wm.Enabled = false;
-                    yEKHsJw32V.Enabled = false;
-                    cleHP247bL.Enabled = false;
-                    SVfHciA7oO.Enabled = false;
-                    jNIDmfy31X.Enabled = false;
-                    HgKDhEpmaE.Enabled = false;
+                    readerState = eReaderState.Read;
+                    toolStripButton1.Enabled = false;
+                    toolStripButton2.Enabled = false;
+                    toolStripButton3.Enabled = false;
+                    toolStripButton4.Enabled = false;
+                    toolStripButton5.Enabled = false;
+                    toolStripButton6.Enabled = false;
+                    toolStripButton7.Enabled = false;
+                    toolStripButton10.Enabled = false;
+                    toolStripButton8.Enabled = false;
+                    toolStripButton9.Enabled = false;
+                    toolStripButton11.Enabled = false;
+                    toolStripButton15.Enabled = false;
+                    toolStripButton16.Enabled = false;
 
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129086)].Visible = false;
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = false;
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129086)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = false;
                     
                     Counter.TimeStart();
-                    StartReadRealTimeCm();
-                    button_UpdateButtonStatus();
+                    SinKeepRead();
+                    ApplyLoopDuration();
                     UpdateTabSelection();
-                    ResetReadView();
+                    ClearChildAntTags();
                     break;
                 case eReaderState.ReadHumidity:
-                    V08guKTlvW = eReaderState.Read;
-                    rynDy3cQhU.Enabled = false;
-                    KW4Dql7e1r.Enabled = false;
-                    npTDesx90v.Enabled = false;
-                    ObBHiB184Q.Enabled = false;
-                    diIHRrFprc.Enabled = false;
-                    d65HvSKWNr.Enabled = false;
-                    R8kHrJTCIu.Enabled = false;
-                    yEKHsJw32V.Enabled = false;
-                    cleHP247bL.Enabled = false;
-                    fMnHl2N7Wm.Enabled = false;
-                    SVfHciA7oO.Enabled = false;
-                    jNIDmfy31X.Enabled = false;
-                    HgKDhEpmaE.Enabled = false;
+                    readerState = eReaderState.Read;
+                    toolStripButton1.Enabled = false;
+                    toolStripButton2.Enabled = false;
+                    toolStripButton3.Enabled = false;
+                    toolStripButton4.Enabled = false;
+                    toolStripButton5.Enabled = false;
+                    toolStripButton6.Enabled = false;
+                    toolStripButton7.Enabled = false;
+                    toolStripButton8.Enabled = false;
+                    toolStripButton9.Enabled = false;
+                    toolStripButton10.Enabled = false;
+                    toolStripButton11.Enabled = false;
+                    toolStripButton15.Enabled = false;
+                    toolStripButton16.Enabled = false;
 
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129086)].Visible = true;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129086)].Visible = true;
 
                     Counter.TimeStart();
                     UpdateTabSelection();
                     break;
                 case eReaderState.ReadCtesiusLtu27:
-                    V08guKTlvW = eReaderState.Read;
-                    rynDy3cQhU.Enabled = false;
-                    KW4Dql7e1r.Enabled = false;
-                    npTDesx90v.Enabled = false;
-                    ObBHiB184Q.Enabled = false;
-                    diIHRrFprc.Enabled = false;
-                    d65HvSKWNr.Enabled = false;
-                    R8kHrJTCIu.Enabled = false;
-                    yEKHsJw32V.Enabled = false;
-                    cleHP247bL.Enabled = false;
-                    fMnHl2N7Wm.Enabled = false;
-                    SVfHciA7oO.Enabled = false;
-                    jNIDmfy31X.Enabled = false;
-                    HgKDhEpmaE.Enabled = false;
+                    readerState = eReaderState.Read;
+                    toolStripButton1.Enabled = false;
+                    toolStripButton2.Enabled = false;
+                    toolStripButton3.Enabled = false;
+                    toolStripButton4.Enabled = false;
+                    toolStripButton5.Enabled = false;
+                    toolStripButton6.Enabled = false;
+                    toolStripButton7.Enabled = false;
+                    toolStripButton8.Enabled = false;
+                    toolStripButton9.Enabled = false;
+                    toolStripButton10.Enabled = false;
+                    toolStripButton11.Enabled = false;
+                    toolStripButton15.Enabled = false;
+                    toolStripButton16.Enabled = false;
 
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = false;
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = false;
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = true;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = true;
 
                     Counter.TimeStart();
                     UpdateTabSelection();
                     break;
                 case eReaderState.ReadCtesiusLtu31:
-                    V08guKTlvW = eReaderState.Read;
-                    rynDy3cQhU.Enabled = false;
-                    KW4Dql7e1r.Enabled = false;
-                    npTDesx90v.Enabled = false;
-                    ObBHiB184Q.Enabled = false;
-                    diIHRrFprc.Enabled = false;
-                    d65HvSKWNr.Enabled = false;
-                    R8kHrJTCIu.Enabled = false;
-                    yEKHsJw32V.Enabled = false;
-                    cleHP247bL.Enabled = false;
-                    fMnHl2N7Wm.Enabled = false;
-                    SVfHciA7oO.Enabled = false;
-                    jNIDmfy31X.Enabled = false;
-                    HgKDhEpmaE.Enabled = false;
+                    readerState = eReaderState.Read;
+                    toolStripButton1.Enabled = false;
+                    toolStripButton2.Enabled = false;
+                    toolStripButton3.Enabled = false;
+                    toolStripButton4.Enabled = false;
+                    toolStripButton5.Enabled = false;
+                    toolStripButton6.Enabled = false;
+                    toolStripButton7.Enabled = false;
+                    toolStripButton8.Enabled = false;
+                    toolStripButton9.Enabled = false;
+                    toolStripButton10.Enabled = false;
+                    toolStripButton11.Enabled = false;
+                    toolStripButton15.Enabled = false;
+                    toolStripButton16.Enabled = false;
 
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = false;
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = true;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = true;
 
                     Counter.TimeStart();
                     UpdateTabSelection();
                     break;
                 case eReaderState.ReadCtesiusMagnusS3:
-                    V08guKTlvW = eReaderState.Read;
-                    rynDy3cQhU.Enabled = false;
-                    KW4Dql7e1r.Enabled = false;
-                    npTDesx90v.Enabled = false;
-                    ObBHiB184Q.Enabled = false;
-                    diIHRrFprc.Enabled = false;
-                    d65HvSKWNr.Enabled = false;
-                    R8kHrJTCIu.Enabled = false;
-                    yEKHsJw32V.Enabled = false;
-                    cleHP247bL.Enabled = false;
-                    fMnHl2N7Wm.Enabled = false;
-                    SVfHciA7oO.Enabled = false;
-                    jNIDmfy31X.Enabled = false;
-                    HgKDhEpmaE.Enabled = false;
+                    readerState = eReaderState.Read;
+                    toolStripButton1.Enabled = false;
+                    toolStripButton2.Enabled = false;
+                    toolStripButton3.Enabled = false;
+                    toolStripButton4.Enabled = false;
+                    toolStripButton5.Enabled = false;
+                    toolStripButton6.Enabled = false;
+                    toolStripButton7.Enabled = false;
+                    toolStripButton8.Enabled = false;
+                    toolStripButton9.Enabled = false;
+                    toolStripButton10.Enabled = false;
+                    toolStripButton11.Enabled = false;
+                    toolStripButton15.Enabled = false;
+                    toolStripButton16.Enabled = false;
 
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = false;
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = true;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = true;
 
                     Counter.TimeStart();
                     UpdateTabSelection();
                     break;
                 case eReaderState.ReadNmv2d:
-                    V08guKTlvW = eReaderState.Read;
-                    rynDy3cQhU.Enabled = false;
-                    KW4Dql7e1r.Enabled = false;
-                    npTDesx90v.Enabled = false;
-                    ObBHiB184Q.Enabled = false;
-                    diIHRrFprc.Enabled = false;
-                    d65HvSKWNr.Enabled = false;
-                    R8kHrJTCIu.Enabled = false;
-                    yEKHsJw32V.Enabled = false;
-                    cleHP247bL.Enabled = false;
-                    fMnHl2N7Wm.Enabled = false;
-                    SVfHciA7oO.Enabled = false;
-                    jNIDmfy31X.Enabled = false;
-                    HgKDhEpmaE.Enabled = false;
+                    readerState = eReaderState.Read;
+                    toolStripButton1.Enabled = false;
+                    toolStripButton2.Enabled = false;
+                    toolStripButton3.Enabled = false;
+                    toolStripButton4.Enabled = false;
+                    toolStripButton5.Enabled = false;
+                    toolStripButton6.Enabled = false;
+                    toolStripButton7.Enabled = false;
+                    toolStripButton8.Enabled = false;
+                    toolStripButton9.Enabled = false;
+                    toolStripButton10.Enabled = false;
+                    toolStripButton11.Enabled = false;
+                    toolStripButton15.Enabled = false;
+                    toolStripButton16.Enabled = false;
 
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = false;;
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = true;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = false;;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = true;
 
                     Counter.TimeStart();
 
                     UpdateTabSelection();
                     break;
                 case eReaderState.ReadQuanray:
-                    V08guKTlvW = eReaderState.Read;
-                    rynDy3cQhU.Enabled = false;
-                    KW4Dql7e1r.Enabled = false;
-                    npTDesx90v.Enabled = false;
-                    ObBHiB184Q.Enabled = false;
-                    diIHRrFprc.Enabled = false;
-                    d65HvSKWNr.Enabled = false;
-                    R8kHrJTCIu.Enabled = false;
-                    yEKHsJw32V.Enabled = false;
-                    cleHP247bL.Enabled = false;
-                    fMnHl2N7Wm.Enabled = false;
-                    SVfHciA7oO.Enabled = false;
-                    jNIDmfy31X.Enabled = false;
-                    HgKDhEpmaE.Enabled = false;
+                    readerState = eReaderState.Read;
+                    toolStripButton1.Enabled = false;
+                    toolStripButton2.Enabled = false;
+                    toolStripButton3.Enabled = false;
+                    toolStripButton4.Enabled = false;
+                    toolStripButton5.Enabled = false;
+                    toolStripButton6.Enabled = false;
+                    toolStripButton7.Enabled = false;
+                    toolStripButton8.Enabled = false;
+                    toolStripButton9.Enabled = false;
+                    toolStripButton10.Enabled = false;
+                    toolStripButton11.Enabled = false;
+                    toolStripButton15.Enabled = false;
+                    toolStripButton16.Enabled = false;
 
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = false; ;
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = false; ;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = false;
 
                     Counter.TimeStart();
 
@@ -213,68 +213,68 @@ namespace DrataVel.Reader.Demo
                     break;
 
                 case eReaderState.ReadIlian:
-                    V08guKTlvW = eReaderState.Read;
-                    rynDy3cQhU.Enabled = false;
-                    KW4Dql7e1r.Enabled = false;
-                    npTDesx90v.Enabled = false;
-                    ObBHiB184Q.Enabled = false;
-                    diIHRrFprc.Enabled = false;
-                    d65HvSKWNr.Enabled = false;
-                    R8kHrJTCIu.Enabled = false;
-                    yEKHsJw32V.Enabled = false;
-                    cleHP247bL.Enabled = false;
-                    fMnHl2N7Wm.Enabled = false;
-                    SVfHciA7oO.Enabled = false;
-                    jNIDmfy31X.Enabled = false;
-                    HgKDhEpmaE.Enabled = false;
+                    readerState = eReaderState.Read;
+                    toolStripButton1.Enabled = false;
+                    toolStripButton2.Enabled = false;
+                    toolStripButton3.Enabled = false;
+                    toolStripButton4.Enabled = false;
+                    toolStripButton5.Enabled = false;
+                    toolStripButton6.Enabled = false;
+                    toolStripButton7.Enabled = false;
+                    toolStripButton8.Enabled = false;
+                    toolStripButton9.Enabled = false;
+                    toolStripButton10.Enabled = false;
+                    toolStripButton11.Enabled = false;
+                    toolStripButton15.Enabled = false;
+                    toolStripButton16.Enabled = false;
 
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = false;;
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = true;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = false;;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = true;
 
                     Counter.TimeStart();
 
                     UpdateTabSelection();
                     break;
                 case eReaderState.ReadHybrid:
-                    V08guKTlvW = eReaderState.Read;
-                    rynDy3cQhU.Enabled = false;
-                    KW4Dql7e1r.Enabled = false;
-                    npTDesx90v.Enabled = false;
-                    ObBHiB184Q.Enabled = false;
-                    diIHRrFprc.Enabled = false;
-                    d65HvSKWNr.Enabled = false;
-                    R8kHrJTCIu.Enabled = false;
-                    yEKHsJw32V.Enabled = false;
-                    cleHP247bL.Enabled = false;
-                    fMnHl2N7Wm.Enabled = false;
-                    SVfHciA7oO.Enabled = false;
-                    jNIDmfy31X.Enabled = false;
-                    HgKDhEpmaE.Enabled = false;
+                    readerState = eReaderState.Read;
+                    toolStripButton1.Enabled = false;
+                    toolStripButton2.Enabled = false;
+                    toolStripButton3.Enabled = false;
+                    toolStripButton4.Enabled = false;
+                    toolStripButton5.Enabled = false;
+                    toolStripButton6.Enabled = false;
+                    toolStripButton7.Enabled = false;
+                    toolStripButton8.Enabled = false;
+                    toolStripButton9.Enabled = false;
+                    toolStripButton10.Enabled = false;
+                    toolStripButton11.Enabled = false;
+                    toolStripButton15.Enabled = false;
+                    toolStripButton16.Enabled = false;
 
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129086)].Visible = false;
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = false;
-                    QGfzraRQyW.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129086)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = false;
 
                     Counter.TimeStart();
-                    StartReadRealTimeCm();
+                    SinKeepRead();
                     UpdateTabSelection();
                     break;
                 case eReaderState.Free:
-                    V08guKTlvW = eReaderState.Free;
-                    rynDy3cQhU.Enabled = true;
-                    KW4Dql7e1r.Enabled = true;
-                    npTDesx90v.Enabled = true;
-                    ObBHiB184Q.Enabled = true;
-                    diIHRrFprc.Enabled = true;
-                    d65HvSKWNr.Enabled = true;
-                    R8kHrJTCIu.Enabled = true;
-                    cleHP247bL.Enabled = true;
-                    fMnHl2N7Wm.Enabled = true;
-                    SVfHciA7oO.Enabled = true;
-                    BZ91zthk8Q.Enabled = true;
-                    HgKDhEpmaE.Enabled = true;
+                    readerState = eReaderState.Free;
+                    toolStripButton1.Enabled = true;
+                    toolStripButton2.Enabled = true;
+                    toolStripButton3.Enabled = true;
+                    toolStripButton4.Enabled = true;
+                    toolStripButton5.Enabled = true;
+                    toolStripButton6.Enabled = true;
+                    toolStripButton7.Enabled = true;
+                    toolStripButton9.Enabled = true;
+                    toolStripButton10.Enabled = true;
+                    toolStripButton11.Enabled = true;
+                    toolStripButton12.Enabled = true;
+                    toolStripButton16.Enabled = true;
 
                     UpdateTabSelection();
                     break;
@@ -289,7 +289,7 @@ namespace DrataVel.Reader.Demo
         {
             try
             {
-                Log.OnApiLog += new delegateApiLog(ShowLogAgent);
+                Log.OnApiLog += new delegateApiLog(Echo);
                 EnableButton(eReaderState.Disconnected);
             }
             catch { }
@@ -308,9 +308,9 @@ namespace DrataVel.Reader.Demo
             Message msg = null;
             try
             {
-                uint antennaEnable = uint.Parse(ejf11JKgwA.Tag.ToString());
-                int tagType = int.Parse(tiGDU6GMBM.Tag.ToString());
-                int inventoryMode = int.Parse(gvlDpBEUPw.Tag.ToString());
+                uint antennaEnable = uint.Parse(flowLayoutPanel1.Tag.ToString());
+                int tagType = int.Parse(groupBox2.Tag.ToString());
+                int inventoryMode = int.Parse(groupBox1.Tag.ToString());
 
                 if (tagType == 0)
                 {
@@ -323,9 +323,9 @@ namespace DrataVel.Reader.Demo
                         msgEpc.ReadTid.Mode = 0;
                         msgEpc.ReadTid.Len = 6;
                     }
-                    if (O3Nzvac7b5.Checked)
+                    if (checkBoxX10.Checked)
                     {
-                        msgEpc.Timeout = uint.Parse(pPjHWY3KSv.Text.Trim());
+                        msgEpc.Timeout = uint.Parse(textBoxX2.Text.Trim());
                     }
                     msg = msgEpc;
                 }
@@ -342,9 +342,9 @@ namespace DrataVel.Reader.Demo
                     {
                         msg6b.Area = 0;
                     }
-                    if (msg6b != null && O3Nzvac7b5.Checked)
+                    if (msg6b != null && checkBoxX10.Checked)
                     {
-                        msg6b.Timeout = uint.Parse(pPjHWY3KSv.Text.Trim());
+                        msg6b.Timeout = uint.Parse(textBoxX2.Text.Trim());
                     }
                     msg = msg6b;
                 }
@@ -359,9 +359,9 @@ namespace DrataVel.Reader.Demo
                         msgGb.ReadTid.Mode = 0;
                         msgGb.ReadTid.Len = 6;
                     }
-                    if (O3Nzvac7b5.Checked)
+                    if (checkBoxX10.Checked)
                     {
-                        msgGb.Timeout = uint.Parse(pPjHWY3KSv.Text.Trim());
+                        msgGb.Timeout = uint.Parse(textBoxX2.Text.Trim());
                     }
                     msg = msgGb;
                 }
@@ -376,9 +376,9 @@ namespace DrataVel.Reader.Demo
                         msgGJb.ReadTid.Mode = 0;
                         msgGJb.ReadTid.Len = 6;
                     }
-                    if (O3Nzvac7b5.Checked)
+                    if (checkBoxX10.Checked)
                     {
-                        msgGJb.Timeout = uint.Parse(pPjHWY3KSv.Text.Trim());
+                        msgGJb.Timeout = uint.Parse(textBoxX2.Text.Trim());
                     }
                     msg = msgGJb;
                 }
@@ -387,9 +387,9 @@ namespace DrataVel.Reader.Demo
                     MsgBaseInventoryTl msgTl = new MsgBaseInventoryTl();
                     msgTl.AntennaEnable = antennaEnable;
                     msgTl.InventoryMode = (byte)inventoryMode;
-                    if (O3Nzvac7b5.Checked)
+                    if (checkBoxX10.Checked)
                     {
-                        msgTl.Timeout = uint.Parse(pPjHWY3KSv.Text.Trim());
+                        msgTl.Timeout = uint.Parse(textBoxX2.Text.Trim());
                     }
                     msg = msgTl;
                 }
@@ -413,14 +413,14 @@ namespace DrataVel.Reader.Demo
                 ShowTip(RCL.Val(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129232)), 2000);
                 return;
             }
-            btm_ClearData(null, null);
+            btnClearTag_Click(null, null);
             clientConn.SendSynMsg(msg);
             if (msg.RtCode != 0)
             {
                 ShowTip(msg.RtMsg, 2000);
                 return;
             }
-            if (q2wDB1VmBS.Checked && !O3Nzvac7b5.Checked)
+            if (checkBoxX20.Checked && !checkBoxX10.Checked)
             {
                 EnableButton(eReaderState.Read);
             }
@@ -441,14 +441,14 @@ namespace DrataVel.Reader.Demo
                 ShowTip(RCL.Val(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129232)), 2000);
                 return;
             }
-            btm_ClearData(null, null);
+            btnClearTag_Click(null, null);
             clientConn.SendSynMsg(msg);
             if (msg.RtCode != 0)
             {
                 ShowTip(msg.RtMsg, 2000);
                 return;
             }
-            if (q2wDB1VmBS.Checked && !O3Nzvac7b5.Checked)
+            if (checkBoxX20.Checked && !checkBoxX10.Checked)
             {
                 EnableButton(eReaderState.Read);
             }
@@ -465,16 +465,16 @@ namespace DrataVel.Reader.Demo
                 clientConn.SendUnsynMsg(new MsgBaseStop());
 
                 Message msg = null;
-                uint antennaEnable = uint.Parse(ejf11JKgwA.Tag.ToString());
-                int tagType = int.Parse(tiGDU6GMBM.Tag.ToString());
-                int inventoryMode = int.Parse(gvlDpBEUPw.Tag.ToString());
+                uint antennaEnable = uint.Parse(flowLayoutPanel1.Tag.ToString());
+                int tagType = int.Parse(groupBox2.Tag.ToString());
+                int inventoryMode = int.Parse(groupBox1.Tag.ToString());
 
                 if (tagType == 0)
                 {
                     MsgBaseInventoryEpc msgEpc = new MsgBaseInventoryEpc();
                     msgEpc.AntennaEnable = antennaEnable;
                     msgEpc.InventoryMode = (byte)inventoryMode;
-                    FrmEpcCustomRead frm = new FrmEpcCustomRead(msgEpc, GetSelectedTagInfo());
+                    FrmEpcCustomRead frm = new FrmEpcCustomRead(msgEpc, getSelectRow());
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
                         msg = msgEpc;
@@ -497,7 +497,7 @@ namespace DrataVel.Reader.Demo
                     MsgBaseInventoryGb msgGb = new MsgBaseInventoryGb();
                     msgGb.AntennaEnable = antennaEnable;
                     msgGb.InventoryMode = (byte)inventoryMode;
-                    FrmGbCustomRead frm = new FrmGbCustomRead(msgGb, GetSelectedTagInfo());
+                    FrmGbCustomRead frm = new FrmGbCustomRead(msgGb, getSelectRow());
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
                         msg = msgGb;
@@ -508,7 +508,7 @@ namespace DrataVel.Reader.Demo
                     MsgBaseInventoryGJb msgGJb = new MsgBaseInventoryGJb();
                     msgGJb.AntennaEnable = antennaEnable;
                     msgGJb.InventoryMode = (byte)inventoryMode;
-                    FrmGJbCustomRead frm = new FrmGJbCustomRead(msgGJb, GetSelectedTagInfo());
+                    FrmGJbCustomRead frm = new FrmGJbCustomRead(msgGJb, getSelectRow());
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
                         msg = msgGJb;
@@ -522,7 +522,7 @@ namespace DrataVel.Reader.Demo
                     {
                         ShowTip(msg.RtMsg, 2000);
                     }
-                    else if (q2wDB1VmBS.Checked && !O3Nzvac7b5.Checked)
+                    else if (checkBoxX20.Checked && !checkBoxX10.Checked)
                     {
                         EnableButton(eReaderState.Read);
                     }
@@ -550,14 +550,14 @@ namespace DrataVel.Reader.Demo
             msgEpc.ReadReserved.Start = 11;
             msgEpc.ReadReserved.Len = 1;
 
-            btm_ClearData(null, null);
+            btnClearTag_Click(null, null);
             clientConn.SendSynMsg(msgEpc);
             if (msg.RtCode != 0)
             {
                 ShowTip(msg.RtMsg, 2000);
                 return;
             }
-            if (q2wDB1VmBS.Checked)
+            if (checkBoxX20.Checked)
             {
                 EnableButton(eReaderState.ReadHumidity);
             }
@@ -580,14 +580,14 @@ namespace DrataVel.Reader.Demo
             }
             msgEpc.CtesiusMode = 1;
 
-            btm_ClearData(null, null);
+            btnClearTag_Click(null, null);
             clientConn.SendSynMsg(msgEpc);
             if (msg.RtCode != 0)
             {
                 ShowTip(msg.RtMsg, 2000);
                 return;
             }
-            if (q2wDB1VmBS.Checked)
+            if (checkBoxX20.Checked)
             {
                 EnableButton(eReaderState.ReadCtesiusLtu27);
             }
@@ -610,14 +610,14 @@ namespace DrataVel.Reader.Demo
             }
             msgEpc.CtesiusMode = 2;
 
-            btm_ClearData(null, null);
+            btnClearTag_Click(null, null);
             clientConn.SendSynMsg(msgEpc);
             if (msg.RtCode != 0)
             {
                 ShowTip(msg.RtMsg, 2000);
                 return;
             }
-            if (q2wDB1VmBS.Checked)
+            if (checkBoxX20.Checked)
             {
                 EnableButton(eReaderState.ReadCtesiusLtu31);
             }

@@ -11,7 +11,6 @@ using System.Drawing;
 using Color = System.Drawing.Color;
 using DevComponents.Instrumentation;
 using DrataVel.Reader.Demo.Entity;
-using DrataVel.Reader.Demo.Util;
 using DrataVel.Reader.Demo.Frms;
 
 namespace DrataVel.Reader.Demo
@@ -91,9 +90,9 @@ namespace DrataVel.Reader.Demo
                              if (jFM1mX3mWX >= qJK19Uy1kf)
                              {
                                  jFM1mX3mWX = 0;
-                                 RN41DNWNjv.Clear();
+                                 textBoxX3.Clear();
                              }
-                             RN41DNWNjv.AppendText(invo.Data.ToString() + Environment.NewLine);
+                             textBoxX3.AppendText(invo.Data.ToString() + Environment.NewLine);
                              jFM1mX3mWX++;
                              break;
 
@@ -336,12 +335,12 @@ namespace DrataVel.Reader.Demo
                              bool isInventory = (bool)invo.Data;
                              if (isInventory)
                              {
-                                 PoigRJWKjG(this.QGfzraRQyW.Handle, 11, true, 0);
+                                 SendMessage(this.QGfzraRQyW.Handle, 11, true, 0);
                                  this.QGfzraRQyW.Refresh();
                              }
                              else
                              {                                
-                                 PoigRJWKjG(this.QGfzraRQyW.Handle, 11, false, 0);
+                                 SendMessage(this.QGfzraRQyW.Handle, 11, false, 0);
                              }
 
                              break;
@@ -359,13 +358,13 @@ namespace DrataVel.Reader.Demo
 
                          case eDisplayType.McuTemperature:
                              LogBaseMcuTemperature temperatureLog = (LogBaseMcuTemperature)invo.Data;
-                             CQjzRvYr0k.Text =( temperatureLog.Temperature *1.0/ 100) + "℃";
+                             labelItem2.Text =( temperatureLog.Temperature *1.0/ 100) + "℃";
                              break;
                          case eDisplayType.Clear:
-                             bt_ClearData_Click(null, null);
+                             btnClearTag_Click(null, null);
                              break;
                          case eDisplayType.Stop:
-                             bt_stopinventory_Click(null, null);
+                             btn_StopInventroy_Click(null, null);
                              break;
 
                      }

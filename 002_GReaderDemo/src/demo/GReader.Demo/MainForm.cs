@@ -88,6 +88,33 @@ namespace DrataVel.Reader.Demo
 
         private int tagBufferTick;
 
+        #region 其他版本的线程与显示状态（各分部使用，此处声明）
+        private bool isGaugeUpdating = false;
+        private bool isDataGridUpdating = false;
+        private bool threadKeepReadIsBusy = false;
+        private bool threadBufferIsBusy = false;
+        private bool isStartKeepRead = false;
+        private bool IsOpenRadarMap = true;
+        private bool OIv1k7AtAP = true;
+        private bool o8IgHPFTG0 = false;
+        private int iLoopCt = 0;
+        private int iOloopDuration = 1000;
+        private int jFM1mX3mWX = 0;
+        private int qJK19Uy1kf = 1000;
+        private int columnStart = 13;   // 天线1列（column15）的前一列序号
+        private object thd_CheckHub = new object();
+        private object thd_KeepRead = new object();
+        private object thd_Stop = new object();
+        private object mBeepLock = new object();
+        private object beepThd = new object();
+        private object Ua0gz31L5F = new object();
+        private object WhI1FnhA3h = new object();
+        private TagLogWriter tagLogWriter = null;
+        private string tagLogPath = null;
+        private Dictionary<string, int> dicEpcType = new Dictionary<string, int>();
+        private int epcType = 0;
+        #endregion
+
         private IContainer components = null;
 
         private MetroShell metroShell1;
@@ -255,47 +282,47 @@ namespace DrataVel.Reader.Demo
         private CheckBoxX checkBoxX20;
         private CheckBoxX checkBoxX21;
         private ToolStripMenuItem toolStripMenuItem37;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
-        private DataGridViewImageColumn dataGridViewImageColumn1;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn4;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn5;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn6;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn7;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn8;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn9;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn10;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn11;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn12;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn13;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn14;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn15;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn16;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn17;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn18;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn19;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn20;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn21;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn22;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn23;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn24;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn25;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn26;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn27;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn28;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn29;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn30;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn31;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn32;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn33;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn34;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn35;
+        private DataGridViewTextBoxColumn column1;
+        private DataGridViewTextBoxColumn column2;
+        private DataGridViewImageColumn column3;
+        private DataGridViewTextBoxColumn column4;
+        private DataGridViewTextBoxColumn column5;
+        private DataGridViewTextBoxColumn column6;
+        private DataGridViewTextBoxColumn column7;
+        private DataGridViewTextBoxColumn column8;
+        private DataGridViewTextBoxColumn column9;
+        private DataGridViewTextBoxColumn column10;
+        private DataGridViewTextBoxColumn column11;
+        private DataGridViewTextBoxColumn column12;
+        private DataGridViewTextBoxColumn column13;
+        private DataGridViewTextBoxColumn column14;
+        private DataGridViewTextBoxColumn column15;
+        private DataGridViewTextBoxColumn column16;
+        private DataGridViewTextBoxColumn column17;
+        private DataGridViewTextBoxColumn column18;
+        private DataGridViewTextBoxColumn column19;
+        private DataGridViewTextBoxColumn column20;
+        private DataGridViewTextBoxColumn column21;
+        private DataGridViewTextBoxColumn column22;
+        private DataGridViewTextBoxColumn column23;
+        private DataGridViewTextBoxColumn column24;
+        private DataGridViewTextBoxColumn column25;
+        private DataGridViewTextBoxColumn column26;
+        private DataGridViewTextBoxColumn column27;
+        private DataGridViewTextBoxColumn column28;
+        private DataGridViewTextBoxColumn column29;
+        private DataGridViewTextBoxColumn column30;
+        private DataGridViewTextBoxColumn column31;
+        private DataGridViewTextBoxColumn column32;
+        private DataGridViewTextBoxColumn column33;
+        private DataGridViewTextBoxColumn column34;
+        private DataGridViewTextBoxColumn column35;
+        private DataGridViewTextBoxColumn column36;
         private ToolStripMenuItem toolStripMenuItem38;
         private System.Windows.Forms.Label label1;
         private CheckBoxX checkBoxX22;
         private CheckBoxItem checkBoxItem3;
-        private DataGridViewPlus dataGridViewPlus1;
+        private DataGridViewPlus dataGridView1;
         private ToolStripButton toolStripButton32;
         private System.Windows.Forms.RadioButton radioButton7;
         private System.Windows.Forms.CheckBox checkBox4;
@@ -347,17 +374,17 @@ namespace DrataVel.Reader.Demo
 
         private void Local_Click(object sender, EventArgs e)
         {
-            ActionConnectChange(eConnectType.Uart);
+            ActionConnectChange(eConnectType.Rs232);
         }
 
         private void HighEndBluetooth_Click(object sender, EventArgs e)
         {
-            ActionConnectChange(eConnectType.HighEndReader);
+            ActionConnectChange(eConnectType.Rs485);
         }
 
         private void BluetoothSetting_Click(object sender, EventArgs e)
         {
-            ActionConnectChange(eConnectType.Bluetooth);
+            ActionConnectChange(eConnectType.UsbHid);
         }
 
         private void TcpClient_Order_Click(object sender, EventArgs e)
@@ -397,7 +424,7 @@ namespace DrataVel.Reader.Demo
                     }
                     else
                     {
-                        ReaderLinked(null, null);
+                        获取读写器支持的天线数量ToolStripMenuItem_Click(null, null);
                     }
 
                     Subscribe();
@@ -424,6 +451,27 @@ namespace DrataVel.Reader.Demo
                     ShowTip(RCL.Val("NtfConn.Terainfo.Fail")/*@"连接读写器失败"*/, 2000);
                 }
             }
+        }
+
+        /// <summary>
+        /// 其他版本按连接类型切换界面；本界面的连接类型在应用菜单中选择，无需切换
+        /// </summary>
+        private void ChangeConnectType(eConnectType connType)
+        {
+        }
+
+        /// <summary>
+        /// 其他版本的界面切换；本界面无对应部件
+        /// </summary>
+        private void _Switch()
+        {
+        }
+
+        /// <summary>
+        /// 其他版本按读写器状态切换选项卡；本界面的选项卡不随状态切换
+        /// </summary>
+        private void UpdateTabSelection()
+        {
         }
 
         public void CloseConn()

@@ -34,8 +34,8 @@ namespace DrataVel.Reader.Demo
 
         private void CountStats(object e)
         {
-            LKognEOaEm = true;
-            while (LKognEOaEm)
+            isGaugeUpdating = true;
+            while (isGaugeUpdating)
             {
                 System.Threading.Thread.Sleep(999);
                 DrataVel.Reader.Demo.Entity.Counter.Update(out ES5g5h1kf3, out zcogx04uNN, out NyAggx5UQ4, out t7Mg1qQ9NH);
@@ -45,7 +45,7 @@ namespace DrataVel.Reader.Demo
 
         private void CalcTagRateThread(object e)
         {
-            wYLgDxppQa = true;
+            isDataGridUpdating = true;
             while (true)
             {
                 try
@@ -74,22 +74,22 @@ namespace DrataVel.Reader.Demo
 
         private void InventoryNoTimeoutThread(object e)
         {
-            while (IjO1yJvsu9)
+            while (threadKeepReadIsBusy)
             {
                 try
                 {
-                    lock (CVn1e5TlYj)
+                    lock (thd_KeepRead)
                     {
-                        System.Threading.Monitor.Wait(CVn1e5TlYj);
+                        System.Threading.Monitor.Wait(thd_KeepRead);
                     }
 
                     bool isSignaled = true;
-                    lock (sY41NO0SQT)
+                    lock (thd_Stop)
                     {
-                        isSignaled = System.Threading.Monitor.Wait(sY41NO0SQT, BB71qedIM3);
+                        isSignaled = System.Threading.Monitor.Wait(thd_Stop, iLoopCt);
                     }
 
-                    if (!isSignaled && W2EHt4Y9ps.Checked) Echo(new InvokeData(eDisplayType.Stop, null));
+                    if (!isSignaled && checkBoxX10.Checked) Echo(new InvokeData(eDisplayType.Stop, null));
                 }
                 catch
                 {
@@ -100,7 +100,7 @@ namespace DrataVel.Reader.Demo
 
         private void ClearDataThread(object e)
         {
-            while (hjK181XeHY)
+            while (threadBufferIsBusy)
             {
                 try
                 {
@@ -108,12 +108,12 @@ namespace DrataVel.Reader.Demo
 
                     lock (WhI1FnhA3h)
                     {
-                        isTimeout = System.Threading.Monitor.Wait(WhI1FnhA3h, P2K1UmakUl);
+                        isTimeout = System.Threading.Monitor.Wait(WhI1FnhA3h, iOloopDuration);
                     }
 
                     if (isTimeout) break;
 
-                    if (UUxHATCs0e.Checked) Echo(new InvokeData(eDisplayType.Clear, null));
+                    if (checkBoxX22.Checked) Echo(new InvokeData(eDisplayType.Clear, null));
                     else break;
                 }
                 catch
@@ -122,7 +122,7 @@ namespace DrataVel.Reader.Demo
                 }
             }
 
-            hjK181XeHY = false;
+            threadBufferIsBusy = false;
         }
 
         private void DataBeepThread(object e)
@@ -131,12 +131,12 @@ namespace DrataVel.Reader.Demo
             {
                 try
                 {
-                    lock (HyW1wvjMNb)
+                    lock (beepThd)
                     {
-                        System.Threading.Monitor.Wait(HyW1wvjMNb);
+                        System.Threading.Monitor.Wait(beepThd);
                     }
 
-                    if (!zuwHI0nlwy.Checked) continue;
+                    if (!checkBoxItem1.Checked) continue;
 
                     PlaySound("main.wav", IntPtr.Zero, 131073);
                     Thread.Sleep(120);

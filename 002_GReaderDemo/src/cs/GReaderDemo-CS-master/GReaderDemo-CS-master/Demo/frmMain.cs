@@ -45,53 +45,53 @@ namespace DrataVel.Reader.Demo
             switch (logBaseAntStatus.AntId)
             {
                 case 1:
-                    cbxAntA.TextColor = variableColor;
+                    checkBoxX5.TextColor = variableColor;
                     break;
                 case 2:
-                    cbxAntB.TextColor = variableColor;
+                    checkBoxX6.TextColor = variableColor;
                     break;
                 case 3:
-                    cbxAntC.TextColor = variableColor;
+                    checkBoxX9.TextColor = variableColor;
                     break;
                 case 4:
-                    cbxAntD.TextColor = variableColor;
+                    checkBoxX3.TextColor = variableColor;
                     break;
                 case 5:
-                    cbxAntE.TextColor = variableColor;
+                    checkBoxX7.TextColor = variableColor;
                     break;
                 case 6:
-                    cbxAntF.TextColor = variableColor;
+                    checkBoxX4.TextColor = variableColor;
                     break;
                 case 7:
-                    cbxAntG.TextColor = variableColor;
+                    checkBoxX8.TextColor = variableColor;
                     break;
                 case 8:
-                    cbxAntH.TextColor = variableColor;
+                    checkBoxX2.TextColor = variableColor;
                     break;
 
                 case 9:
-                    checkBoxX9.TextColor = variableColor;
+                    checkBoxX11.TextColor = variableColor;
                     break;
                 case 10:
-                    checkBoxX8.TextColor = variableColor;
+                    checkBoxX12.TextColor = variableColor;
                     break;
                 case 11:
-                    checkBoxX7.TextColor = variableColor;
+                    checkBoxX13.TextColor = variableColor;
                     break;
                 case 12:
-                    checkBoxX6.TextColor = variableColor;
+                    checkBoxX14.TextColor = variableColor;
                     break;
                 case 13:
-                    checkBoxX5.TextColor = variableColor;
+                    checkBoxX15.TextColor = variableColor;
                     break;
                 case 14:
-                    checkBoxX4.TextColor = variableColor;
+                    checkBoxX16.TextColor = variableColor;
                     break;
                 case 15:
-                    checkBoxX3.TextColor = variableColor;
+                    checkBoxX17.TextColor = variableColor;
                     break;
                 case 16:
-                    checkBoxX2.TextColor = variableColor;
+                    checkBoxX18.TextColor = variableColor;
                     break;
             }
         }
@@ -155,7 +155,7 @@ namespace DrataVel.Reader.Demo
             try
             {
                 if (clientConn != null)
-                    clientConn.setIsUnpackErrorPrint(cbxIsPrintError.Checked);
+                    clientConn.setIsUnpackErrorPrint(checkBox2.Checked);
             }
             catch
             {
@@ -173,7 +173,7 @@ namespace DrataVel.Reader.Demo
         {
             try
             {
-                rtbxTotleLog.Text = "";
+                textBoxX3.Text = "";
             }
             catch
             {
@@ -206,12 +206,12 @@ namespace DrataVel.Reader.Demo
             try
             {
                 Text = "Connect-Reader-Demo " + WinFormUtils.GetAssemblyVersion();
-                matroShell.SettingsButtonText = "Setting";
+                metroShell1.SettingsButtonText = "Setting";
 
-                ((GaugeText) sigaugeContainer.GaugeItems[2]).Text = "Speed";
-                ((GaugeText) sigaugeContainer.GaugeItems[5]).Text = "Count";
-                ((GaugeText) sigaugeContainer.GaugeItems[7]).Text = "Read Rate";
-                ((GaugeText) sigaugeContainer.GaugeItems[10]).Text = "Totle";
+                ((GaugeText) gaugeControl1.GaugeItems[4]).Text = "Speed";
+                ((GaugeText) gaugeControl1.GaugeItems[5]).Text = "Count";
+                ((GaugeText) gaugeControl1.GaugeItems[6]).Text = "Read Rate";
+                ((GaugeText) gaugeControl1.GaugeItems[7]).Text = "Totle";
             }
             catch
             {
@@ -237,14 +237,14 @@ namespace DrataVel.Reader.Demo
         {
             try
             {
-                ChangeConnectType(eConnectType.Tcp);
-                dgvTagInfo.AutoGenerateColumns = false;
+                ChangeConnectType(eConnectType.TcpClient);
+                dataGridView1.AutoGenerateColumns = false;
 
                 //开启双缓冲
-                var gridType = dgvTagInfo.GetType();
+                var gridType = dataGridView1.GetType();
                 var controls = new Control[]
                 {
-                    dgvTagInfo, matroShell, superTabControl, panelEx, flowLayoutPanel, sigaugeContainer
+                    dataGridView1, metroShell1, superTabControl1, panelEx2, flowLayoutPanel1, gaugeControl1
                 };
                 foreach (var control in controls)
                 {
@@ -306,10 +306,10 @@ namespace DrataVel.Reader.Demo
             try
             {
                 if (clientConn != null
-                    && _mtrReader == eReaderState.Read
+                    && readerState == eReaderState.Read
                     && DialogResult.OK == Confirm(RCL.Val("Message.CloseForm")))
                 {
-                    btnStop_Click(null, null);
+                    btn_StopInventroy_Click(null, null);
                 }
             }
             catch
@@ -344,7 +344,7 @@ namespace DrataVel.Reader.Demo
         private void MainForm_KeyDown(object e, KeyEventArgs m)
         {
             if (m.Alt && m.KeyCode == Keys.F5)
-                btnRfid_Click(null, null);
+                btnSettings_Click(null, null);
             else if (m.Control && m.KeyCode == Keys.P)
                 btnPerformanceForm_Click(null, null);
             else if (m.Control && m.Alt && m.Shift && m.KeyCode == Keys.R)
@@ -379,7 +379,7 @@ namespace DrataVel.Reader.Demo
         {
             if (CheckConnected())
             {
-                if (_mtrReader == eReaderState.Read)
+                if (readerState == eReaderState.Read)
                 {
                     ShowTip(RCL.Val("Message.Reading"), 2000);
                     return;
@@ -397,7 +397,7 @@ namespace DrataVel.Reader.Demo
         {
             if (CheckConnected())
             {
-                if (_mtrReader == eReaderState.Read)
+                if (readerState == eReaderState.Read)
                 {
                     ShowTip(RCL.Val("Message.Reading"), 2000);
                     return;
@@ -415,7 +415,7 @@ namespace DrataVel.Reader.Demo
         {
             if (CheckConnected())
             {
-                if (_mtrReader == eReaderState.Read)
+                if (readerState == eReaderState.Read)
                 {
                     ShowTip(RCL.Val("Message.Reading"), 2000);
                     return;
@@ -436,7 +436,7 @@ namespace DrataVel.Reader.Demo
         {
             if (CheckConnected())
             {
-                if (_mtrReader == eReaderState.Read)
+                if (readerState == eReaderState.Read)
                 {
                     ShowTip(RCL.Val("Message.Reading"), 2000);
                     return;
@@ -457,7 +457,7 @@ namespace DrataVel.Reader.Demo
         {
             if (CheckConnected())
             {
-                if (_mtrReader == eReaderState.Read)
+                if (readerState == eReaderState.Read)
                 {
                     ShowTip(RCL.Val("Message.Reading"), 2000);
                     return;
