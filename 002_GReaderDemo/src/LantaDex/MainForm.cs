@@ -26,7 +26,7 @@ namespace DrataVel.Reader.Demo
             {
                 MsgBaseStop msg = new MsgBaseStop();
                 this.clientConn.SendUnsynMsg(msg);
-                Message inventoryMsg = BuildInventoryMessage(DrataVel.Reader.Api.Protocol.Gx.eParamFilterArea.TAG_FILTER_AREA__BASE_AND_USER);
+                Message inventoryMsg = BuildInventoryMessage(DrataVel.Reader.Api.Protocol.Gx.eParamFilterArea.EPC);
                 #region same code
 
                 MsgBaseInventoryEpc realTimeMsg = inventoryMsg as MsgBaseInventoryEpc;
@@ -61,7 +61,7 @@ namespace DrataVel.Reader.Demo
             {
                 MsgBaseStop msg = new MsgBaseStop();
                 this.clientConn.SendUnsynMsg(msg);
-                Message inventoryMsg = BuildInventoryMessage(DrataVel.Reader.Api.Protocol.Gx.eParamFilterArea.TAG_FILTER_AREA__BASE_AND_USER);
+                Message inventoryMsg = BuildInventoryMessage(DrataVel.Reader.Api.Protocol.Gx.eParamFilterArea.EPC);
                 #region same code
 
                 MsgBaseInventoryEpc realTimeMsg = inventoryMsg as MsgBaseInventoryEpc;
@@ -100,7 +100,7 @@ namespace DrataVel.Reader.Demo
 			{
 				MsgBaseStop msg = new MsgBaseStop();
 				this.clientConn.SendUnsynMsg(msg);
-				Message inventoryMsg = BuildInventoryMessage(DrataVel.Reader.Api.Protocol.Gx.eParamFilterArea.TAG_FILTER_AREA__BASE_AND_USER);
+				Message inventoryMsg = BuildInventoryMessage(DrataVel.Reader.Api.Protocol.Gx.eParamFilterArea.EPC);
 				#region same code
 
 				MsgBaseInventoryEpc realTimeMsg = inventoryMsg as MsgBaseInventoryEpc;
@@ -135,7 +135,7 @@ namespace DrataVel.Reader.Demo
             {
                 MsgBaseStop msg = new MsgBaseStop();
                 this.clientConn.SendUnsynMsg(msg);
-                Message inventoryMsg = BuildInventoryMessage(DrataVel.Reader.Api.Protocol.Gx.eParamFilterArea.TAG_FILTER_AREA__BASE_AND_USER);
+                Message inventoryMsg = BuildInventoryMessage(DrataVel.Reader.Api.Protocol.Gx.eParamFilterArea.EPC);
                 #region same code
 
                 MsgBaseInventoryEpc realTimeMsg = inventoryMsg as MsgBaseInventoryEpc;
