@@ -476,8 +476,8 @@ namespace DrataVel.Reader.Demo.Frms
                     txtTagDataToMatchOffset.Text = msg.MatchStart.ToString();
                     txtTagDataToMatch.Text = msg.SMatchData;
                     txtTagMask.Text = msg.SMatchMask;
-                    SetTagMatchAction(msg.MatchAction);
-                    SetTagInventoryNoMatchAction(msg.UnMatchAction);
+                    SetAddCompositeActionParam(msg.MatchAction);
+                    SetAddCompositeActionParam2(msg.UnMatchAction);
 
                     ShowTip(GET_SUCCESS);
                 }
@@ -526,9 +526,9 @@ namespace DrataVel.Reader.Demo.Frms
 
                     msg.SMatchData = txtTagDataToMatch.Text.Trim();
                     msg.SMatchMask = txtTagMask.Text.Trim();
-                    msg.MatchAction = GetTagMatchAction();
+                    msg.MatchAction = CheckAddCompositeActionParam();
 
-                    msg.UnMatchAction = GetTagInventoryNoMatchAction();
+                    msg.UnMatchAction = CheckAddCompositeActionParam2();
 
                     clientConn.SendSynMsg(msg);
 

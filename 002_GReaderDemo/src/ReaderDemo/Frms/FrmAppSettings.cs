@@ -26,14 +26,14 @@ namespace DrataVel.Reader.Demo.Frms
             InitializeComponent();
 
             ////绑定键盘的KeyPress事件
-            tbNumberInput1.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
-            tbNumberInput2.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
-            tbHexInput1.KeyPress += new KeyPressEventHandler(Only_Hex_KeyPress);
-            tbHexInput2.KeyPress += new KeyPressEventHandler(Only_Hex_KeyPress);
-            tbNumberInput3.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
-            tbNumberInput4.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
-            tbNumberInput5.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
-            tbNumberInput6.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
+            tbRs485Address.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
+            tbTcpModeControl.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
+            txtTagDataToMatch.KeyPress += new KeyPressEventHandler(Only_Hex_KeyPress);
+            txtTagMask.KeyPress += new KeyPressEventHandler(Only_Hex_KeyPress);
+            tbClientPort.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
+            txtUdpReportPort.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
+            SCWBYmw1Fh.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
+            Hv8B59REhe.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
         }
 
         /// <summary>
@@ -56,8 +56,9 @@ namespace DrataVel.Reader.Demo.Frms
         private void FrmAppSettings_Load(object sender, EventArgs e)
         {
             ReaderSoftVersion();
-            QueryDataTransferType();
+            yyyToolStripMenuItem_Click(null, null);
             InitializeControls();
+            startWifiHotspotSearchThread();
         }
 
         /// <summary>
@@ -67,7 +68,7 @@ namespace DrataVel.Reader.Demo.Frms
         /// <param name="e">FormClosingEventArgs</param>
         private void FrmAppSettings_FormClosing(object sender, FormClosingEventArgs e)
         {
-            OnClosingDialog();
+            stopWifiHotspotSearchThread();
         }
 
         /// <summary>
@@ -149,9 +150,17 @@ namespace DrataVel.Reader.Demo.Frms
             }
         }
 
+        /// <summary>
+        /// Drop the list down on a click
+        /// </summary>
+        private void ComboBox_Click(object sender, EventArgs e)
+        {
+            ((DevComponents.DotNetBar.Controls.ComboBoxEx)sender).DroppedDown = true;
+        }
+
         private void InitTcpControl()
         {
-            tssGetNetwork_Click(null, null);
+            tssGetEthernetIP_Click(null, null);
             ShowTip(DrataVel.Reader.Language.RCL.Val("ApplicationSetTwoDEBestCodeTips"), 2000);
         }
 
@@ -160,8 +169,7 @@ namespace DrataVel.Reader.Demo.Frms
         /// </summary>
         private void GetGSerial2USB()
         {
-            tssGetGSerial2USB_Click(null, null);
-            tssGetGSerial2USBFormat_Click(null, null);
+            MsgSetUsbKeyboard_Click(null, null);
         }
 
         /// <summary>
@@ -169,7 +177,7 @@ namespace DrataVel.Reader.Demo.Frms
         /// </summary>
         private void GetGWiegand()
         {
-            tssGetGWiegand_Click(null, null);
+            GetWiegand_btn_Click(null, null);
         }
         #endregion
 

@@ -321,6 +321,7 @@ namespace DrataVel.Reader.Demo.Frms
                 if (clientConn != null && cbxInternetType.SelectedIndex >= 0)
                 {
                     MsgAppInternetTop msgAppInternetTop = new MsgAppInternetTop();
+                    msgAppInternetTop.AdpIndex = (byte)cbxInternetType.SelectedIndex;
                     clientConn.SendSynMsg(msgAppInternetTop);
                     if (msgAppInternetTop.RtCode == 0x00)
                     {
@@ -693,7 +694,7 @@ namespace DrataVel.Reader.Demo.Frms
                     return;
                 }
 
-                DataGridViewRow row = getWifiHotspotSelected();
+                DataGridViewRow row = GetSelectedRow();
                 if (null != row)
                 {
                     int type = int.Parse(row.Cells[5].Value.ToString());
@@ -755,7 +756,7 @@ namespace DrataVel.Reader.Demo.Frms
                     return;
                 }
 
-                DataGridViewRow row = getWifiHotspotSelected();
+                DataGridViewRow row = GetSelectedRow();
                 if (null != row)
                 {
                     int type = int.Parse(row.Cells[5].Value.ToString());
@@ -843,9 +844,9 @@ namespace DrataVel.Reader.Demo.Frms
             }
 
             DataGridViewRow row = new DataGridViewRow();
-            if (wifiHotspotStatusNames.ContainsKey(info.Status))
+            if (dicTypeNames.ContainsKey(info.Status))
             {
-                row.CreateCells(dgvWifiHotspot, new object[] { info.SSID, info.BSSID, info.Level, info.Capabilities, wifiHotspotStatusNames[info.Status], info.Status, info.NetworkId });
+                row.CreateCells(dgvWifiHotspot, new object[] { info.SSID, info.BSSID, info.Level, info.Capabilities, dicTypeNames[info.Status], info.Status, info.NetworkId });
                 dgvWifiHotspot.Rows.Add(row);
             }
         }
