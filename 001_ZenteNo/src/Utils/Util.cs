@@ -124,5 +124,38 @@ namespace DrataVel.Reader.Api.Utils
         {
             return ConvertByteArrayToHexString(data);
         }
+
+        /// <summary>
+        /// 原始 RSSI 按校准标准值（单位 0.1dB，如 1100）换算为 dBm
+        /// </summary>
+        public static double RssiToBtenths(byte rssi, short standard)
+        {
+            return (rssi * 10 - standard) / 10.0;
+        }
+
+        /// <summary>
+        /// 键值表转文字 "键:值,键:值"
+        /// </summary>
+        public static string ParseToString<TKey, TValue>(IDictionary<TKey, TValue> dic)
+        {
+            if (dic == null)
+            {
+                return "";
+            }
+            List<string> items = new List<string>();
+            foreach (KeyValuePair<TKey, TValue> kv in dic)
+            {
+                items.Add(kv.Key + ":" + kv.Value);
+            }
+            return string.Join(",", items.ToArray());
+        }
+
+        /// <summary>
+        /// 自由空间传输损耗（dB）减去天线增益：频率 MHz，距离 m，增益 dBi
+        /// </summary>
+        public static double Lbs(double frequency, double distance, double gain)
+        {
+            return 20 * Math.Log10(frequency) + 20 * Math.Log10(distance) - 27.55 - gain;
+        }
     }
 }

@@ -19,15 +19,15 @@ namespace DrataVel.Reader.Demo.Frms
     public partial class FrmCreateClient : BaseForm
     {
         public MainForm mainForm;
-        eConnectType connType = eConnectType.ComPort;
+        eConnectType connType = eConnectType.Rs232;
 
         /// <summary>
         /// 连接参数
         /// </summary>
         private Dictionary<int, string> dicParam = new Dictionary<int, string>()
         {
-            {(int)eConnectType.ComPort,"COM1,115200"}, {(int)eConnectType.Rs485,"COM1,115200,1"},
-            {(int)eConnectType.Tcp,"192.168.0.190:20058"},{(int)eConnectType.UsbHid,""}
+            {(int)eConnectType.Rs232,"COM1,115200"}, {(int)eConnectType.Rs485,"COM1,115200,1"},
+            {(int)eConnectType.TcpClient,"192.168.0.190:20058"},{(int)eConnectType.UsbHid,""}
         };
         /// <summary>
         /// UsbHid可选列表
@@ -54,9 +54,9 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                dicParam[(int)eConnectType.ComPort] = AppConfigControl.Instance.Rs232Param;
+                dicParam[(int)eConnectType.Rs232] = AppConfigControl.Instance.Rs232Param;
                 dicParam[(int)eConnectType.Rs485] = AppConfigControl.Instance.Rs485Param;
-                dicParam[(int)eConnectType.Tcp] = AppConfigControl.Instance.TcpClientParam;
+                dicParam[(int)eConnectType.TcpClient] = AppConfigControl.Instance.TcpClientParam;
                 InitComList();
                 InitUsbHidList();
             }
@@ -117,9 +117,9 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                AppConfigControl.Instance.Rs232Param = dicParam[(int)eConnectType.ComPort];
+                AppConfigControl.Instance.Rs232Param = dicParam[(int)eConnectType.Rs232];
                 AppConfigControl.Instance.Rs485Param = dicParam[(int)eConnectType.Rs485];
-                AppConfigControl.Instance.TcpClientParam = dicParam[(int)eConnectType.Tcp];
+                AppConfigControl.Instance.TcpClientParam = dicParam[(int)eConnectType.TcpClient];
             }
             catch { }
         }
@@ -138,7 +138,7 @@ namespace DrataVel.Reader.Demo.Frms
 
                 switch (connType)
                 {
-                    case eConnectType.ComPort:
+                    case eConnectType.Rs232:
                         textBox1.Text = comboBoxEx_Coms.Text + "," + comboBoxEx_BaudRate.Text;
                         client = new GClient();
                         if (client.OpenSerial(textBox1.Text.Trim(), 3000, out status))
@@ -160,7 +160,7 @@ namespace DrataVel.Reader.Demo.Frms
                             dicParam[(int)this.connType] = textBox1.Text.Trim();
                         }
                         break;
-                    case eConnectType.Tcp:
+                    case eConnectType.TcpClient:
                         {
                             client = new GClient();
                             if (client.OpenTcp(textBox1.Text.Trim(), 3000, out status))
@@ -223,7 +223,7 @@ namespace DrataVel.Reader.Demo.Frms
                 this.connType = (eConnectType)comboBoxEx_Type.SelectedIndex;
                 switch (this.connType)
                 {
-                    case eConnectType.ComPort:
+                    case eConnectType.Rs232:
                         this.textBox1.Visible = false;
                         this.comboBoxEx_Coms.Visible = true;
                         this.comboBoxEx_BaudRate.Visible = true;
@@ -237,7 +237,7 @@ namespace DrataVel.Reader.Demo.Frms
                         this.textBox_Addr.Visible = true;
                         this.comboBoxEx_UsbHidSelect.Visible = false;
                         break;
-                    case eConnectType.Tcp:
+                    case eConnectType.TcpClient:
                         this.textBox1.Visible = true;
                         this.comboBoxEx_Coms.Visible = false;
                         this.comboBoxEx_BaudRate.Visible = false;

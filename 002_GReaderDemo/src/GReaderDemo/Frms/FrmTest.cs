@@ -18,7 +18,7 @@ namespace DrataVel.Reader.Demo.Frms
     /// </summary>
     public partial class FrmTest : FrmBaseDialog
     {
-        private GClient GClient;
+        private GClient GClient { get { return mClient; } }
         private bool IsTestingAuto;
         private GroupBox gp1;
         private ComboBoxEx cb_BandIndex;

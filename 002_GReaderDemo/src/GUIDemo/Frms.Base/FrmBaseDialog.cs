@@ -33,19 +33,19 @@ namespace DrataVel.Reader.Demo.Frms
             this.dicFrequency = new Dictionary<eFrequencyRange, List<string>>();
             this.dicFrequencyRangeName = new Dictionary<eFrequencyRange, string>();
             this.dicFrequencyRangeChild = new Dictionary<eFrequencyRange, List<string>> { { 
-            eFrequencyRange.Ess, new List<string> { "902.25", "903.25", "904.25", "905.25", "906.25", "907.25" } }, { 
-            eFrequencyRange.Essex, new List<string> { "920.875" } }, { 
-            eFrequencyRange.Etsi, new List<string> { "902.75" } }, { 
-            eFrequencyRange.Fcc, new List<string> { "865.7", "866.3", "866.9", "867.5", "868.1", "868.7", "869.3" } }, { 
-            eFrequencyRange.Etsi4, new List<string> { "869.525" } }, { 
-            eFrequencyRange.ExtendEtsi, new List<string> { "917.1", "917.9", "918.7", "919.5" } }, { 
-            eFrequencyRange.Etsi87, new List<string> { "917.1" } }, { 
-            eFrequencyRange.Japan, new List<string> { "922.75" } }, { 
-            eFrequencyRange.Kc, new List<string> { "866.8" } }, { 
-            eFrequencyRange.Open, new List<string> { 
+            eFrequencyRange.Gb920_925, new List<string> { "902.25", "903.25", "904.25", "905.25", "906.25", "907.25" } }, { 
+            eFrequencyRange.Gb840_845, new List<string> { "920.875" } }, { 
+            eFrequencyRange.Gb840_845_920_925, new List<string> { "902.75" } }, { 
+            eFrequencyRange.FCC902_928, new List<string> { "865.7", "866.3", "866.9", "867.5", "868.1", "868.7", "869.3" } }, { 
+            eFrequencyRange.ETSI866_868, new List<string> { "869.525" } }, { 
+            eFrequencyRange.JP916_8_920_4, new List<string> { "917.1", "917.9", "918.7", "919.5" } }, { 
+            eFrequencyRange.TW922_25_927_75, new List<string> { "917.1" } }, { 
+            eFrequencyRange.ID923_125_925_125, new List<string> { "922.75" } }, { 
+            eFrequencyRange.RUS866_6_867_4, new List<string> { "866.8" } }, { 
+            eFrequencyRange.TEST802_75_998_75, new List<string> { 
             "803.25", "866.25", "866.75", "867.55", "868.55", "869.05", "869.55", "870.05", "870.55", "871.05", "871.55", "872.25", "872.75", "873.25", "873.75", "874.25", "874.75", "875.25", "876.25", "877.25"
              } }, { 
-            eFrequencyRange.EtsiPlus, new List<string> { "917.1", "917.9", "918.7", "919.5", "920.875", "921.625" } } };
+            eFrequencyRange.JPLBT_916_8_920_8, new List<string> { "917.1", "917.9", "918.7", "919.5", "920.875", "921.625" } } };
             this.InitializeComponent();
             this.InitFrequencyData();
         }
@@ -60,35 +60,35 @@ namespace DrataVel.Reader.Demo.Frms
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitFrequencies()
         {
-            this.AddFrequencyRange(eFrequencyRange.Ess, 920.625f, 924.375f, 0.25f);
-            this.AddFrequencyRange(eFrequencyRange.Essex, 840.625f, 844.375f, 0.25f);
-            this.AddFrequencyRange(eFrequencyRange.Etsi, 840.625f, 844.375f, 0.25f);
-            this.AddFrequencyRange(eFrequencyRange.Etsi, 920.625f, 924.375f, 0.25f);
-            this.AddFrequencyRange(eFrequencyRange.Fcc, 902.75f, 927.25f, 0.5f);
-            this.AddFrequencyRange(eFrequencyRange.Etsi4, 865.7f, 868.1f, 0.6f);
-            this.AddFrequencyRange(eFrequencyRange.ExtendEtsi, 916.8f, 920.4f, 1.2f);
-            this.AddFrequencyRange(eFrequencyRange.Etsi87, 922.25f, 927.75f, 0.5f);
-            this.AddFrequencyRange(eFrequencyRange.Japan, 923.125f, 925.125f, 0.25f);
-            this.AddFrequencyRange(eFrequencyRange.Kc, 866.6f, 867.4f, 0.2f);
-            this.AddFrequencyRange(eFrequencyRange.Open, 802.75f, 998.75f, 1f);
-            this.AddFrequencyRange(eFrequencyRange.EtsiPlus, 916.8f, 920.4f, 1.2f);
-            this.AddFrequencyRange(eFrequencyRange.EtsiPlus, 920.6f, 920.8f, 0.2f);
+            this.AddFrequencyRange(eFrequencyRange.Gb920_925, 920.625f, 924.375f, 0.25f);
+            this.AddFrequencyRange(eFrequencyRange.Gb840_845, 840.625f, 844.375f, 0.25f);
+            this.AddFrequencyRange(eFrequencyRange.Gb840_845_920_925, 840.625f, 844.375f, 0.25f);
+            this.AddFrequencyRange(eFrequencyRange.Gb840_845_920_925, 920.625f, 924.375f, 0.25f);
+            this.AddFrequencyRange(eFrequencyRange.FCC902_928, 902.75f, 927.25f, 0.5f);
+            this.AddFrequencyRange(eFrequencyRange.ETSI866_868, 865.7f, 868.1f, 0.6f);
+            this.AddFrequencyRange(eFrequencyRange.JP916_8_920_4, 916.8f, 920.4f, 1.2f);
+            this.AddFrequencyRange(eFrequencyRange.TW922_25_927_75, 922.25f, 927.75f, 0.5f);
+            this.AddFrequencyRange(eFrequencyRange.ID923_125_925_125, 923.125f, 925.125f, 0.25f);
+            this.AddFrequencyRange(eFrequencyRange.RUS866_6_867_4, 866.6f, 867.4f, 0.2f);
+            this.AddFrequencyRange(eFrequencyRange.TEST802_75_998_75, 802.75f, 998.75f, 1f);
+            this.AddFrequencyRange(eFrequencyRange.JPLBT_916_8_920_8, 916.8f, 920.4f, 1.2f);
+            this.AddFrequencyRange(eFrequencyRange.JPLBT_916_8_920_8, 920.6f, 920.8f, 0.2f);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitFrequencyRangeNames()
         {
-            this.dicFrequencyRangeName.Add(eFrequencyRange.Ess, "FrmBaseDialog.todo2023822Ess");
-            this.dicFrequencyRangeName.Add(eFrequencyRange.Essex, "FrmBaseDialog.todo2023822Essex");
-            this.dicFrequencyRangeName.Add(eFrequencyRange.Etsi, "FrmBaseDialog.todo2023822Etsi");
-            this.dicFrequencyRangeName.Add(eFrequencyRange.Fcc, "FrmBaseDialog.todo2023822Fcc");
-            this.dicFrequencyRangeName.Add(eFrequencyRange.Etsi4, "FrmBaseDialog.todo2023822Etsi4");
-            this.dicFrequencyRangeName.Add(eFrequencyRange.ExtendEtsi, "FrmBaseDialog.todo2023822ExtendEtsi");
-            this.dicFrequencyRangeName.Add(eFrequencyRange.Etsi87, "FrmBaseDialog.todo2023822Etsi87");
-            this.dicFrequencyRangeName.Add(eFrequencyRange.Japan, "FrmBaseDialog.todo2023822Japan");
-            this.dicFrequencyRangeName.Add(eFrequencyRange.Kc, "FrmBaseDialog.todo2023822Kc");
-            this.dicFrequencyRangeName.Add(eFrequencyRange.Open, "FrmBaseDialog.todo2023822Open");
-            this.dicFrequencyRangeName.Add(eFrequencyRange.EtsiPlus, "FrmBaseDialog.todo2023822EtsiPlus");
+            this.dicFrequencyRangeName.Add(eFrequencyRange.Gb920_925, "GB 920~925MHz");
+            this.dicFrequencyRangeName.Add(eFrequencyRange.Gb840_845, "GB 840~845MHz");
+            this.dicFrequencyRangeName.Add(eFrequencyRange.Gb840_845_920_925, "GB 840~845MHz, 920~925MHz");
+            this.dicFrequencyRangeName.Add(eFrequencyRange.FCC902_928, "FCC 902~928MHz");
+            this.dicFrequencyRangeName.Add(eFrequencyRange.ETSI866_868, "ETSI 866~868MHz");
+            this.dicFrequencyRangeName.Add(eFrequencyRange.JP916_8_920_4, "JP 916.8~920.4MHz");
+            this.dicFrequencyRangeName.Add(eFrequencyRange.TW922_25_927_75, "TW 922.25~927.75MHz");
+            this.dicFrequencyRangeName.Add(eFrequencyRange.ID923_125_925_125, "ID 923.125~925.125MHz");
+            this.dicFrequencyRangeName.Add(eFrequencyRange.RUS866_6_867_4, "RUS 866.6~867.4MHz");
+            this.dicFrequencyRangeName.Add(eFrequencyRange.TEST802_75_998_75, "TEST 802.75~998.75MHz");
+            this.dicFrequencyRangeName.Add(eFrequencyRange.JPLBT_916_8_920_8, "JP LBT 916.8~920.8MHz");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -97,7 +97,7 @@ namespace DrataVel.Reader.Demo.Frms
             List<string> list = new List<string>();
             for (; start <= end; start += step)
             {
-                list.Add(start.ToString("FrmBaseDialog.todo2023822SnwSim4ttf"));
+                list.Add(start.ToString("0.000"));
             }
             if (!this.dicFrequency.ContainsKey(range))
             {
@@ -215,7 +215,7 @@ namespace DrataVel.Reader.Demo.Frms
             Random random = new Random();
             for (int i = 0; i < wLen; i++)
             {
-                builder.Append(string.Format("{0:X2}", (byte)random.Next(0, 0xff)) + string.Format("{0:X2}", (byte)random.Next(0, 0xff)));
+                builder.Append(string.Format("{0:X2}", (byte)random.Next(0, 0x100)) + string.Format("{0:X2}", (byte)random.Next(0, 0x100)));
             }
             return builder.ToString();
         }
@@ -257,7 +257,7 @@ namespace DrataVel.Reader.Demo.Frms
                     try
                     {
                         string input = ((TextBox)sender).Text + e.KeyChar;
-                        if (!Regex.IsMatch(input, "FrmBaseDialog.todo2023822Only_Hex_KeyPress"))
+                        if (!Regex.IsMatch(input, "^[0-9A-Fa-f]+$"))
                         {
                             throw new Exception("FrmBaseDialog.todo2023822Only_Hex_Error");
                         }
@@ -280,8 +280,8 @@ namespace DrataVel.Reader.Demo.Frms
                     try
                     {
                         string input = ((TextBox)sender).Text + e.KeyChar;
-                        input = Regex.Replace(input, "FrmBaseDialog.todo2023822Only_Hex_KeyPress_NullReplace", "");
-                        if (!Regex.IsMatch(input, "FrmBaseDialog.todo2023822Only_Hex_KeyPress"))
+                        input = Regex.Replace(input, @"\s", "");
+                        if (!Regex.IsMatch(input, "^[0-9A-Fa-f]+$"))
                         {
                             throw new Exception("FrmBaseDialog.todo2023822Only_Hex_Error");
                         }
@@ -311,12 +311,12 @@ namespace DrataVel.Reader.Demo.Frms
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new System.Drawing.Size(0x180, 0xd3);
-            base.Font = new System.Drawing.Font("FrmBaseDialog.todo2023822Font", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            base.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             base.FormBorderStyle = FormBorderStyle.FixedDialog;
             base.MaximizeBox = false;
-            base.Name = "FrmBaseDialog.todo2023822Name";
+            base.Name = "FrmBaseDialog";
             base.ShowIcon = false;
-            base.Text = "FrmBaseDialog.todo2023822Text";
+            base.Text = "FrmBaseDialog";
             base.ResumeLayout(false);
         }
     }

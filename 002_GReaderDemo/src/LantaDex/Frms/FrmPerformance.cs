@@ -102,7 +102,7 @@ namespace DrataVel.Reader.Demo.Frms
                 return;
             }
             isRegionAntStarted = true;
-            ThreadPool.QueueUserWorkItem(new WaitCallback(DoRegionAntAnalys));
+            ThreadPool.QueueUserWorkItem(new WaitCallback(AntTestAntPerformance));
         }
 
         void nudRegionAntRangeChange(object sender, EventArgs e)
@@ -200,7 +200,7 @@ namespace DrataVel.Reader.Demo.Frms
                     return;
                 }
                 isRegionAntStarted = true;
-                ThreadPool.QueueUserWorkItem(new WaitCallback(DoRssiAnalys));
+                ThreadPool.QueueUserWorkItem(new WaitCallback(AntTestAntRssiPerformance));
             }
             catch { }
         }

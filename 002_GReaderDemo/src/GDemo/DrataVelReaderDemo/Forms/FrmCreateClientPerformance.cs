@@ -136,7 +136,7 @@ namespace DrataVel.Reader.Demo.Frms
             {
                 switch (_type)
                 {
-                    case eConnectType.RS232:
+                    case eConnectType.Rs232:
                         //RS232->COM1@115200
                         txtConnParam.Text = cmbPort.Text + "@" + cmbBaudRate.Text;
 
@@ -151,7 +151,7 @@ namespace DrataVel.Reader.Demo.Frms
                         }
 
                         break;
-                    case eConnectType.RS485:
+                    case eConnectType.Rs485:
                         //RS485->COM1@115200@1
                         txtConnParam.Text = cmbPort.Text + "@" + cmbBaudRate.Text + "@" + txtAddress.Text.Trim();
 
@@ -166,7 +166,7 @@ namespace DrataVel.Reader.Demo.Frms
                         }
 
                         break;
-                    case eConnectType.TCP:
+                    case eConnectType.TcpClient:
                         //TCP->127.0.0.1:8160
                         //调用连接方法
                         GClient gClientTcp = new GClient();
@@ -223,20 +223,20 @@ namespace DrataVel.Reader.Demo.Frms
                 this._type = (eConnectType)cmbConnType.SelectedIndex;
                 switch (_type)
                 {
-                    case eConnectType.RS232:
+                    case eConnectType.Rs232:
                         this.txtConnParam.Visible = false;
                         //单串口
                         this.cmbPort.Visible = true;
                         this.cmbBaudRate.Visible = true;
                         this.txtAddress.Visible = false;
                         break;
-                    case eConnectType.RS485:
+                    case eConnectType.Rs485:
                         this.txtConnParam.Visible = false;
                         this.cmbPort.Visible = true;
                         this.cmbBaudRate.Visible = true;
                         this.txtAddress.Visible = true;
                         break;
-                    case eConnectType.TCP:
+                    case eConnectType.TcpClient:
                         //TCP协议
                         this.txtConnParam.Visible = true;
                         this.cmbPort.Visible = false;

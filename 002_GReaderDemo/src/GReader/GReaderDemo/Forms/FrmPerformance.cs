@@ -560,7 +560,7 @@ namespace DrataVel.Reader.Demo.Frms
             if (isRun)
                 return;
             isRun = true;
-            ThreadPool.QueueUserWorkItem(new WaitCallback(DoSearchTag));
+            ThreadPool.QueueUserWorkItem(new WaitCallback(AsyncTestTagPerformance));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
