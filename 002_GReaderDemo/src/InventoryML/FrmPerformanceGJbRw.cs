@@ -512,7 +512,7 @@ namespace DrataVel.Reader.Demo.Frms
                 m_curWriteBuffer.ReadTid.Mode = 0;
                 m_curWriteBuffer.ReadTid.Len = 6;
                 m_curWriteBuffer.Filter = GetFilter();
-                m_curWriteBuffer.HexPassword = HexPassword();
+                m_curWriteBuffer.HexPassword = GetPasswd();
                 write_curWriteBuffer = new MsgBaseWriteGJb();
                 write_curWriteBuffer.AntennaEnable = m_btReadId;
                 write_curWriteBuffer.Filter = GetFilter();

@@ -169,7 +169,7 @@ namespace DrataVel.Reader.Demo.Frms
         /// </summary>
         private void GetGWiegand()
         {
-            tssGetGWiegand_Click(null, null);
+            GetWiegand_btn_Click(null, null);
         }
         #endregion
 

@@ -13,16 +13,16 @@ namespace DrataVel.Reader.Demo.Frms
     public partial class FrmAppSettings : FrmBaseDialog
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void WifiSearch(object e)
+        void wifiHotspotSearchThread(object e)
         {
-            Xn7UTQi4Ma = true;
-            while (Xn7UTQi4Ma)
+            wifiHotspotSearchThreadRunning = true;
+            while (wifiHotspotSearchThreadRunning)
             {
                 try
                 {
-                    if (1 == OZUUR3y39w)
+                    if (1 == wifiHotspotSearchStatus)
                     {
-                        OZUUR3y39w = 2;
+                        wifiHotspotSearchStatus = 2;
                         uint i;
                         MsgAppGetWifiHotspotSearch msg;
                         for (i = 0; i < 100; i++)
@@ -39,21 +39,21 @@ namespace DrataVel.Reader.Demo.Frms
                                 WifiHotspotInfo hotspot = JsonConvert.DeserializeObject<WifiHotspotInfo>(msg.HotsportData);
                                 if (null != hotspot)
                                 {
-                                    Search(hotspot);
+                                    addWifiHotspotRow(hotspot);
                                 }
                             }
                         }
 
-                        OZUUR3y39w = 3;
+                        wifiHotspotSearchStatus = 3;
                     }
-                    lock (NWQUI5gvu3)
+                    lock (syncWifiHotspotSearchStatus)
                     {
-                        Monitor.Wait(NWQUI5gvu3);
+                        Monitor.Wait(syncWifiHotspotSearchStatus);
                     }
                 }
                 catch (System.Exception)
                 {
-                    OZUUR3y39w = 3;
+                    wifiHotspotSearchStatus = 3;
                 }
             }
         }

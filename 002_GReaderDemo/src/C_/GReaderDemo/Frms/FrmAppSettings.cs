@@ -693,7 +693,7 @@ namespace DrataVel.Reader.Demo.Frms
                     return;
                 }
 
-                DataGridViewRow row = getWifiHotspotSelected();
+                DataGridViewRow row = GetSelectedRow();
                 if (null != row)
                 {
                     int type = int.Parse(row.Cells[5].Value.ToString());
@@ -755,7 +755,7 @@ namespace DrataVel.Reader.Demo.Frms
                     return;
                 }
 
-                DataGridViewRow row = getWifiHotspotSelected();
+                DataGridViewRow row = GetSelectedRow();
                 if (null != row)
                 {
                     int type = int.Parse(row.Cells[5].Value.ToString());
