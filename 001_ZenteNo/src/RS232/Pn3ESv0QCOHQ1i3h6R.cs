@@ -61,6 +61,7 @@ namespace SerialConnections
 					':'
 				});
 				serialPort.WriteTimeout = writeTimeoutSeconds * 1000;
+				serialPort.ReadTimeout = readTimeoutSeconds * 1000;
 				serialPort.PortName = paras[0];
 				serialPort.BaudRate = int.Parse(paras[1]);
 				serialPort.Parity = parityMap[paras[2].ToLower()];
