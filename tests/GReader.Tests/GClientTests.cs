@@ -363,9 +363,12 @@ namespace GReader.Tests
         }
 
         [Fact]
-        public void GetUsbHidList_IsEmptyWithoutWindowsHid()
+        public void UsbHid_WithoutWindowsHid_ListIsEmptyAndOpenFails()
         {
             Assert.Empty(GClient.GetUsbHidList());
+            eConnectionAttemptEventStatusType status;
+            Assert.False(new GClient().OpenUsbHid(@"\\?\hid#vid_03eb&pid_2421#1", IntPtr.Zero, 1000, out status));
+            Assert.Equal(eConnectionAttemptEventStatusType.NoResponse, status);
         }
     }
 }
