@@ -10,6 +10,7 @@ using Microsoft.Office.Interop.Excel;
 using DrataVel.Reader.Api.Utils;
 using DevComponents.DotNetBar.Controls;
 using DrataVel.Reader.Demo.Entity;
+using static DrataVel.Reader.Demo.Entity.MsgName;
 using System.Drawing;
 using DrataVel.Reader.Api.Protocol.EPC;
 
@@ -59,7 +60,7 @@ namespace DrataVel.Reader.Demo
                         if (!dicTagViewRow.ContainsKey(primaryKey) && primaryKey !=null)
                         {
                                 row = new DataGridViewRow();
-                                row.CreateCells(this.QGfzraRQyW, new object[]             //创建数据绑定
+                                row.CreateCells(this.dataGridView1, new object[]             //创建数据绑定
                                 {
                                     tagRow.ReaderName,tagRow.Type ,tagRow.Icon, tagRow.ChipType, tagRow.CtesiusLTU27, tagRow.CtesiusLTU31, tagRow.Nvm2d,
                                     tagRow.Humidity,tagRow.Epc,tagRow.Tid,tagRow.Userdata,tagRow.Reserved,tagRow.EpcBlock,tagRow.AllAnt,
@@ -258,7 +259,7 @@ namespace DrataVel.Reader.Demo
             {
                 return;
             }
-            int label = int.Parse(this.tiGDU6GMBM.Tag.ToString());
+            int label = int.Parse(this.groupBox2.Tag.ToString());
             DataGridViewRow row = selectedRow();
 
             if (null == row)
@@ -267,7 +268,7 @@ namespace DrataVel.Reader.Demo
             }
 
 
-            uint ant = uint.Parse(this.ejf11JKgwA.Tag.ToString());
+            uint ant = uint.Parse(this.flowLayoutPanel1.Tag.ToString());
 
 
 
@@ -299,7 +300,7 @@ namespace DrataVel.Reader.Demo
             {
                 return;
             }
-            int label = int.Parse(this.tiGDU6GMBM.Tag.ToString());
+            int label = int.Parse(this.groupBox2.Tag.ToString());
             DataGridViewRow row = selectedRow();
 
             if (null == row)
@@ -307,7 +308,7 @@ namespace DrataVel.Reader.Demo
                 return;
             }
 
-            uint ant = uint.Parse(this.ejf11JKgwA.Tag.ToString());
+            uint ant = uint.Parse(this.flowLayoutPanel1.Tag.ToString());
 
             if (0 == label)
             {
@@ -335,9 +336,9 @@ namespace DrataVel.Reader.Demo
             {
                 return;
             }
-            int label = int.Parse(this.tiGDU6GMBM.Tag.ToString());
+            int label = int.Parse(this.groupBox2.Tag.ToString());
             DataGridViewRow row = selectedRow();
-            uint ant = uint.Parse(this.ejf11JKgwA.Tag.ToString());
+            uint ant = uint.Parse(this.flowLayoutPanel1.Tag.ToString());
             
             if (0 == label)
             {
@@ -363,7 +364,7 @@ namespace DrataVel.Reader.Demo
         {
             if (this.CheckConnected())
             {
-                uint ant = uint.Parse(this.ejf11JKgwA.Tag.ToString());
+                uint ant = uint.Parse(this.flowLayoutPanel1.Tag.ToString());
                 FrmSuperRw frm = new FrmSuperRw(this.clientConn, ant);
                 frm.ShowDialog();
             }
@@ -373,13 +374,13 @@ namespace DrataVel.Reader.Demo
         private DataGridViewRow selectedRow()
         {
             DataGridViewRow row = null;
-            if (this.QGfzraRQyW.CurrentCell != null)
+            if (this.dataGridView1.CurrentCell != null)
             {
-                row = this.QGfzraRQyW.CurrentRow;
+                row = this.dataGridView1.CurrentRow;
             }
-            else if (this.QGfzraRQyW.SelectedRows.Count > 0)
+            else if (this.dataGridView1.SelectedRows.Count > 0)
             {
-                row = this.QGfzraRQyW.SelectedRows[0];
+                row = this.dataGridView1.SelectedRows[0];
             }
             if (null == row)
             {
@@ -437,7 +438,7 @@ namespace DrataVel.Reader.Demo
         /// <param name="m"></param>
         private void clearfToolStripMenuItem1_Click(object e, EventArgs m)
         {
-            this.tLHxZCsBoJ(null, null);
+            this.btnClearTag_Click(null, null);
         }
         
 
@@ -476,7 +477,7 @@ namespace DrataVel.Reader.Demo
         {
             try
             {
-                ExportTXT(ThreadHelper.GetDateFileName() + ".txt", this.QGfzraRQyW);
+                ExportTXT(ThreadHelper.GetDateFileName() + ".txt", this.dataGridView1);
             }
             catch
             {
@@ -488,7 +489,7 @@ namespace DrataVel.Reader.Demo
         {
             try
             {
-                ExportExcel(ThreadHelper.GetDateFileName() + ".xls", this.QGfzraRQyW);
+                ExportExcel(ThreadHelper.GetDateFileName() + ".xls", this.dataGridView1);
             }
             catch (Exception )
             {

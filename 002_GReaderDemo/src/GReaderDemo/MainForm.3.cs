@@ -15,7 +15,6 @@ using DrataVel.Reader.Api.DAL;
 using DrataVel.Reader.Api.Utils;
 using DrataVel.Reader.Demo;
 using Newtonsoft.Json.Linq;
-using DataGridViewAutoFilterColumnHeaderCell = DataGridViewAutoFilter.DataGridViewAutoFilterColumnHeaderCell;
 
 namespace DrataVel.Reader.Demo
 {

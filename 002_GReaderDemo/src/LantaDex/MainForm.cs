@@ -380,11 +380,11 @@ namespace DrataVel.Reader.Demo
 				{
 					if (!item.Checked)
 					{
-						this.dataGridView_EpcTagData.Columns["Column" + e.ClickedItem.Tag.ToString()].Visible = true;
+						this.dataGridView1.Columns["Column" + e.ClickedItem.Tag.ToString()].Visible = true;
 					}
 					else
 					{
-						this.dataGridView_EpcTagData.Columns["Column" + e.ClickedItem.Tag.ToString()].Visible = false;
+						this.dataGridView1.Columns["Column" + e.ClickedItem.Tag.ToString()].Visible = false;
 					}
 				}
 			}
@@ -451,12 +451,12 @@ namespace DrataVel.Reader.Demo
 				{
 					if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
 					{
-						this.dataGridView_EpcTagData.Rows[e.RowIndex].Cells[e.ColumnIndex].Selected = true;
+						this.dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Selected = true;
 					}
 					else if (e.RowIndex >= 0 && e.ColumnIndex < 0)
 					{
-						this.dataGridView_EpcTagData.Rows[e.RowIndex].Selected = true;
-						this.dataGridView_EpcTagData.CurrentCell = this.dataGridView_EpcTagData.Rows[e.RowIndex].Cells[0];
+						this.dataGridView1.Rows[e.RowIndex].Selected = true;
+						this.dataGridView1.CurrentCell = this.dataGridView1.Rows[e.RowIndex].Cells[0];
 					}
 				}
 				catch
@@ -470,19 +470,19 @@ namespace DrataVel.Reader.Demo
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void dataGridView_EpcTagData_MouseClick(object sender, MouseEventArgs e)
 		{
-			this.dataGridView_EpcTagData.CurrentCell = null;
+			this.dataGridView1.CurrentCell = null;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private DataGridViewRow getSelectRow()
 		{
 			DataGridViewRow rSelectRow = null;
-			if (this.dataGridView_EpcTagData.CurrentCell != null)
+			if (this.dataGridView1.CurrentCell != null)
 			{
-				rSelectRow = this.dataGridView_EpcTagData.CurrentRow;
+				rSelectRow = this.dataGridView1.CurrentRow;
 			}
-			else if (this.dataGridView_EpcTagData.SelectedRows.Count > 0)
+			else if (this.dataGridView1.SelectedRows.Count > 0)
 			{
-				rSelectRow = this.dataGridView_EpcTagData.SelectedRows[0];
+				rSelectRow = this.dataGridView1.SelectedRows[0];
 			}
 			return rSelectRow;
 		}
@@ -572,7 +572,7 @@ namespace DrataVel.Reader.Demo
 		private void btnClearTag_Click(object sender, EventArgs e)
 		{
 			object __lock;
-			Monitor.Enter(__lock = this.m_DicTagLock);
+			Monitor.Enter(__lock = this.lockTagEpcOb);
 			try
 			{
 				if (dataGridView1 != null)

@@ -73,16 +73,16 @@ namespace DrataVel.Reader.Demo
                              {
                                  if (this.clientConn != null)
                                  {
-                                     this.CcP1T6HeEL.Text = this.clientConn.Name;
+                                     this.labelItem3.Text = this.clientConn.Name;
                                  }
-                                 this.CcP1T6HeEL.ForeColor = Color.Green;
+                                 this.labelItem3.ForeColor = Color.Green;
                              }
                              else
                              {
-                                 this.CcP1T6HeEL.Text = Language.RCL.Val(Language.RCL.Offline);
-                                 this.CcP1T6HeEL.ForeColor = Color.Red;
+                                 this.labelItem3.Text = Language.RCL.Val(Language.RCL.Offline);
+                                 this.labelItem3.ForeColor = Color.Red;
                              }
-                             this.VaJ1JQnbX4.Refresh();
+                             this.metroStatusBar1.Refresh();
                              break;
 
                          case eDisplayType.ApiLog:
@@ -99,7 +99,7 @@ namespace DrataVel.Reader.Demo
                          case eDisplayType.ShowNewTag:
                              //新增标签
                              DataGridViewRow row = (DataGridViewRow)invo.Data;                            
-                             this.QGfzraRQyW.Rows.Add(row);
+                             this.dataGridView1.Rows.Add(row);
                              break;
                          case eDisplayType.ShowRepeatedTag:
                              //标签重复
@@ -322,11 +322,11 @@ namespace DrataVel.Reader.Demo
                              break;
                          case eDisplayType.UpdateGauge:
                              //更新指令计数
-                             (((DevComponents.Instrumentation.GaugeIndicator)(this.sefDftwWTJ.GaugeItems["stateIndicator2"]))).Text = zcogx04uNN.ToString();
-                             (((DevComponents.Instrumentation.GaugeIndicator)(this.sefDftwWTJ.GaugeItems["stateIndicator3"]))).Text = ES5g5h1kf3.ToString();
-                            (((DevComponents.Instrumentation.GaugeIndicator)(this.sefDftwWTJ.GaugeItems["stateIndicator5"]))).Text = NyAggx5UQ4.ToString() + "k";
-                             (((DevComponents.Instrumentation.GaugeIndicator)(this.sefDftwWTJ.GaugeItems["stateIndicator7"]))).Text = t7Mg1qQ9NH;
-                             DevComponents.Instrumentation.GaugePointer gaugePointer1 = ((DevComponents.Instrumentation.GaugeCircularScale)(this.sefDftwWTJ.CircularScales["circularScale2"])).Pointers["pointer2"];
+                             (((DevComponents.Instrumentation.GaugeIndicator)(this.gaugeControl1.GaugeItems["stateIndicator2"]))).Text = zcogx04uNN.ToString();
+                             (((DevComponents.Instrumentation.GaugeIndicator)(this.gaugeControl1.GaugeItems["stateIndicator3"]))).Text = ES5g5h1kf3.ToString();
+                            (((DevComponents.Instrumentation.GaugeIndicator)(this.gaugeControl1.GaugeItems["stateIndicator5"]))).Text = NyAggx5UQ4.ToString() + "k";
+                             (((DevComponents.Instrumentation.GaugeIndicator)(this.gaugeControl1.GaugeItems["stateIndicator7"]))).Text = t7Mg1qQ9NH;
+                             DevComponents.Instrumentation.GaugePointer gaugePointer1 = ((DevComponents.Instrumentation.GaugeCircularScale)(this.gaugeControl1.CircularScales["circularScale2"])).Pointers["pointer2"];
                              gaugePointer1.Value = NyAggx5UQ4;
                              break;
                          case eDisplayType.UpdateDatagrid:
@@ -335,12 +335,12 @@ namespace DrataVel.Reader.Demo
                              bool isInventory = (bool)invo.Data;
                              if (isInventory)
                              {
-                                 SendMessage(this.QGfzraRQyW.Handle, 11, true, 0);
-                                 this.QGfzraRQyW.Refresh();
+                                 SendMessage(this.dataGridView1.Handle, 11, true, 0);
+                                 this.dataGridView1.Refresh();
                              }
                              else
                              {                                
-                                 SendMessage(this.QGfzraRQyW.Handle, 11, false, 0);
+                                 SendMessage(this.dataGridView1.Handle, 11, false, 0);
                              }
 
                              break;

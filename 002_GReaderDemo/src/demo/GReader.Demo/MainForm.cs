@@ -113,6 +113,10 @@ namespace DrataVel.Reader.Demo
         private string tagLogPath = null;
         private Dictionary<string, int> dicEpcType = new Dictionary<string, int>();
         private int epcType = 0;
+        private long ES5g5h1kf3 = 0;
+        private long zcogx04uNN = 0;
+        private long NyAggx5UQ4 = 0;
+        private string t7Mg1qQ9NH = "";
         #endregion
 
         private IContainer components = null;
