@@ -324,7 +324,7 @@ namespace DrataVel.Reader.Demo.Frms
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmCreateClient));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmCreateClientPerformance));
             this.btnCancel = new DevComponents.DotNetBar.ButtonX();
             this.btnConnect = new DevComponents.DotNetBar.ButtonX();
             this.cmbConnType = new DevComponents.DotNetBar.Controls.ComboBoxEx();
