@@ -16,7 +16,7 @@ namespace DrataVel.Reader.Demo.Helper
 
         /// <summary>
         /// 检查本程序是否已有另一个实例在运行。
-        /// 每个实例锁住临时目录下以程序名命名的锁文件的首字节，锁不到说明另一个实例正在运行。
+        /// 每个实例锁住程序目录下以程序名命名的锁文件的首字节，锁不到说明另一个实例正在运行。
         /// </summary>
         public static bool CheckRepeatRun()
         {
@@ -24,8 +24,18 @@ namespace DrataVel.Reader.Demo.Helper
             {
                 return false;
             }
-            string name = Assembly.GetExecutingAssembly().GetName().Name;
-            FileStream stream = new FileStream(Path.Combine(Path.GetTempPath(), name + ".lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+            Assembly assembly = Assembly.GetExecutingAssembly();
+            string file = Path.Combine(Path.GetDirectoryName(assembly.Location), assembly.GetName().Name + ".lock");
+            FileStream stream;
+            try
+            {
+                stream = new FileStream(file, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+            }
+            catch (Exception)
+            {
+                // 程序目录不可写时无法检查
+                return false;
+            }
             try
             {
                 stream.Lock(0, 1);
