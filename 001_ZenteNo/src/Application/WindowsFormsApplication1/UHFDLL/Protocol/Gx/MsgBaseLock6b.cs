@@ -98,7 +98,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             try
             {
                 msgType = new MsgType();
-                msgType.mt_8_11 = (byte)MessageType.Normal;
+                msgType.mt_8_11 = MessageType.Normal;
                 msgType.msgId = 66;
                 ag = 0;
             }
@@ -146,7 +146,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             //local lookup table
             var Lookup = new Dictionary<byte, string>()
         {
-            {0,GStrings.getGlobalInstance().GetString("error")},
+            {0,GStrings.getGlobalInstance().GetString("success")},
             {1,GStrings.getGlobalInstance().GetString("Antenna_not_connected")}
 
         };

@@ -33,7 +33,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             try
             {
                 msgType = new MsgType();
-                msgType.mt_8_11 = (byte)MessageType.Normal;
+                msgType.mt_8_11 = MessageType.Normal;
                 msgType.msgId = 7;
                 ag = 0;
             }
@@ -80,9 +80,9 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             //local lookup table
             var Lookup = new Dictionary<byte, string>()
                 {
-                    {0,GStrings.getGlobalInstance().GetString("error")},
+                    {0,GStrings.getGlobalInstance().GetString("success")},
                     {1,GStrings.getGlobalInstance().GetString("Parameter_Error")},
-                    {2,GStrings.getGlobalInstance().GetString("success")}
+                    {2,GStrings.getGlobalInstance().GetString("error")}
             };
 
             if (cData != null && cData.Length == 1)
