@@ -419,7 +419,7 @@ namespace ReaderSim
             T(Test, 0x07, (s, r) => { r.U32(); int c = r.U8(); return new W().U8(0).U32((uint)(920125 + 250 * c)).U8(60 + c % 7).A; });
             Pair("rssiCal", Test, 0x08, 0x09, 1, new[] { 2 }, Hex("0000"));
             T(Test, 0x0A, (s, r) => RssiSweep(s, r));
-            T(Test, 0x10, (s, r) => { SerialNo = Encoding.ASCII.GetString(r.Bytes(r.U16())); return Ok; });
+            T(Test, 0x10, (s, r) => { if (!r.End) SerialNo = Encoding.ASCII.GetString(r.Bytes(r.U16())); return Ok; });
             Pair("workMode", Test, 0x11, 0x12, 1, new[] { 1, 4, 1 }, Hex("00 02080001 02"));
             Pair("epcEncry", Test, 0x13, 0x14, 1, new[] { 2 }, Hex("0000"));
             T(Test, 0x15, (s, r) => Register(r, r.U8(), r.U16()));

@@ -373,7 +373,7 @@ namespace ReaderSim
         {
             uint ants = r.U32(), pwd;
             int area = r.U8(), start = r.U16();
-            byte[] data = r.Bytes(r.U16());
+            byte[] data = r.End ? new byte[0] : r.Bytes(r.U16());
             Tag t = Select(ants, proto, Options(r, out pwd));
             return new[] { t == null ? (byte)5 : WriteBank(t, BankOf(proto, area), start, data, pwd) };
         }
@@ -385,10 +385,10 @@ namespace ReaderSim
             uint ants = r.U32(), pwd;
             int area = r.U8(), mode = r.U8() & 3;
             Tag t = Select(ants, proto, Options(r, out pwd));
-            if (t == null) return new[] { proto == P6C ? (byte)10 : (byte)5 };
+            if (t == null) return new[] { proto == P6C ? (byte)10 : (byte)2 };
             int bank = BankOf(proto, area), li = proto == P6C ? area : bank == 0 ? 1 : bank + 1;
             if (li > 4) return new byte[] { 3 };
-            if (pwd != t.AccessPwd) return new[] { proto == P6C ? (byte)7 : (byte)4 };
+            if (pwd != t.AccessPwd) return new byte[] { 7 };
             if (t.Lock[li] >= 2 && t.Lock[li] != mode) return new byte[] { 6 };
             t.Lock[li] = mode;
             return Ok;
