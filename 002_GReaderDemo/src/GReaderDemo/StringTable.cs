@@ -62,7 +62,6 @@ namespace DrataVel.Reader.Demo
             { 6382, "Text" },
             { 6716, "$this" },
             { 6820, "btnClose" },
-            { 6856, "superTabControl1" },
             { 6842, "btnWrite" },
             { 6856, "superTabControl1" },
             { 6874, "superTabControl1.ControlBox.Category" },
