@@ -32,7 +32,7 @@ namespace ReaderSim
         public readonly byte[] Power = new byte[17];
         bool freqAuto = true;
         byte[] freqCursors = new byte[0];
-        double clockOffset;
+        long clockOffset;
         byte[] fentavex = new byte[12];
         byte[] gpiLevel = new byte[5];
 
@@ -154,9 +154,15 @@ namespace ReaderSim
             return ip.Split('.').Select(byte.Parse).ToArray();
         }
 
+        /// <summary>The reader's clock in milliseconds since 1970 (UTC), as last set.</summary>
+        long NowMs()
+        {
+            return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() + clockOffset;
+        }
+
         uint Now()
         {
-            return (uint)(DateTimeOffset.UtcNow.ToUnixTimeSeconds() + (long)clockOffset);
+            return (uint)(NowMs() / 1000);
         }
 
         #endregion
@@ -244,8 +250,8 @@ namespace ReaderSim
             });
             Pair("wiegand", App, 0x0D, 0x0E, 1, new[] { 0 }, Hex("00 00 00"));
             T(App, 0x0F, (s, r) => { StopInventory(null); return null; });
-            T(App, 0x10, (s, r) => { clockOffset = r.U32() + r.U32() / 1000.0 - DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() / 1000.0; return Ok; });
-            T(App, 0x11, (s, r) => new W().U32(Now()).U32((uint)DateTime.UtcNow.Millisecond * 1000).A);
+            T(App, 0x10, (s, r) => { clockOffset = r.U32() * 1000L + r.U32() - DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(); return Ok; });
+            T(App, 0x11, (s, r) => new W().U32(Now()).U32((uint)(NowMs() % 1000) * 1000).A);
             T(App, 0x12, (s, r) =>
             {
                 uint t = r.U32();

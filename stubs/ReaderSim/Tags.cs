@@ -313,7 +313,7 @@ namespace ReaderSim
             if (!group) w.U8(ant);
             w.U8(1).U8(rssi).U8(2).U8(result).B(extra.A);
             if (group) return w.U8(8).U8(ant).U8(9).U8(ant).A;
-            if (t.Proto == P6C) w.U8(7).U32(sec).U32((uint)DateTime.UtcNow.Millisecond * 1000).U8(8).U32(freq).U8(9).U8(rnd.Next(0, 128));
+            if (t.Proto == P6C) w.U8(7).U32(sec).U32((uint)(NowMs() % 1000) * 1000).U8(8).U32(freq).U8(9).U8(rnd.Next(0, 128));
             if (serial != 0) w.U8(0x22).U32(serial);
             return w.A;
         }
