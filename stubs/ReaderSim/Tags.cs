@@ -13,7 +13,7 @@ namespace ReaderSim
     public class Tag
     {
         public int Proto;
-        /// <summary>0 reserved (kill password, access password), 1 EPC (6C: CRC, PC, EPC; GB/GJB/TL: PC, EPC), 2 TID, 3 user.</summary>
+        /// <summary>0 reserved (kill password, access password, sensor words), 1 EPC (6C: CRC, PC, EPC; GB/GJB/TL: PC, EPC), 2 TID, 3 user.</summary>
         public byte[][] Bank = new byte[4][];
         /// <summary>Per lock area (kill password, access password, EPC, TID, user): 0 unlocked, 1 locked, 2 perma-unlocked, 3 perma-locked.</summary>
         public int[] Lock = { 0, 0, 0, 3, 0 };
@@ -29,10 +29,10 @@ namespace ReaderSim
             Proto = proto;
             byte[] e = Hex(epc);
             int pc = proto == Device.P6C ? e.Length / 2 << 11 : proto == Device.PGb ? e.Length / 2 << 8 : proto == Device.PGjb ? e.Length << 8 : 0;
-            Bank[0] = new W().U32(kill).U32(access).A;
+            Bank[0] = new W().U32(kill).U32(access).B(Enumerable.Range(0, 24).Select(i => (byte)(0x20 + i)).ToArray()).A;
             Bank[1] = new W().B(proto == Device.P6C ? new byte[2] : new byte[0]).U16(pc).B(e).A;
             Bank[2] = Hex(tid);
-            Bank[3] = Enumerable.Range(0, 32).Select(i => (byte)(0x11 * (i % 16))).ToArray();
+            Bank[3] = Enumerable.Range(0, 256).Select(i => (byte)(0x11 * (i % 16))).ToArray();
             Ants = ants;
             MinPower = minPower;
             Rssi = rssi;
@@ -64,6 +64,7 @@ namespace ReaderSim
     {
         public byte[] Filter, MatchTid, WriteData;
         public int TidMode = -1, TidLen, UserStart = -1, UserLen, ResStart = -1, ResLen, BlockStart = -1, BlockLen, WriteArea, WriteStart;
+        public int Ctesius = -1, Quanray = -1;
         public uint Pwd, Timeout;
     }
 
@@ -182,6 +183,8 @@ namespace ReaderSim
                         o.WriteStart = r.U16();
                         o.WriteData = r.Bytes(Math.Max(n - 3, 0));
                         break;
+                    case 0x12: o.Ctesius = r.U8(); break;
+                    case 0x16: o.Quanray = r.U8(); break;
                     case 0x17: o.Timeout = r.U32(); break;
                     default: r.U8(); break;
                 }
@@ -313,6 +316,8 @@ namespace ReaderSim
             if (!group) w.U8(ant);
             w.U8(1).U8(rssi).U8(2).U8(result).B(extra.A);
             if (group) return w.U8(8).U8(ant).U8(9).U8(ant).A;
+            if (t.Proto == P6C && o.Ctesius >= 1) w.U8(o.Ctesius == 1 ? 0x11 : 0x12).U16(o.Ctesius == 1 ? 2480 + rnd.Next(40) : 120 + rnd.Next(20));
+            if (t.Proto == P6C && o.Quanray >= 0) w.U8(0x13).U16(0x0C80 + rnd.Next(16));
             if (t.Proto == P6C) w.U8(7).U32(sec).U32((uint)(NowMs() % 1000) * 1000).U8(8).U32(freq).U8(9).U8(rnd.Next(0, 128));
             if (serial != 0) w.U8(0x22).U32(serial);
             return w.A;

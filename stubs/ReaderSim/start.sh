@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # ReaderSim start script: the simulated UHF reader for tests and runs (a stand-in for the device, not a driver).
-# Builds ReaderSim.exe (when missing) and monopty.so, then runs the reader in the foreground.
+# Builds ReaderSim.exe (when missing or older than its sources) and monopty.so, then runs the reader in the foreground.
 #   start.sh [--port 8160] [--dial host:port] [--udp host:port] [--addr 1] [--sn SN] [--heartbeat ms] [--verbose]
 #   start.sh --serial COM7 [options]   also serves the reader as a serial port: socat joins a pty, linked as
 #       ./COM7 in the working directory, to the reader's TCP port; run the Mono program in that directory with
@@ -8,7 +8,9 @@
 set -e
 here="$(cd "$(dirname "$0")" && pwd)"
 exe="$here/bin/Release/net48/ReaderSim.exe"
-[ -f "$exe" ] || dotnet build "$here/ReaderSim.csproj" -c Release -v q -nologo >&2
+if [ ! -f "$exe" ] || [ -n "$(find "$here" -maxdepth 1 -name '*.cs' -newer "$exe")" ]; then
+    dotnet build "$here/ReaderSim.csproj" -c Release -v q -nologo >&2
+fi
 mkdir -p "$here/bin"
 [ "$here/bin/monopty.so" -nt "$here/monopty.c" ] || gcc -shared -fPIC -o "$here/bin/monopty.so" "$here/monopty.c" -ldl
 serial=""
