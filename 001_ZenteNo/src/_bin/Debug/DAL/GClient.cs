@@ -131,9 +131,9 @@ namespace DrataVel.Reader.Api.DAL
             if (isOpen) { status = eConnectionAttemptEventStatusType.Repeat; return false; }
             connectType = eConnectType.TcpClient;
             connectTimeout = timeout;
+            Name = readerAddress;
             if (Connect(readerAddress))
             {
-                Name = readerAddress;
                 status = eConnectionAttemptEventStatusType.OK;
                 return true;
             }
@@ -149,9 +149,9 @@ namespace DrataVel.Reader.Api.DAL
             if (isOpen) { status = eConnectionAttemptEventStatusType.Repeat; return false; }
             connectType = eConnectType.TcpServer;
             aliveTime = timeout;
+            Name = readerName;
             if (client != null && Connect(client.Socket))
             {
-                Name = readerName;
                 status = eConnectionAttemptEventStatusType.OK;
                 return true;
             }
@@ -191,12 +191,12 @@ namespace DrataVel.Reader.Api.DAL
                 serial.Rs485Address = address;
             }
             connectType = is485 ? eConnectType.Rs485 : eConnectType.Rs232;
+            Name = name;
             //RS232 可带 校验位:数据位:停止位
             if (!OpenConnection(serial, !is485 && paras.Length > 2 ? string.Join(":", paras) : name))
             {
                 return false;
             }
-            Name = name;
             status = eConnectionAttemptEventStatusType.OK;
             return true;
         }
@@ -209,11 +209,11 @@ namespace DrataVel.Reader.Api.DAL
             status = eConnectionAttemptEventStatusType.NoResponse;
             if (isOpen) { status = eConnectionAttemptEventStatusType.Repeat; return false; }
             connectType = eConnectType.UsbHid;
+            Name = devicePath;
             if (!OpenConnection(new UsbHidDevice(devicePath, windowHandle), devicePath))
             {
                 return false;
             }
-            Name = devicePath;
             status = eConnectionAttemptEventStatusType.OK;
             return true;
         }
