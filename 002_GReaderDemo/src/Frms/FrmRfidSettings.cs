@@ -21,11 +21,11 @@ namespace DrataVel.Reader.Demo.Frms
                     string text = "";
                     if ((tn.Nodes != null) && (tn.Nodes.Count > 0))
                     {
-                        text = "330416216002011921";
+                        text = RCL.Val("330416216002011921");
                     }
                     else
                     {
-                        text = "330416216002011921";
+                        text = RCL.Val("330416216002011921");
                     }
                     TreeNode node = new TreeNode {
                         Text = text,

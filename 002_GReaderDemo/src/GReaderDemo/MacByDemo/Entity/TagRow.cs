@@ -950,7 +950,7 @@ namespace DrataVel.Reader.Demo.Entity
         public TagRow(string readerName, LogBaseEpcInfo tag) : this()
         {
             this.readerName = readerName;
-            this.type = "??";
+            this.type = "6C";
             this.epc = tag.Epc;
             this.bEpc = tag.BEpc;
             this.tid = tag.Tid;
@@ -996,15 +996,15 @@ namespace DrataVel.Reader.Demo.Entity
                 ushort val = (ushort)(ulong)Util.CalculateVal(ref arry, ref index, 16);
                 if (val < 10)
                 {
-                    this.humidity = "?????" + val;
+                    this.humidity = "Dry " + val;
                 }
                 else if (val < 20)
                 {
-                    this.humidity = "?????" + val;
+                    this.humidity = "Moist " + val;
                 }
                 else
                 {
-                    this.humidity = "?????" + val;
+                    this.humidity = "Wet " + val;
                 }
             }
 
@@ -1067,7 +1067,7 @@ namespace DrataVel.Reader.Demo.Entity
             this.ilian = "";
 
             this.readerName = readerName;
-            this.type = "??";
+            this.type = "6C";
             this.epc = tag.Epc;
             this.bEpc = tag.BEpc;
             this.tid = tag.Tid;
@@ -1148,7 +1148,7 @@ namespace DrataVel.Reader.Demo.Entity
         public TagRow(string readerName, LogBaseTlInfo tag) : this()
         {
             this.readerName = readerName;
-            this.type = "??";
+            this.type = "TL";
             this.epc = tag.Epc;
             this.bEpc = tag.BEpc;
             this.antId = tag.AntId;

@@ -49,10 +49,10 @@ namespace DrataVel.Reader.Demo.Frms
 
                     MsgTestVSWRcheck msg = new MsgTestVSWRcheck();
                     mClient.SendSynMsg(msg);
-                    if (msgTestCarrierWave.RtCode == 0)
+                    if (msg.RtCode == 0)
                     {
                         int balance = msg.PreValue - msg.SufValue;
-                        this.WriteChipTestDebugMsg("预检: " + msg.PreValue + " 后检: " + msg.SufValue + " 平衡值: ");
+                        this.WriteChipTestDebugMsg("预检: " + msg.PreValue + " 后检: " + msg.SufValue + " 平衡值: " + balance);
                         if (balance < 70)
                         {
                             throw new Exception("\r\n检测天线1的平衡值失败,请检查天线.");
@@ -76,7 +76,7 @@ namespace DrataVel.Reader.Demo.Frms
                     if (msg.RtCode == 0)
                     {
                         int balance = msg.PreValue - msg.SufValue;
-                        this.WriteChipTestDebugMsg("预检: " + msg.PreValue + " 后检: " + msg.SufValue + " 平衡值: ");
+                        this.WriteChipTestDebugMsg("预检: " + msg.PreValue + " 后检: " + msg.SufValue + " 平衡值: " + balance);
                         if (balance < 70)
                         {
                             throw new Exception("\r\n检测天线1的平衡值失败,请检查天线.");
