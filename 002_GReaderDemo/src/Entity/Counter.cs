@@ -81,8 +81,8 @@ namespace DrataVel.Reader.Demo.Entity
         /// <param name="readCount">读取次数</param>
         /// <param name="tagCount">标签数</param>
         /// <param name="speed">自上次取值以来的读取速度（次/秒）</param>
-        /// <param name="time">计时 时:分:秒</param>
-        public static void Update(out long readCount, out long tagCount, out long speed, out string time)
+        /// <param name="rate">计时以来的平均读取率（次/秒）</param>
+        public static void Update(out long readCount, out long tagCount, out long speed, out string rate)
         {
             lock (syncRoot)
             {
@@ -92,7 +92,7 @@ namespace DrataVel.Reader.Demo.Entity
                 speed = ms > lastMilliseconds ? (readCount - lastReadCount) * 1000 / (ms - lastMilliseconds) : 0;
                 lastReadCount = readCount;
                 lastMilliseconds = ms;
-                time = TimeSpan.FromMilliseconds(ms).ToString(@"hh\:mm\:ss");
+                rate = (ms > 0 ? readCount * 1000 / ms : 0).ToString();
             }
         }
     }
