@@ -91,6 +91,7 @@ namespace ReaderSim
             Action run = () =>
             {
                 try { s.Run(); }
+                catch (IOException) { }
                 finally
                 {
                     lock (sessions) sessions.Remove(s);
