@@ -3703,6 +3703,17 @@ namespace DrataVel.Reader.Demo.Frms
         /// </summary>
         private bool wifiHotspotSearchThreadRunning = false;
 
+        /// <summary>
+        /// 热点状态的名称（-1 未保存的热点）
+        /// </summary>
+        private System.Collections.Generic.Dictionary<int, string> wifiHotspotStatusNames = new System.Collections.Generic.Dictionary<int, string>
+        {
+            { -1, DrataVel.Reader.Language.RCL.Val("WifiHotspot.NotSaved") },
+            { 0, DrataVel.Reader.Language.RCL.Val("WifiHotspot.Connected") },
+            { 1, DrataVel.Reader.Language.RCL.Val("WifiHotspot.Disabled") },
+            { 2, DrataVel.Reader.Language.RCL.Val("WifiHotspot.Saved") },
+        };
+
         #endregion
 
         #region 同一对象的其他名称

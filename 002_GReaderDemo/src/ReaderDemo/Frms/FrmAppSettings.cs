@@ -56,7 +56,7 @@ namespace DrataVel.Reader.Demo.Frms
         private void FrmAppSettings_Load(object sender, EventArgs e)
         {
             ReaderSoftVersion();
-            yyyToolStripMenuItem_Click(null, null);
+            //QueryDataTransferType(): the converter's data transfer type (dicTypeNames) has no message in this SDK
             InitializeControls();
             startWifiHotspotSearchThread();
         }
@@ -169,7 +169,7 @@ namespace DrataVel.Reader.Demo.Frms
         /// </summary>
         private void GetGSerial2USB()
         {
-            MsgSetUsbKeyboard_Click(null, null);
+            //tssGetGSerial2USB_Click, tssGetGSerial2USBFormat_Click: the serial-to-USB converter has no message in this SDK
         }
 
         /// <summary>

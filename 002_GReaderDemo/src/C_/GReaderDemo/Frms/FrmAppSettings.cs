@@ -844,9 +844,9 @@ namespace DrataVel.Reader.Demo.Frms
             }
 
             DataGridViewRow row = new DataGridViewRow();
-            if (dicTypeNames.ContainsKey(info.Status))
+            if (wifiHotspotStatusNames.ContainsKey(info.Status))
             {
-                row.CreateCells(dgvWifiHotspot, new object[] { info.SSID, info.BSSID, info.Level, info.Capabilities, dicTypeNames[info.Status], info.Status, info.NetworkId });
+                row.CreateCells(dgvWifiHotspot, new object[] { info.SSID, info.BSSID, info.Level, info.Capabilities, wifiHotspotStatusNames[info.Status], info.Status, info.NetworkId });
                 dgvWifiHotspot.Rows.Add(row);
             }
         }
