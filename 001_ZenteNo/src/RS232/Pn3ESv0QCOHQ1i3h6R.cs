@@ -53,7 +53,7 @@ namespace SerialConnections
 					':'
 				}).Length == 2)
 				{
-					comPara += ":None";
+					comPara += ":None:8:1";
 				}
                 serialPort = new SerialPorts.SafeSerialPort();
                 string[] paras = comPara.Split(new char[]
@@ -61,6 +61,7 @@ namespace SerialConnections
 					':'
 				});
 				serialPort.WriteTimeout = writeTimeoutSeconds * 1000;
+				serialPort.ReadTimeout = readTimeoutSeconds * 1000;
 				serialPort.PortName = paras[0];
 				serialPort.BaudRate = int.Parse(paras[1]);
 				serialPort.Parity = parityMap[paras[2].ToLower()];
