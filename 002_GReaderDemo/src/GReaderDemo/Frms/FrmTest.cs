@@ -35,13 +35,13 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (GClient != null)
+                if (mClient != null)
                 {
                     if (!string.IsNullOrEmpty(txt_Mac.Text) && txt_Mac.Text.Trim().Length == 17)
                     {
                         MsgAppSetReaderMac msg_SetMac = new MsgAppSetReaderMac();
                         msg_SetMac.EthernetMac = txt_Mac.Text.Trim();
-                        GClient.SendSynMsg(msg_SetMac);
+                        mClient.SendSynMsg(msg_SetMac);
                         if ((msg_SetMac.RtCode == 0))
                         {
                             this.ShowTip(FrmTest.SET_SUCCESS, 2000);
@@ -75,7 +75,7 @@ namespace DrataVel.Reader.Demo.Frms
                 byte[] bTemp = Util.ConvertHexStringToByteArray(txt_Regist.Text.Trim());
                 Array.Reverse(bTemp);
                 msg.Start = BitConverter.ToUInt16(bTemp, 0);
-                GClient.SendSynMsg(msg);
+                mClient.SendSynMsg(msg);
                 if (0 == msg.RtCode)
                 {
                     byte[] bData = Util.ConvertIntToByteArray(msg.ReadData, 2);
@@ -108,7 +108,7 @@ namespace DrataVel.Reader.Demo.Frms
                 byte[] bTemp2 = Util.ConvertHexStringToByteArray(txt_Data.Text.Trim());
                 Array.Reverse(bTemp2);
                 msg.WriteData = BitConverter.ToUInt16(bTemp2, 0);
-                GClient.SendSynMsg(msg);
+                mClient.SendSynMsg(msg);
                 if (0 == msg.RtCode)
                 {
                     this.ShowTip(OPTION_SUCCESS, 2000);
@@ -126,7 +126,7 @@ namespace DrataVel.Reader.Demo.Frms
         {
             MsgTestR2000Gain msg = new MsgTestR2000Gain();
             msg.RwType = 0x00;
-            GClient.SendSynMsg(msg);
+            mClient.SendSynMsg(msg);
             if (0 == msg.RtCode)
             {
                 byte[] bData = Util.ConvertIntToByteArray(msg.ReadData, 2);
@@ -143,7 +143,7 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (GClient != null)
+                if (mClient != null)
                 {
                     if (!string.IsNullOrEmpty(txt_GainValue.Text.Trim()))
                     {
@@ -152,7 +152,7 @@ namespace DrataVel.Reader.Demo.Frms
                         byte[] bTemp = Util.ConvertHexStringToByteArray(txt_GainValue.Text.Trim());
                         Array.Reverse(bTemp);
                         msg.WriteData = BitConverter.ToUInt16(bTemp, 0);
-                        GClient.SendSynMsg(msg);
+                        mClient.SendSynMsg(msg);
                         if (0 == msg.RtCode)
                         {
                             this.ShowTip(FrmTest.SET_SUCCESS, 2000);
@@ -173,15 +173,15 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (GClient != null)
+                if (mClient != null)
                 {
                     MsgBaseGetFreqRange msg = new MsgBaseGetFreqRange();
-                    GClient.SendSynMsg(msg);
+                    mClient.SendSynMsg(msg);
                     if (255 != msg.FreqRangeIndex)
                     {
-                        cb_FreqRange.SelectedIndex = msg.FreqRangeIndex;
+                        cbRfDetFrq.SelectedIndex = msg.FreqRangeIndex;
                     }
-                    BandIndexCallFreq();
+                    initFrqPointCombo();
                 }
             }
             catch
@@ -192,15 +192,15 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (cb_BandIndex.SelectedIndex >= 0)
+                if (cbRfDetFrq.SelectedIndex >= 0)
                 {
                     MsgBaseSetFreqRange msg = new MsgBaseSetFreqRange();
-                    msg.FreqRangeIndex = (byte)cb_FreqRange.SelectedIndex;
-                    GClient.SendSynMsg(msg);
+                    msg.FreqRangeIndex = (byte)cbRfDetFrq.SelectedIndex;
+                    mClient.SendSynMsg(msg);
                     if ((msg.RtCode == 0x00))
                     {
                         ShowTip(RCL.Val("设置工作频率范围成功,重启设备后生效"), 2000);
-                        BandIndexCallFreq();
+                        initFrqPointCombo();
                     }
                 }
             }
@@ -214,20 +214,20 @@ namespace DrataVel.Reader.Demo.Frms
             if (rb != null && rb.Checked)
             {
                 uint uTemp = (uint)Math.Pow(2, uint.Parse(rb.Tag.ToString()));
-                gb2.Tag = uTemp;
+                gp1.Tag = uTemp;
             }
         }
         private void btn_NAK_Click(object sender, EventArgs e)
         {
             try
             {
-                if (null != GClient)
+                if (null != mClient)
                 {
                     uint uAntenna = uint.Parse(gp1.Tag.ToString());
                     MsgTestGjbNAK msg_Nak = new MsgTestGjbNAK();
                     msg_Nak.AntennaNum = uAntenna;
-                    msg_Nak.FreqCursor = (byte)cb_FreqCursor.SelectedIndex;
-                    GClient.SendSynMsg(msg_Nak);
+                    msg_Nak.FreqCursor = (byte)cbFrequencyPointDet.SelectedIndex;
+                    mClient.SendSynMsg(msg_Nak);
                     if (msg_Nak.RtCode == 0)
                     {
                         this.ShowTip(OPTION_SUCCESS, 2000);
@@ -247,13 +247,13 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (null != GClient)
+                if (null != mClient)
                 {
                     uint uAntenna = uint.Parse(gp1.Tag.ToString());
                     MsgTestGjbREFRESHRN msg_Refresh = new MsgTestGjbREFRESHRN();
                     msg_Refresh.AntennaNum = uAntenna;
-                    msg_Refresh.FreqCursor = (byte)cb_FreqCursor.SelectedIndex;
-                    GClient.SendSynMsg(msg_Refresh);
+                    msg_Refresh.FreqCursor = (byte)cbFrequencyPointDet.SelectedIndex;
+                    mClient.SendSynMsg(msg_Refresh);
                     if (msg_Refresh.RtCode == 0)
                     {
                         this.ShowTip(OPTION_SUCCESS, 2000);
@@ -272,13 +272,13 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (null != GClient)
+                if (null != mClient)
                 {
                     uint uAntenna = uint.Parse(gp1.Tag.ToString());
                     MsgTestGjbGETRN msg_GET = new MsgTestGjbGETRN();
                     msg_GET.AntennaNum = uAntenna;
-                    msg_GET.FreqCursor = (byte)cb_FreqCursor.SelectedIndex;
-                    GClient.SendSynMsg(msg_GET);
+                    msg_GET.FreqCursor = (byte)cbFrequencyPointDet.SelectedIndex;
+                    mClient.SendSynMsg(msg_GET);
                     if (msg_GET.RtCode == 0)
                     {
                         this.ShowTip(OPTION_SUCCESS, 2000);
@@ -298,13 +298,13 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (null != GClient)
+                if (null != mClient)
                 {
                     uint uAntenna = uint.Parse(gp1.Tag.ToString());
                     MsgTestGjbACCESS msg_ACCESS = new MsgTestGjbACCESS();
                     msg_ACCESS.AntennaNum = uAntenna;
-                    msg_ACCESS.FreqCursor = (byte)cb_FreqCursor.SelectedIndex;
-                    GClient.SendSynMsg(msg_ACCESS);
+                    msg_ACCESS.FreqCursor = (byte)cbFrequencyPointDet.SelectedIndex;
+                    mClient.SendSynMsg(msg_ACCESS);
                     if (msg_ACCESS.RtCode == 0)
                     {
                         this.ShowTip(OPTION_SUCCESS, 2000);
@@ -323,13 +323,13 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (null != GClient)
+                if (null != mClient)
                 {
                     uint uAntenna = uint.Parse(gp1.Tag.ToString());
                     MsgTestGjbREAD msg_READ = new MsgTestGjbREAD();
                     msg_READ.AntennaNum = uAntenna;
-                    msg_READ.FreqCursor = (byte)cb_FreqCursor.SelectedIndex;
-                    GClient.SendSynMsg(msg_READ);
+                    msg_READ.FreqCursor = (byte)cbFrequencyPointDet.SelectedIndex;
+                    mClient.SendSynMsg(msg_READ);
                     if (msg_READ.RtCode == 0)
                     {
                         this.ShowTip(OPTION_SUCCESS, 2000);
@@ -348,13 +348,13 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (null != GClient)
+                if (null != mClient)
                 {
                     uint uAntenna = uint.Parse(gp1.Tag.ToString());
                     MsgTestGjbWRITE msg_WRITE = new MsgTestGjbWRITE();
                     msg_WRITE.AntennaNum = uAntenna;
-                    msg_WRITE.FreqCursor = (byte)cb_FreqCursor.SelectedIndex;
-                    GClient.SendSynMsg(msg_WRITE);
+                    msg_WRITE.FreqCursor = (byte)cbFrequencyPointDet.SelectedIndex;
+                    mClient.SendSynMsg(msg_WRITE);
                     if (msg_WRITE.RtCode == 0)
                     {
                         this.ShowTip(OPTION_SUCCESS, 2000);
@@ -373,13 +373,13 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (null != GClient)
+                if (null != mClient)
                 {
                     uint uAntenna = uint.Parse(gp1.Tag.ToString());
                     MsgTestGjbERASE msg_ERASE = new MsgTestGjbERASE();
                     msg_ERASE.AntennaNum = uAntenna;
-                    msg_ERASE.FreqCursor = (byte)cb_FreqCursor.SelectedIndex;
-                    GClient.SendSynMsg(msg_ERASE);
+                    msg_ERASE.FreqCursor = (byte)cbFrequencyPointDet.SelectedIndex;
+                    mClient.SendSynMsg(msg_ERASE);
                     if (msg_ERASE.RtCode == 0)
                     {
                         this.ShowTip(OPTION_SUCCESS, 2000);
@@ -399,13 +399,13 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (null != GClient)
+                if (null != mClient)
                 {
                     uint uAntenna = uint.Parse(gp1.Tag.ToString());
                     MsgTestGjbLOCK msg_LOCK = new MsgTestGjbLOCK();
                     msg_LOCK.AntennaNum = uAntenna;
-                    msg_LOCK.FreqCursor = (byte)cb_FreqCursor.SelectedIndex;
-                    GClient.SendSynMsg(msg_LOCK);
+                    msg_LOCK.FreqCursor = (byte)cbFrequencyPointDet.SelectedIndex;
+                    mClient.SendSynMsg(msg_LOCK);
                     if (msg_LOCK.RtCode == 0)
                     {
                         this.ShowTip(OPTION_SUCCESS, 2000);
@@ -424,13 +424,13 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (null != GClient)
+                if (null != mClient)
                 {
                     uint uAntenna = uint.Parse(gp1.Tag.ToString());
                     MsgTestGjbKILL msg_KILL = new MsgTestGjbKILL();
                     msg_KILL.AntennaNum = uAntenna;
-                    msg_KILL.FreqCursor = (byte)cb_FreqCursor.SelectedIndex;
-                    GClient.SendSynMsg(msg_KILL);
+                    msg_KILL.FreqCursor = (byte)cbFrequencyPointDet.SelectedIndex;
+                    mClient.SendSynMsg(msg_KILL);
                     if (msg_KILL.RtCode == 0)
                     {
                         this.ShowTip(OPTION_SUCCESS, 2000);
@@ -450,13 +450,13 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (null != GClient)
+                if (null != mClient)
                 {
                     uint uAntenna = uint.Parse(gp1.Tag.ToString());
                     MsgTestGjbDIVIDE msg_DIVIDE = new MsgTestGjbDIVIDE();
                     msg_DIVIDE.AntennaNum = uAntenna;
-                    msg_DIVIDE.FreqCursor = (byte)cb_FreqCursor.SelectedIndex;
-                    GClient.SendSynMsg(msg_DIVIDE);
+                    msg_DIVIDE.FreqCursor = (byte)cbFrequencyPointDet.SelectedIndex;
+                    mClient.SendSynMsg(msg_DIVIDE);
                     if (msg_DIVIDE.RtCode == 0)
                     {
                         this.ShowTip(OPTION_SUCCESS, 2000);
@@ -477,13 +477,13 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (null != GClient)
+                if (null != mClient)
                 {
                     uint uAntenna = uint.Parse(gp1.Tag.ToString());
                     MsgTestGjbDISPERSE msg_DISPERSE = new MsgTestGjbDISPERSE();
                     msg_DISPERSE.AntennaNum = uAntenna;
-                    msg_DISPERSE.FreqCursor = (byte)cb_FreqCursor.SelectedIndex;
-                    GClient.SendSynMsg(msg_DISPERSE);
+                    msg_DISPERSE.FreqCursor = (byte)cbFrequencyPointDet.SelectedIndex;
+                    mClient.SendSynMsg(msg_DISPERSE);
                     if (msg_DISPERSE.RtCode == 0)
                     {
                         this.ShowTip(OPTION_SUCCESS, 2000);
@@ -503,13 +503,13 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (null != GClient)
+                if (null != mClient)
                 {
                     uint uAntenna = uint.Parse(gp1.Tag.ToString());
                     MsgTestGjbSHRINK msg_SHRINK = new MsgTestGjbSHRINK();
                     msg_SHRINK.AntennaNum = uAntenna;
-                    msg_SHRINK.FreqCursor = (byte)cb_FreqCursor.SelectedIndex;
-                    GClient.SendSynMsg(msg_SHRINK);
+                    msg_SHRINK.FreqCursor = (byte)cbFrequencyPointDet.SelectedIndex;
+                    mClient.SendSynMsg(msg_SHRINK);
                     if (msg_SHRINK.RtCode == 0)
                     {
                         this.ShowTip(OPTION_SUCCESS, 2000);
@@ -529,13 +529,13 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (null != GClient)
+                if (null != mClient)
                 {
                     uint uAntenna = uint.Parse(gp1.Tag.ToString());
                     MsgTestGjbSORT msg_SORT = new MsgTestGjbSORT();
                     msg_SORT.AntennaNum = uAntenna;
-                    msg_SORT.FreqCursor = (byte)cb_FreqCursor.SelectedIndex;
-                    GClient.SendSynMsg(msg_SORT);
+                    msg_SORT.FreqCursor = (byte)cbFrequencyPointDet.SelectedIndex;
+                    mClient.SendSynMsg(msg_SORT);
                     if (msg_SORT.RtCode == 0)
                     {
                         this.ShowTip(OPTION_SUCCESS, 2000);
@@ -554,13 +554,13 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (null != GClient)
+                if (null != mClient)
                 {
                     uint uAntenna = uint.Parse(gp1.Tag.ToString());
                     MsgTestGjbQuery msg_Query = new MsgTestGjbQuery();
                     msg_Query.AntennaNum = uAntenna;
-                    msg_Query.FreqCursor = (byte)cb_FreqCursor.SelectedIndex;
-                    GClient.SendSynMsg(msg_Query);
+                    msg_Query.FreqCursor = (byte)cbFrequencyPointDet.SelectedIndex;
+                    mClient.SendSynMsg(msg_Query);
                     if (msg_Query.RtCode == 0)
                     {
                         this.ShowTip(OPTION_SUCCESS, 2000);
@@ -579,13 +579,13 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (null != GClient)
+                if (null != mClient)
                 {
                     uint uAntenna = uint.Parse(gp1.Tag.ToString());
                     MsgTestGjbQueryRep msg_QueryRep = new MsgTestGjbQueryRep();
                     msg_QueryRep.AntennaNum = uAntenna;
-                    msg_QueryRep.FreqCursor = (byte)cb_FreqCursor.SelectedIndex;
-                    GClient.SendSynMsg(msg_QueryRep);
+                    msg_QueryRep.FreqCursor = (byte)cbFrequencyPointDet.SelectedIndex;
+                    mClient.SendSynMsg(msg_QueryRep);
                     if (msg_QueryRep.RtCode == 0)
                     {
                         this.ShowTip(OPTION_SUCCESS, 2000);
@@ -606,13 +606,13 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (null != GClient)
+                if (null != mClient)
                 {
                     uint uAntenna = uint.Parse(gp1.Tag.ToString());
                     MsgTestGjbACK msg_ACK = new MsgTestGjbACK();
                     msg_ACK.AntennaNum = uAntenna;
-                    msg_ACK.FreqCursor = (byte)cb_FreqCursor.SelectedIndex;
-                    GClient.SendSynMsg(msg_ACK);
+                    msg_ACK.FreqCursor = (byte)cbFrequencyPointDet.SelectedIndex;
+                    mClient.SendSynMsg(msg_ACK);
                     if (msg_ACK.RtCode == 0)
                     {
                         this.ShowTip(OPTION_SUCCESS, 2000);
@@ -632,11 +632,11 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (GClient != null)
+                if (mClient != null)
                 {
                     MsgTestAntAutoPointSearch msg = new MsgTestAntAutoPointSearch();
 
-                    GClient.SendSynMsg(msg, 8000);
+                    mClient.SendSynMsg(msg, 8000);
                     if (msg.RtCode == 0)
                     {
                         this.ShowTip(OPTION_SUCCESS, 2000);
@@ -671,6 +671,13 @@ namespace DrataVel.Reader.Demo.Frms
         private void TestingAutoWork()
         {
             ThreadPool.QueueUserWorkItem(new WaitCallback(RunTestingAuto));
+        }
+        private void RunTestingAuto(object state)
+        {
+            MsgTestAntAutoPointSearch msg = new MsgTestAntAutoPointSearch();
+            mClient.SendSynMsg(msg, 8000);
+            IsTestingAuto = msg.RtCode == 0;
+            this.BeginInvoke(new Action(TestingAutoFinish));
         }
     }
 }

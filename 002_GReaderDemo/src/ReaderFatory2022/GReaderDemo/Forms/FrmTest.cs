@@ -34,7 +34,7 @@ namespace DrataVel.Reader.Demo.Frms
 		{
 			try
 			{
-				if (JlOuyg9f07 != null)
+				if (mClient != null)
 				{
 					MsgHubChange msgHubChange = new MsgHubChange();
 					msgHubChange.PortIndex = (byte)(iD6YVNELXD.SelectedIndex + 1);
@@ -42,7 +42,7 @@ namespace DrataVel.Reader.Demo.Frms
 					{
 						msgHubChange.PortIndex = 255;
 					}
-					JlOuyg9f07.SendHubSynMsg(msgHubChange);
+					mClient.SendHubSynMsg(msgHubChange);
 					if (msgHubChange.RtCode == 0)
 					{
 						ShowTip(FrmBaseDialog.SET_SUCCESS, 2000);
@@ -60,7 +60,7 @@ namespace DrataVel.Reader.Demo.Frms
 			try
 			{
 				MsgHubGetVersion msgHubGetVersion = new MsgHubGetVersion();
-				JlOuyg9f07.SendHubSynMsg(msgHubGetVersion, 3000);
+				mClient.SendHubSynMsg(msgHubGetVersion, 3000);
 				if (msgHubGetVersion.RtCode == 0)
 				{
 					string text3 = string.Concat(msgHubGetVersion.Ver1, ".", msgHubGetVersion.Ver2, ".", msgHubGetVersion.Ver3, ".", msgHubGetVersion.Ver4);
@@ -75,22 +75,22 @@ namespace DrataVel.Reader.Demo.Frms
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Subscribe()
 		{
-			SEkuFY4L9r = OnEncapedTagEpcLog;
-			JlOuyg9f07.OnEncapedTagEpcLog = (DrataVel.Reader.Api.DAL.delegateEncapedTagEpcLog)Delegate.Combine(JlOuyg9f07.OnEncapedTagEpcLog, SEkuFY4L9r);
-			hDFuwMvkWQ = delegateEncapedTagEpcOver;
-			JlOuyg9f07.OnEncapedTagEpcOver = (DrataVel.Reader.Api.DAL.delegateEncapedTagEpcOver)Delegate.Combine(JlOuyg9f07.OnEncapedTagEpcOver, hDFuwMvkWQ);
+			tempDelLog = OnEncapedTagEpcLog;
+			mClient.OnEncapedTagEpcLog = (DrataVel.Reader.Api.DAL.delegateEncapedTagEpcLog)Delegate.Combine(mClient.OnEncapedTagEpcLog, tempDelLog);
+			tempDelOver = delegateEncapedTagEpcOver;
+			mClient.OnEncapedTagEpcOver = (DrataVel.Reader.Api.DAL.delegateEncapedTagEpcOver)Delegate.Combine(mClient.OnEncapedTagEpcOver, tempDelOver);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void CancelSubscribe()
 		{
-			if (SEkuFY4L9r != null)
+			if (tempDelLog != null)
 			{
-				JlOuyg9f07.OnEncapedTagEpcLog = (DrataVel.Reader.Api.DAL.delegateEncapedTagEpcLog)Delegate.Remove(JlOuyg9f07.OnEncapedTagEpcLog, SEkuFY4L9r);
+				mClient.OnEncapedTagEpcLog = (DrataVel.Reader.Api.DAL.delegateEncapedTagEpcLog)Delegate.Remove(mClient.OnEncapedTagEpcLog, tempDelLog);
 			}
-			if (hDFuwMvkWQ != null)
+			if (tempDelOver != null)
 			{
-				JlOuyg9f07.OnEncapedTagEpcOver = (DrataVel.Reader.Api.DAL.delegateEncapedTagEpcOver)Delegate.Remove(JlOuyg9f07.OnEncapedTagEpcOver, hDFuwMvkWQ);
+				mClient.OnEncapedTagEpcOver = (DrataVel.Reader.Api.DAL.delegateEncapedTagEpcOver)Delegate.Remove(mClient.OnEncapedTagEpcOver, tempDelOver);
 			}
 		}
 
@@ -103,12 +103,12 @@ namespace DrataVel.Reader.Demo.Frms
 				{
 					return;
 				}
-				atZuNHHc0k++;
-				if (atZuNHHc0k >= V8yu8y9PMp)
+				mTesTimes++;
+				if (mTesTimes >= V8yu8y9PMp)
 				{
-					lock (JogueIxaLT)
+					lock (lockEPClog)
 					{
-						Monitor.Pulse(JogueIxaLT);
+						Monitor.Pulse(lockEPClog);
 					}
 				}
 			}
@@ -131,7 +131,7 @@ namespace DrataVel.Reader.Demo.Frms
 		{
 			AB5YGg7akF.Enabled = false;
 			AB5YGg7akF.Text = "正在烧写......";
-			ThreadPool.QueueUserWorkItem(jr9PzDX1Yb);
+			ThreadPool.QueueUserWorkItem(DoChipSet);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -150,9 +150,9 @@ namespace DrataVel.Reader.Demo.Frms
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
-			if (disposing && LuqukB8yh2 != null)
+			if (disposing && components != null)
 			{
-				LuqukB8yh2.Dispose();
+				components.Dispose();
 			}
 			base.Dispose(disposing);
 		}

@@ -30,9 +30,9 @@ namespace DrataVel.Reader.Demo.Frms
                 mClient.SendSynMsg(msgBaseInventoryEpc);
                 this.WriteChipTestDebugMsg("正在测试读写器...");
                 bool res = false;
-                lock (syncRoot)
+                lock (lockEPClog)
                 {
-                    res = Monitor.Wait(syncRoot, 5000);
+                    res = Monitor.Wait(lockEPClog, 5000);
                 }
                 if (res)//收到读写器的返回值
                 {
@@ -166,8 +166,29 @@ namespace DrataVel.Reader.Demo.Frms
             }
             finally
             {
-                this.SetText(err);
+                this.OnBurnFinished(err);
             }
+        }
+        /// <summary>
+        /// 开始电信模块测试
+        /// </summary>
+        private void btnChipTest_Click(object sender, EventArgs e)
+        {
+            btnChipTest.Enabled = false;
+            ThreadPool.QueueUserWorkItem(DoChipTest);
+        }
+        /// <summary>
+        /// 电信模块测试结束
+        /// </summary>
+        private void ChipTestFinished()
+        {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new Action(ChipTestFinished));
+                return;
+            }
+            btnChipTest.Enabled = true;
+            ShowTip(mbtest ? OPTION_SUCCESS : SET_FAILURE, 2000);
         }
     }
 }

@@ -19,10 +19,10 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (JlOuyg9f07 != null)
+                if (mClient != null)
                 {
                     MsgTestDCbiasGet msg = new MsgTestDCbiasGet();
-                    JlOuyg9f07.SendSynMsg(msg);
+                    mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                         ec7uImXu7L.Text = msg.Param.ToString();
                     else
@@ -36,10 +36,10 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (JlOuyg9f07 == null)
+                if (mClient == null)
                     return;
                 MsgTestDCbiasAuto msg = new MsgTestDCbiasAuto();
-                JlOuyg9f07.SendSynMsg(msg, 8000);
+                mClient.SendSynMsg(msg, 8000);
                 if (msg.RtCode == 0)
                 {
                     ShowTip(OPTION_SUCCESS);
@@ -55,12 +55,12 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (JlOuyg9f07 == null)
+                if (mClient == null)
                     return;
                 MsgTestDCbias msg = new MsgTestDCbias();
                 msg.OptionType = 0x01;
                 msg.Param = sbyte.Parse(ec7uImXu7L.Text.Trim());
-                JlOuyg9f07.SendSynMsg(msg);
+                mClient.SendSynMsg(msg);
                 if (msg.RtCode == 0)
                     ShowTip(OPTION_SUCCESS);
                 else
@@ -108,16 +108,16 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (JlOuyg9f07 != null)
+                if (mClient != null)
                 {
                     MsgTestPowerCalibration msg = new MsgTestPowerCalibration();
                     msg.OptionType = 0;
-                    msg.ChildFreqRange = (byte)gkLucUsC61.SelectedIndex;
-                    if (x0Ku6Vu7Cr.SelectedIndex == 0 && gkLucUsC61.SelectedIndex >= 2)
+                    msg.ChildFreqRange = (byte)cbFrqSpaceSet.SelectedIndex;
+                    if (cbFrequencyRangeSet.SelectedIndex == 0 && cbFrqSpaceSet.SelectedIndex >= 2)
                         msg.ChildFreqRange -= 2;//应为902-928会与072-873的前2个值相等
                     msg.Power = (byte)qdeuS6gM9I.SelectedIndex;
                     msg.PowerParam = byte.Parse(xqyubnPlfa.Text.Trim());
-                    JlOuyg9f07.SendSynMsg(msg);
+                    mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                         ShowTip(OPTION_SUCCESS);
                     else
@@ -155,16 +155,16 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (JlOuyg9f07 != null)
+                if (mClient != null)
                 {
                     MsgTestPowerCalibration msg = new MsgTestPowerCalibration();
                     msg.OptionType = 1;
-                    msg.ChildFreqRange = (byte)gkLucUsC61.SelectedIndex;
-                    if (x0Ku6Vu7Cr.SelectedIndex == 0 && gkLucUsC61.SelectedIndex >= 2)
+                    msg.ChildFreqRange = (byte)cbFrqSpaceSet.SelectedIndex;
+                    if (cbFrequencyRangeSet.SelectedIndex == 0 && cbFrqSpaceSet.SelectedIndex >= 2)
                         msg.ChildFreqRange -= 2;//应为902-928会与072-873的前2个值相等
                     msg.Power = (byte)qdeuS6gM9I.SelectedIndex;
                     msg.PowerParam = byte.Parse(xqyubnPlfa.Text.Trim());
-                    JlOuyg9f07.SendSynMsg(msg);
+                    mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                         ShowTip(OPTION_SUCCESS);
                     else
@@ -186,29 +186,29 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (JlOuyg9f07 != null)
+                if (mClient != null)
                 {
-                    byte outPut = (byte)(Math.Log(int.Parse(LhTumLj1Xw.Tag.ToString()), 2) + 1);
+                    byte outPut = (byte)(Math.Log(int.Parse(groupBoxCarrierWave.Tag.ToString()), 2) + 1);
                     byte dbm = (byte)qdeuS6gM9I.SelectedIndex;
 
                     MsgBaseSetPower msgSetPower = new MsgBaseSetPower();
                     msgSetPower.DicPower = new System.Collections.Generic.Dictionary<byte, byte> { { outPut, dbm } };
-                    JlOuyg9f07.SendSynMsg(msgSetPower);
+                    mClient.SendSynMsg(msgSetPower);
                     if (msgSetPower.RtCode != 0)
                     {
                         ShowTip(Language.RCL.Val(Constraint.UD_set_failed));
                     }
 
-                    int index = GetCenterPoint(x0Ku6Vu7Cr.SelectedIndex, gkLucUsC61.Text);
-                    ys6utlhn3B.SelectedIndex = index;
-                    FipflStF1I(null, null);
+                    int index = GetCenterPoint(cbFrequencyRangeSet.SelectedIndex, cbFrqSpaceSet.Text);
+                    cbFrequencyPointSet.SelectedIndex = index;
+                    btnCarrierWave_Click(null, null);
 
                     MsgTestPowerCalibrationGet msg = new MsgTestPowerCalibrationGet();
-                    msg.ChildFreqRange = (byte)gkLucUsC61.SelectedIndex;
-                    if (x0Ku6Vu7Cr.SelectedIndex == 0 && gkLucUsC61.SelectedIndex >= 2)
+                    msg.ChildFreqRange = (byte)cbFrqSpaceSet.SelectedIndex;
+                    if (cbFrequencyRangeSet.SelectedIndex == 0 && cbFrqSpaceSet.SelectedIndex >= 2)
                         msg.ChildFreqRange -= 2;
                     msg.Power = (byte)qdeuS6gM9I.SelectedIndex;
-                    JlOuyg9f07.SendSynMsg(msg);
+                    mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                         xqyubnPlfa.Text = msg.PowerParam.ToString();
                     else
@@ -253,10 +253,10 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (JlOuyg9f07 != null)
+                if (mClient != null)
                 {
                     MsgTestVSWRcheck msg = new MsgTestVSWRcheck();
-                    JlOuyg9f07.SendSynMsg(msg);
+                    mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                     {
                         sr4uKPqnLK.Text = msg.PreValue.ToString();
@@ -277,12 +277,12 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (JlOuyg9f07 != null)
+                if (mClient != null)
                 {
                     MsgTestSJCCapacity msg = new MsgTestSJCCapacity();
                     if (qX7YOdW3nC.Checked)
                         msg.IsGetSJC = true;
-                    JlOuyg9f07.SendSynMsg(msg);
+                    mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                     {
                         qWCl5ffeTF.Text = Util.BytesToHexString(new byte[] { msg.ValueI });
@@ -312,10 +312,10 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (JlOuyg9f07 != null)
+                if (mClient != null)
                 {
                     MsgTestGetRssiCalibration msg = new MsgTestGetRssiCalibration();
-                    JlOuyg9f07.SendSynMsg(msg);
+                    mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                     {
                         sACdf9T0pb.Text = msg.StandardValue.ToString();
@@ -330,11 +330,11 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (JlOuyg9f07 != null)
+                if (mClient != null)
                 {
                     MsgTestSetRssiCalibration msg = new MsgTestSetRssiCalibration();
                     msg.StandardValue = short.Parse(sACdf9T0pb.Text.Trim());
-                    JlOuyg9f07.SendSynMsg(msg);
+                    mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                         ShowTip(SET_SUCCESS);
                 }
@@ -348,7 +348,7 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-            if (JlOuyg9f07 != null)
+            if (mClient != null)
             {
                 if (!string.IsNullOrEmpty(H9odqaWOh7.Text) && H9odqaWOh7.Text.Trim().Length == 20)
                 {
@@ -362,7 +362,7 @@ namespace DrataVel.Reader.Demo.Frms
                         msg.TuyaAuthKey = WHUlz9mttl.Text.Trim();
                     if (!string.IsNullOrEmpty(S63YBQpRGq.Text))
                         msg.TuyaShortUrl = S63YBQpRGq.Text.Trim();
-                    JlOuyg9f07.SendSynMsg(msg);
+                    mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                         ShowTip(SET_SUCCESS);
                     else
@@ -381,10 +381,10 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (JlOuyg9f07 != null)
+                if (mClient != null)
                 {
                     MsgAppGetReaderInfo msg = new MsgAppGetReaderInfo();
-                    JlOuyg9f07.SendSynMsg(msg, 1000);
+                    mClient.SendSynMsg(msg, 1000);
                     if (msg.RtCode == 0)
                     {
                         H9odqaWOh7.Text = msg.Imei;
@@ -411,10 +411,10 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (JlOuyg9f07 != null)
+                if (mClient != null)
                 {
                     MsgTestWorkingModeGet msg = new MsgTestWorkingModeGet();
-                    JlOuyg9f07.SendSynMsg(msg, 1000);
+                    mClient.SendSynMsg(msg, 1000);
                     if (msg.RtCode == 0)
                     {
                         PXgdFYPkxs.SelectedIndex = ParamChange(msg.Mode);
@@ -436,7 +436,7 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (JlOuyg9f07 != null)
+                if (mClient != null)
                 {
                     MsgTestWorkingModeSet msg = new MsgTestWorkingModeSet();
                     if (PXgdFYPkxs.SelectedIndex >= 0)
@@ -461,7 +461,7 @@ namespace DrataVel.Reader.Demo.Frms
                             else
                                 msg.Rs232Baudrate = (byte)vKOdKvpkbK.SelectedIndex;
                         }
-                        JlOuyg9f07.SendSynMsg(msg);
+                        mClient.SendSynMsg(msg);
                         if (msg.RtCode == 0)
                             ShowTip(SET_SUCCESS);
                         else
@@ -481,10 +481,10 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (JlOuyg9f07 != null)
+                if (mClient != null)
                 {
                     MsgAppRestoreDefault msg = new MsgAppRestoreDefault();
-                    JlOuyg9f07.SendUnsynMsg(msg);
+                    mClient.SendUnsynMsg(msg);
                     System.Threading.Thread.Sleep(500);
                     btnWorkingModeSet_Click(null, null);
                 }
@@ -515,10 +515,10 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (JlOuyg9f07 != null)
+                if (mClient != null)
                 {
                     MsgTestGetEpcEncryParam msg = new MsgTestGetEpcEncryParam();
-                    JlOuyg9f07.SendSynMsg(msg);
+                    mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                     {
                         byte[] valBytes = Util.ConvertIntToByteArray(msg.Password, 2);
@@ -534,14 +534,14 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (JlOuyg9f07 != null)
+                if (mClient != null)
                 {
                     MsgTestSetEpcEncryParam msg = new MsgTestSetEpcEncryParam();
                     byte[] valBytes = Util.ConvertHexStringToByteArray(wMhdnkHSuo.Text.Trim());
                     System.Collections.BitArray bitArray = Util.ConvertByteArrayToBitArray(valBytes);
                     int start = 0;
                     msg.Password = (ushort)Util.CalculateVal(ref bitArray, ref start, 16);
-                    JlOuyg9f07.SendSynMsg(msg);
+                    mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                         ShowTip(SET_SUCCESS);
                 }
@@ -553,10 +553,10 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (JlOuyg9f07 != null)
+                if (mClient != null)
                 {
                     MsgAppGetEthernetMac msg = new MsgAppGetEthernetMac();
-                    JlOuyg9f07.SendSynMsg(msg);
+                    mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                         OvqdHQL6r7.Text = msg.EthernetMac;
                 }

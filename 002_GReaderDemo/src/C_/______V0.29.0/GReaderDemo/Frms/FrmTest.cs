@@ -253,6 +253,7 @@ namespace DrataVel.Reader.Demo.Frms
             InitializeComponent();
             lockEPClog = new object();
             key_char_num = 10;
+            InitTransmitPower();
             // 绑定事件
             sanCanTest.KeyPress += Only_Number_KeyPress;
             tboxHex.KeyPress += Only_Hex_KeyPress;
@@ -303,7 +304,7 @@ namespace DrataVel.Reader.Demo.Frms
 
             // 初始化功放增益
             inpaValue();
-            updatePAValue();
+            GetPowerDCbias_Click(null, null);
         }
 
         /// <summary>
