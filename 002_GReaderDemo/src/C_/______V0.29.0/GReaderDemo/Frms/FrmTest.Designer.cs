@@ -2170,7 +2170,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.AB5YGg7akF.Name = "AB5YGg7akF";
             this.AB5YGg7akF.Size = new System.Drawing.Size(110, 23);
             this.AB5YGg7akF.TabIndex = 1;
-            this.AB5YGg7akF.Text = "Start burn";
+            this.AB5YGg7akF.Text = "开始烧写";
             this.AB5YGg7akF.Click += new System.EventHandler(this.btnStartBurn_Click);
             // 
             // DU3YpjM57s

@@ -301,6 +301,7 @@ namespace DrataVel.Reader.Demo.Frms
             getFreRange(null, null);
 
             cbRfDetFrq.SelectedIndex = cbFrequencyRangeSet.SelectedIndex;
+            initFrqPointCombo();
 
             // 初始化功放增益
             inpaValue();
