@@ -420,7 +420,7 @@ namespace ReaderSim
             Pair("rssiCal", Test, 0x08, 0x09, 1, new[] { 2 }, Hex("0000"));
             T(Test, 0x0A, (s, r) => RssiSweep(s, r));
             T(Test, 0x10, (s, r) => { SerialNo = Encoding.ASCII.GetString(r.Bytes(r.U16())); return Ok; });
-            Pair("workMode", Test, 0x11, 0x12, 1, new[] { 1, 4, 1 }, Hex("00 02080001 02"));
+            Pair("workMode", Test, 0x11, 0x12, 1, new[] { 1, 4, 1 }, Hex("01 02030000 02"));
             Pair("epcEncry", Test, 0x13, 0x14, 1, new[] { 2 }, Hex("0000"));
             T(Test, 0x15, (s, r) => Register(r, r.U8(), r.U16()));
             T(Test, 0x16, (s, r) => Register(r, r.U8(), -1));
