@@ -11,7 +11,6 @@ using System.Drawing;
 using Color = System.Drawing.Color;
 using DevComponents.Instrumentation;
 using DrataVel.Reader.Demo.Entity;
-using DrataVel.Reader.Demo.Util;
 using DrataVel.Reader.Demo.Frms;
 
 namespace DrataVel.Reader.Demo
@@ -74,16 +73,16 @@ namespace DrataVel.Reader.Demo
                              {
                                  if (this.clientConn != null)
                                  {
-                                     this.CcP1T6HeEL.Text = this.clientConn.Name;
+                                     this.labelItem3.Text = this.clientConn.Name;
                                  }
-                                 this.CcP1T6HeEL.ForeColor = Color.Green;
+                                 this.labelItem3.ForeColor = Color.Green;
                              }
                              else
                              {
-                                 this.CcP1T6HeEL.Text = Language.RCL.Val(Language.RCL.Offline);
-                                 this.CcP1T6HeEL.ForeColor = Color.Red;
+                                 this.labelItem3.Text = Language.RCL.Val(Language.RCL.Offline);
+                                 this.labelItem3.ForeColor = Color.Red;
                              }
-                             this.VaJ1JQnbX4.Refresh();
+                             this.metroStatusBar1.Refresh();
                              break;
 
                          case eDisplayType.ApiLog:
@@ -91,16 +90,16 @@ namespace DrataVel.Reader.Demo
                              if (jFM1mX3mWX >= qJK19Uy1kf)
                              {
                                  jFM1mX3mWX = 0;
-                                 RN41DNWNjv.Clear();
+                                 textBoxX3.Clear();
                              }
-                             RN41DNWNjv.AppendText(invo.Data.ToString() + Environment.NewLine);
+                             textBoxX3.AppendText(invo.Data.ToString() + Environment.NewLine);
                              jFM1mX3mWX++;
                              break;
 
                          case eDisplayType.ShowNewTag:
                              //新增标签
                              DataGridViewRow row = (DataGridViewRow)invo.Data;                            
-                             this.QGfzraRQyW.Rows.Add(row);
+                             this.dataGridView1.Rows.Add(row);
                              break;
                          case eDisplayType.ShowRepeatedTag:
                              //标签重复
@@ -323,11 +322,11 @@ namespace DrataVel.Reader.Demo
                              break;
                          case eDisplayType.UpdateGauge:
                              //更新指令计数
-                             (((DevComponents.Instrumentation.GaugeIndicator)(this.sefDftwWTJ.GaugeItems["stateIndicator2"]))).Text = zcogx04uNN.ToString();
-                             (((DevComponents.Instrumentation.GaugeIndicator)(this.sefDftwWTJ.GaugeItems["stateIndicator3"]))).Text = ES5g5h1kf3.ToString();
-                            (((DevComponents.Instrumentation.GaugeIndicator)(this.sefDftwWTJ.GaugeItems["stateIndicator5"]))).Text = NyAggx5UQ4.ToString() + "k";
-                             (((DevComponents.Instrumentation.GaugeIndicator)(this.sefDftwWTJ.GaugeItems["stateIndicator7"]))).Text = t7Mg1qQ9NH;
-                             DevComponents.Instrumentation.GaugePointer gaugePointer1 = ((DevComponents.Instrumentation.GaugeCircularScale)(this.sefDftwWTJ.CircularScales["circularScale2"])).Pointers["pointer2"];
+                             (((DevComponents.Instrumentation.GaugeIndicator)(this.gaugeControl1.GaugeItems["stateIndicator2"]))).Text = zcogx04uNN.ToString();
+                             (((DevComponents.Instrumentation.GaugeIndicator)(this.gaugeControl1.GaugeItems["stateIndicator3"]))).Text = ES5g5h1kf3.ToString();
+                            (((DevComponents.Instrumentation.GaugeIndicator)(this.gaugeControl1.GaugeItems["stateIndicator5"]))).Text = NyAggx5UQ4.ToString() + "k";
+                             (((DevComponents.Instrumentation.GaugeIndicator)(this.gaugeControl1.GaugeItems["stateIndicator7"]))).Text = t7Mg1qQ9NH;
+                             DevComponents.Instrumentation.GaugePointer gaugePointer1 = ((DevComponents.Instrumentation.GaugeCircularScale)(this.gaugeControl1.CircularScales["circularScale2"])).Pointers["pointer2"];
                              gaugePointer1.Value = NyAggx5UQ4;
                              break;
                          case eDisplayType.UpdateDatagrid:
@@ -336,12 +335,12 @@ namespace DrataVel.Reader.Demo
                              bool isInventory = (bool)invo.Data;
                              if (isInventory)
                              {
-                                 PoigRJWKjG(this.QGfzraRQyW.Handle, 11, true, 0);
-                                 this.QGfzraRQyW.Refresh();
+                                 SendMessage(this.dataGridView1.Handle, 11, true, 0);
+                                 this.dataGridView1.Refresh();
                              }
                              else
                              {                                
-                                 PoigRJWKjG(this.QGfzraRQyW.Handle, 11, false, 0);
+                                 SendMessage(this.dataGridView1.Handle, 11, false, 0);
                              }
 
                              break;
@@ -359,13 +358,13 @@ namespace DrataVel.Reader.Demo
 
                          case eDisplayType.McuTemperature:
                              LogBaseMcuTemperature temperatureLog = (LogBaseMcuTemperature)invo.Data;
-                             CQjzRvYr0k.Text =( temperatureLog.Temperature *1.0/ 100) + "℃";
+                             labelItem2.Text =( temperatureLog.Temperature *1.0/ 100) + "℃";
                              break;
                          case eDisplayType.Clear:
-                             bt_ClearData_Click(null, null);
+                             btnClearTag_Click(null, null);
                              break;
                          case eDisplayType.Stop:
-                             bt_stopinventory_Click(null, null);
+                             btn_StopInventroy_Click(null, null);
                              break;
 
                      }
