@@ -128,7 +128,7 @@ namespace DrataVel.Reader.Demo.Frms
 
 
             this.InitFrequencyRangeCombo(this.PtfSxnpJnV);
-            this.InitFrequencyRangeCombo(this.obDc4E25Tj);
+            this.InitFrequencyRangeCombo(this.cmbFreqArea);
 
             this.VLdSDV3SuO.Items.Clear();
             ComboBoxItem jwE = new ComboBoxItem(((Control)this.VLdSDV3SuO).Name + LanguageBll.GetDefaultToastUnkonwValue(196), RCL.Val(LanguageBll.GetDefaultToastUnkonwValue(700)));
@@ -142,7 +142,7 @@ namespace DrataVel.Reader.Demo.Frms
 
 
             //初始化功率选择控件
-            foreach (Control item in this.Kbgcb7vV0I.Controls)
+            foreach (Control item in this.pnlPower.Controls)
             {
                 ComboBoxEx powerItem = item as ComboBoxEx;
                 if (powerItem != null && !powerItem.Tag.Equals(LanguageBll.GetDefaultToastUnkonwValue(704)))
@@ -184,7 +184,7 @@ namespace DrataVel.Reader.Demo.Frms
                 ComboBoxEx item = e as ComboBoxEx;
                 if (item != null)
                 {
-                    foreach (object obj in this.Kbgcb7vV0I.Controls)
+                    foreach (object obj in this.pnlPower.Controls)
                     {
                         CheckBoxX checkbox = obj as CheckBoxX;
                         if (checkbox != null && ((Control)checkbox).Tag.Equals(((Control)item).Tag))
@@ -248,7 +248,7 @@ namespace DrataVel.Reader.Demo.Frms
                     msgSetBaseband.QValue = (byte)this.AVdSTxELBj.SelectedIndex;
                     msgSetBaseband.InventoryFlag = (byte)this.z27SW1xghB.SelectedIndex;
 
-                    if (!this.WScZrCAyZ2.Checked)
+                    if (!this.chkPersetPower.Checked)
                     {
                         msgSetBaseband.IsPersistence = 0x00;
                     }
@@ -284,7 +284,7 @@ namespace DrataVel.Reader.Demo.Frms
                     if (msgGetFreqRange.RtCode == 0)
                     {
                         this.PtfSxnpJnV.SelectedIndex = ((int)msgGetFreqRange.FreqRangeIndex);
-                        this.obDc4E25Tj.SelectedIndex = ((int)msgGetFreqRange.FreqRangeIndex);
+                        this.cmbFreqArea.SelectedIndex = ((int)msgGetFreqRange.FreqRangeIndex);
                     }
                     else
                     {
@@ -310,7 +310,7 @@ namespace DrataVel.Reader.Demo.Frms
                     MsgBaseSetFreqRange msgSetFreqRange = new MsgBaseSetFreqRange();
                     msgSetFreqRange.FreqRangeIndex = (byte)this.PtfSxnpJnV.SelectedIndex;
 
-                    if (!this.WScZrCAyZ2.Checked)
+                    if (!this.chkPersetPower.Checked)
                     {
                         msgSetFreqRange.IsPersistence = 0x00;
                     }
@@ -318,7 +318,7 @@ namespace DrataVel.Reader.Demo.Frms
                     this.clientConn.SendSynMsg(msgSetFreqRange);
                     if (msgSetFreqRange.RtCode == 0)
                     {
-                        this.obDc4E25Tj.SelectedIndex = this.PtfSxnpJnV.SelectedIndex;
+                        this.cmbFreqArea.SelectedIndex = this.PtfSxnpJnV.SelectedIndex;
                         base.ShowTip(FrmBaseDialog.SET_SUCCESS, 2000);
                     }
                     else
@@ -418,52 +418,52 @@ namespace DrataVel.Reader.Demo.Frms
                             switch (list.Key)
                             {
                                 case 1:
-                                    this.NvRScvmf1t.SelectedIndex = list.Value;
+                                    this.cmbPower1.SelectedIndex = list.Value;
                                     break;
                                 case 2:
-                                    this.bRuSP8rQ0k.SelectedIndex = list.Value;
+                                    this.cmbPower2.SelectedIndex = list.Value;
                                     break;
                                 case 3:
-                                    this.uJ5SuaX8GM.SelectedIndex = list.Value;
+                                    this.cmbPower3.SelectedIndex = list.Value;
                                     break;
                                 case 4:
-                                    this.DsySdeXNpk.SelectedIndex = list.Value;
+                                    this.cmbPower4.SelectedIndex = list.Value;
                                     break;
                                 case 0x05:
-                                    this.NEdSGRvEP0.SelectedIndex = list.Value;
+                                    this.cmbPower5.SelectedIndex = list.Value;
                                     break;
                                 case 0x06:
-                                    this.ORySlpkWkO.SelectedIndex = list.Value;
+                                    this.cmbPower6.SelectedIndex = list.Value;
                                     break;
                                 case 0x07:
-                                    this.myESY0Ju2H.SelectedIndex = list.Value;
+                                    this.cmbPower7.SelectedIndex = list.Value;
                                     break;
                                 case 0x08:
-                                    this.FjDSA8gmQi.SelectedIndex = list.Value;
+                                    this.cmbPower8.SelectedIndex = list.Value;
                                     break;
                                 case 0x09:
-                                    this.HYacvwll37.SelectedIndex = list.Value;
+                                    this.cmbPower9.SelectedIndex = list.Value;
                                     break;
                                 case 0x0a:
-                                    this.HxccRmtNSf.SelectedIndex = list.Value;
+                                    this.cmbPower10.SelectedIndex = list.Value;
                                     break;
                                 case 0x0b:
-                                    this.TMFcTHoX0h.SelectedIndex = list.Value;
+                                    this.cmbPower11.SelectedIndex = list.Value;
                                     break;
                                 case 0x0c:
-                                    this.yw8cWjkJxy.SelectedIndex = list.Value;
+                                    this.cmbPower12.SelectedIndex = list.Value;
                                     break;
                                 case 0x0d:
-                                    this.aFDciNFHFw.SelectedIndex = list.Value;
+                                    this.cmbPower13.SelectedIndex = list.Value;
                                     break;
                                 case 0x0e:
-                                    this.pdMcIaxkPQ.SelectedIndex = list.Value;
+                                    this.cmbPower14.SelectedIndex = list.Value;
                                     break;
                                 case 0x0f:
-                                    this.Gs1c0fAdFV.SelectedIndex = list.Value;
+                                    this.cmbPower15.SelectedIndex = list.Value;
                                     break;
                                 case 0x10:
-                                    this.WlccteOWle.SelectedIndex = list.Value;
+                                    this.cmbPower16.SelectedIndex = list.Value;
                                     break;
                             }
                         }
@@ -477,6 +477,17 @@ namespace DrataVel.Reader.Demo.Frms
             }
             catch
             { }
+        }
+
+        /// <summary>
+        /// Reads the other parameters: frequency hopping, tag de-duplication, dwell time
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void readerGetDate_Click(object e, EventArgs m)
+        {
+            this.InitFrequencyHopping();
+            this.btnGetTagLog_Click(null, null);
+            this.btnGetResidenceTime_Click(null, null);
         }
         #endregion
 

@@ -285,6 +285,28 @@ namespace DrataVel.Reader.Demo.Frms
             InitPowerChoice_power();
         }
 
+        /// <summary>
+        /// Reads the reader's parameters again, as the form's Load does
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void reflashParam()
+        {
+            getBaseband_Click(null, null);
+            getFrequency_Click(null, null);
+            getAutoDormancy_Click(null, null);
+            getPower_Click(null, null);
+            readerGetDate_Click(null, null);
+        }
+
+        /// <summary>
+        /// Fills the power choice of all antennas from the dialog's power range
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void InitPowerChoice_power()
+        {
+            InitPowerCombo(cmbAll);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void FrmBaseParam1_SingleClick(object sender, EventArgs e)
         {

@@ -170,6 +170,14 @@ try {
        catch{
 }
        }
+        /// <summary>
+        /// Reads the power again (after the capabilities refilled the power combos)
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void UltraButton1_Click(object e, EventArgs m)
+        {
+            getPower_Click(e, m);
+        }
         [System.Runtime.CompilerServices.
 MethodImpl(
 System.Runtime.CompilerServices.MethodImplOptions
@@ -635,7 +643,7 @@ try {
                 clientConn.SendSynMsg(m_cmd, 1000);
                 if (m_cmd.RtCode == 0)
                 {
-                    cmbFHSS.SelectedIndex = m_cmd.Automatically ? 1 : 0;
+                    cmbFHSS.SelectedIndex = m_cmd.Automatically ? 0 : 1;
                     if (m_cmd.ListFreqCursor != null && m_cmd.ListFreqCursor.Count > 0)
                     {
                         alPointSelected.Clear();
