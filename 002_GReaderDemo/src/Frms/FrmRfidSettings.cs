@@ -63,19 +63,19 @@ namespace DrataVel.Reader.Demo.Frms
         private void init_Show_ContextMenu(TreeNode tn)
         {
             MatchNodeHandler handler = new MatchNodeHandler { owner = this, tn = tn };
-            ContextMenuStrip menu = new ContextMenuStrip();
+            cmsMatch.Items.Clear();
             if ("match".Equals(tn.Tag))
             {
-                menu.Items.Add("Edit", null, handler.tn_DoubleClick);
-                menu.Items.Add("Delete", null, handler.tn1_Click);
+                cmsMatch.Items.Add("Edit", null, handler.tn_DoubleClick);
+                cmsMatch.Items.Add("Delete", null, handler.tn1_Click);
             }
             else if (tn.Parent == null)
             {
-                menu.Items.Add("Add", null, handler.tn_Click);
+                cmsMatch.Items.Add("Add", null, handler.tn_Click);
             }
-            if (menu.Items.Count > 0)
+            if (cmsMatch.Items.Count > 0)
             {
-                menu.Show(treeNodeAdvKeylist, tn.Bounds.Left, tn.Bounds.Bottom);
+                cmsMatch.Show(treeNodeAdvKeylist, tn.Bounds.Left, tn.Bounds.Bottom);
             }
         }
 

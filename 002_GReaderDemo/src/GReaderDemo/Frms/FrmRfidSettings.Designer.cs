@@ -15,6 +15,7 @@ namespace DrataVel.Reader.Demo.Frms
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.Windows.Forms.TreeNode treeNode1 = new System.Windows.Forms.TreeNode("Custom match");
             this.superTabControl1 = new DevComponents.DotNetBar.SuperTabControl();
             this.panel1 = new System.Windows.Forms.Panel();
@@ -167,6 +168,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.treeNodeAdvKeylist = new System.Windows.Forms.TreeView();
             this.labelX31 = new DevComponents.DotNetBar.LabelX();
             this.superTabItem6 = new DevComponents.DotNetBar.SuperTabItem();
+            this.cmsMatch = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.txtBoxAcessTime = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.txtBoxAcessDelayTime = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.txtBoxAcessPower = new DevComponents.DotNetBar.Controls.TextBoxX();
@@ -1618,6 +1620,11 @@ namespace DrataVel.Reader.Demo.Frms
             this.superTabItem6.Name = "superTabItem6";
             this.superTabItem6.Text = "EAS match";
             // 
+            // cmsMatch
+            // 
+            this.cmsMatch.Name = "cmsMatch";
+            this.cmsMatch.Size = new System.Drawing.Size(108, 48);
+            // 
             // treeNode1
             // 
             treeNode1.Name = "nodeRoot";
@@ -1788,6 +1795,7 @@ namespace DrataVel.Reader.Demo.Frms
         private DevComponents.DotNetBar.ButtonX btnSetGjbBaseband;
         private System.Windows.Forms.TreeView treeNodeAdvKeylist;
         private DevComponents.DotNetBar.LabelX labelX31;
+        private System.Windows.Forms.ContextMenuStrip cmsMatch;
 
         #region 同一对象的其他名称
 
