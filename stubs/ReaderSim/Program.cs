@@ -91,6 +91,7 @@ namespace ReaderSim
             Action run = () =>
             {
                 try { s.Run(); }
+                catch (Exception e) { Trace("link: " + e.Message); }
                 finally
                 {
                     lock (sessions) sessions.Remove(s);
