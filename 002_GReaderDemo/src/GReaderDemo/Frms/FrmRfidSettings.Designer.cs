@@ -169,6 +169,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX31 = new DevComponents.DotNetBar.LabelX();
             this.superTabItem6 = new DevComponents.DotNetBar.SuperTabItem();
             this.cmsMatch = new System.Windows.Forms.ContextMenuStrip(this.components);
+            // number-only boxes the constructor filters; this form does not show them
             this.txtBoxAcessTime = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.txtBoxAcessDelayTime = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.txtBoxAcessPower = new DevComponents.DotNetBar.Controls.TextBoxX();
@@ -263,7 +264,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.groupBoxrfidPower.Controls.Add(this.btnSetPower);
             this.groupBoxrfidPower.Location = new System.Drawing.Point(10, 10);
             this.groupBoxrfidPower.Name = "groupBoxrfidPower";
-            this.groupBoxrfidPower.Size = new System.Drawing.Size(690, 330);
+            this.groupBoxrfidPower.Size = new System.Drawing.Size(690, 285);
             this.groupBoxrfidPower.TabIndex = 0;
             this.groupBoxrfidPower.Text = "Antenna power (dBm)";
             // 
