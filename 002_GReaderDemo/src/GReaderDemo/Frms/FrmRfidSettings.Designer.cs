@@ -710,7 +710,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.groupBox1.Controls.Add(this.btnSetBaseband);
             this.groupBox1.Location = new System.Drawing.Point(10, 10);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(340, 180);
+            this.groupBox1.Size = new System.Drawing.Size(400, 180);
             this.groupBox1.TabIndex = 0;
             this.groupBox1.Text = "EPC baseband";
             // 
@@ -727,7 +727,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.XVRStXaCOp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.XVRStXaCOp.Location = new System.Drawing.Point(95, 25);
             this.XVRStXaCOp.Name = "XVRStXaCOp";
-            this.XVRStXaCOp.Size = new System.Drawing.Size(150, 21);
+            this.XVRStXaCOp.Size = new System.Drawing.Size(210, 21);
             this.XVRStXaCOp.TabIndex = 1;
             // 
             // labelX4
@@ -743,7 +743,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.AVdSTxELBj.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.AVdSTxELBj.Location = new System.Drawing.Point(95, 55);
             this.AVdSTxELBj.Name = "AVdSTxELBj";
-            this.AVdSTxELBj.Size = new System.Drawing.Size(150, 21);
+            this.AVdSTxELBj.Size = new System.Drawing.Size(210, 21);
             this.AVdSTxELBj.TabIndex = 3;
             // 
             // labelX5
@@ -759,7 +759,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.I5tS0xA3jZ.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.I5tS0xA3jZ.Location = new System.Drawing.Point(95, 85);
             this.I5tS0xA3jZ.Name = "I5tS0xA3jZ";
-            this.I5tS0xA3jZ.Size = new System.Drawing.Size(150, 21);
+            this.I5tS0xA3jZ.Size = new System.Drawing.Size(210, 21);
             this.I5tS0xA3jZ.TabIndex = 5;
             // 
             // labelX6
@@ -775,12 +775,12 @@ namespace DrataVel.Reader.Demo.Frms
             this.z27SW1xghB.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.z27SW1xghB.Location = new System.Drawing.Point(95, 115);
             this.z27SW1xghB.Name = "z27SW1xghB";
-            this.z27SW1xghB.Size = new System.Drawing.Size(150, 21);
+            this.z27SW1xghB.Size = new System.Drawing.Size(210, 21);
             this.z27SW1xghB.TabIndex = 7;
             // 
             // btnGetBaseband
             // 
-            this.btnGetBaseband.Location = new System.Drawing.Point(255, 25);
+            this.btnGetBaseband.Location = new System.Drawing.Point(315, 25);
             this.btnGetBaseband.Name = "btnGetBaseband";
             this.btnGetBaseband.Size = new System.Drawing.Size(75, 25);
             this.btnGetBaseband.TabIndex = 8;
@@ -789,7 +789,7 @@ namespace DrataVel.Reader.Demo.Frms
             // 
             // btnSetBaseband
             // 
-            this.btnSetBaseband.Location = new System.Drawing.Point(255, 57);
+            this.btnSetBaseband.Location = new System.Drawing.Point(315, 57);
             this.btnSetBaseband.Name = "btnSetBaseband";
             this.btnSetBaseband.Size = new System.Drawing.Size(75, 25);
             this.btnSetBaseband.TabIndex = 9;
@@ -804,9 +804,9 @@ namespace DrataVel.Reader.Demo.Frms
             this.groupBox2.Controls.Add(this.gDLSHkMnX5);
             this.groupBox2.Controls.Add(this.btnGetAutoDormancy);
             this.groupBox2.Controls.Add(this.btnSetAutoDormancy);
-            this.groupBox2.Location = new System.Drawing.Point(360, 10);
+            this.groupBox2.Location = new System.Drawing.Point(420, 10);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(340, 90);
+            this.groupBox2.Size = new System.Drawing.Size(290, 90);
             this.groupBox2.TabIndex = 1;
             this.groupBox2.Text = "Auto dormancy";
             // 
@@ -823,7 +823,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.VLdSDV3SuO.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.VLdSDV3SuO.Location = new System.Drawing.Point(105, 25);
             this.VLdSDV3SuO.Name = "VLdSDV3SuO";
-            this.VLdSDV3SuO.Size = new System.Drawing.Size(130, 21);
+            this.VLdSDV3SuO.Size = new System.Drawing.Size(90, 21);
             this.VLdSDV3SuO.TabIndex = 1;
             // 
             // labelX8
@@ -838,12 +838,12 @@ namespace DrataVel.Reader.Demo.Frms
             // 
             this.gDLSHkMnX5.Location = new System.Drawing.Point(105, 55);
             this.gDLSHkMnX5.Name = "gDLSHkMnX5";
-            this.gDLSHkMnX5.Size = new System.Drawing.Size(130, 21);
+            this.gDLSHkMnX5.Size = new System.Drawing.Size(90, 21);
             this.gDLSHkMnX5.TabIndex = 3;
             // 
             // btnGetAutoDormancy
             // 
-            this.btnGetAutoDormancy.Location = new System.Drawing.Point(255, 22);
+            this.btnGetAutoDormancy.Location = new System.Drawing.Point(205, 22);
             this.btnGetAutoDormancy.Name = "btnGetAutoDormancy";
             this.btnGetAutoDormancy.Size = new System.Drawing.Size(75, 25);
             this.btnGetAutoDormancy.TabIndex = 4;
@@ -852,7 +852,7 @@ namespace DrataVel.Reader.Demo.Frms
             // 
             // btnSetAutoDormancy
             // 
-            this.btnSetAutoDormancy.Location = new System.Drawing.Point(255, 52);
+            this.btnSetAutoDormancy.Location = new System.Drawing.Point(205, 52);
             this.btnSetAutoDormancy.Name = "btnSetAutoDormancy";
             this.btnSetAutoDormancy.Size = new System.Drawing.Size(75, 25);
             this.btnSetAutoDormancy.TabIndex = 5;
@@ -867,9 +867,9 @@ namespace DrataVel.Reader.Demo.Frms
             this.groupBox3.Controls.Add(this.textBox2);
             this.groupBox3.Controls.Add(this.btnGetTagLog);
             this.groupBox3.Controls.Add(this.btnSetTagLog);
-            this.groupBox3.Location = new System.Drawing.Point(360, 100);
+            this.groupBox3.Location = new System.Drawing.Point(420, 100);
             this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(340, 90);
+            this.groupBox3.Size = new System.Drawing.Size(290, 90);
             this.groupBox3.TabIndex = 2;
             this.groupBox3.Text = "Tag de-duplication";
             // 
@@ -885,7 +885,7 @@ namespace DrataVel.Reader.Demo.Frms
             // 
             this.textBox1.Location = new System.Drawing.Point(105, 25);
             this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(130, 21);
+            this.textBox1.Size = new System.Drawing.Size(90, 21);
             this.textBox1.TabIndex = 1;
             // 
             // labelX10
@@ -900,12 +900,12 @@ namespace DrataVel.Reader.Demo.Frms
             // 
             this.textBox2.Location = new System.Drawing.Point(105, 55);
             this.textBox2.Name = "textBox2";
-            this.textBox2.Size = new System.Drawing.Size(130, 21);
+            this.textBox2.Size = new System.Drawing.Size(90, 21);
             this.textBox2.TabIndex = 3;
             // 
             // btnGetTagLog
             // 
-            this.btnGetTagLog.Location = new System.Drawing.Point(255, 22);
+            this.btnGetTagLog.Location = new System.Drawing.Point(205, 22);
             this.btnGetTagLog.Name = "btnGetTagLog";
             this.btnGetTagLog.Size = new System.Drawing.Size(75, 25);
             this.btnGetTagLog.TabIndex = 4;
@@ -914,7 +914,7 @@ namespace DrataVel.Reader.Demo.Frms
             // 
             // btnSetTagLog
             // 
-            this.btnSetTagLog.Location = new System.Drawing.Point(255, 52);
+            this.btnSetTagLog.Location = new System.Drawing.Point(205, 52);
             this.btnSetTagLog.Name = "btnSetTagLog";
             this.btnSetTagLog.Size = new System.Drawing.Size(75, 25);
             this.btnSetTagLog.TabIndex = 5;
@@ -931,7 +931,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.groupBox4.Controls.Add(this.btnSetResidenceTime);
             this.groupBox4.Location = new System.Drawing.Point(10, 195);
             this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new System.Drawing.Size(340, 90);
+            this.groupBox4.Size = new System.Drawing.Size(400, 90);
             this.groupBox4.TabIndex = 3;
             this.groupBox4.Text = "Dwell time";
             // 
@@ -947,7 +947,7 @@ namespace DrataVel.Reader.Demo.Frms
             // 
             this.textBox6.Location = new System.Drawing.Point(105, 25);
             this.textBox6.Name = "textBox6";
-            this.textBox6.Size = new System.Drawing.Size(130, 21);
+            this.textBox6.Size = new System.Drawing.Size(200, 21);
             this.textBox6.TabIndex = 1;
             // 
             // labelX12
@@ -962,12 +962,12 @@ namespace DrataVel.Reader.Demo.Frms
             // 
             this.textBox5.Location = new System.Drawing.Point(105, 55);
             this.textBox5.Name = "textBox5";
-            this.textBox5.Size = new System.Drawing.Size(130, 21);
+            this.textBox5.Size = new System.Drawing.Size(200, 21);
             this.textBox5.TabIndex = 3;
             // 
             // btnGetResidenceTime
             // 
-            this.btnGetResidenceTime.Location = new System.Drawing.Point(255, 22);
+            this.btnGetResidenceTime.Location = new System.Drawing.Point(315, 22);
             this.btnGetResidenceTime.Name = "btnGetResidenceTime";
             this.btnGetResidenceTime.Size = new System.Drawing.Size(75, 25);
             this.btnGetResidenceTime.TabIndex = 4;
@@ -976,7 +976,7 @@ namespace DrataVel.Reader.Demo.Frms
             // 
             // btnSetResidenceTime
             // 
-            this.btnSetResidenceTime.Location = new System.Drawing.Point(255, 52);
+            this.btnSetResidenceTime.Location = new System.Drawing.Point(315, 52);
             this.btnSetResidenceTime.Name = "btnSetResidenceTime";
             this.btnSetResidenceTime.Size = new System.Drawing.Size(75, 25);
             this.btnSetResidenceTime.TabIndex = 5;
@@ -990,9 +990,9 @@ namespace DrataVel.Reader.Demo.Frms
             this.groupBox5.Controls.Add(this.chkTemp);
             this.groupBox5.Controls.Add(this.btnGetLogOnOff);
             this.groupBox5.Controls.Add(this.btnSetLogOnOff);
-            this.groupBox5.Location = new System.Drawing.Point(360, 195);
+            this.groupBox5.Location = new System.Drawing.Point(420, 195);
             this.groupBox5.Name = "groupBox5";
-            this.groupBox5.Size = new System.Drawing.Size(340, 110);
+            this.groupBox5.Size = new System.Drawing.Size(290, 110);
             this.groupBox5.TabIndex = 4;
             this.groupBox5.Text = "Log switches";
             // 
@@ -1000,7 +1000,7 @@ namespace DrataVel.Reader.Demo.Frms
             // 
             this.chkAntChange.Location = new System.Drawing.Point(15, 25);
             this.chkAntChange.Name = "chkAntChange";
-            this.chkAntChange.Size = new System.Drawing.Size(220, 22);
+            this.chkAntChange.Size = new System.Drawing.Size(185, 22);
             this.chkAntChange.TabIndex = 0;
             this.chkAntChange.Text = "Antenna change log";
             // 
@@ -1008,7 +1008,7 @@ namespace DrataVel.Reader.Demo.Frms
             // 
             this.chkAntConnect.Location = new System.Drawing.Point(15, 50);
             this.chkAntConnect.Name = "chkAntConnect";
-            this.chkAntConnect.Size = new System.Drawing.Size(220, 22);
+            this.chkAntConnect.Size = new System.Drawing.Size(185, 22);
             this.chkAntConnect.TabIndex = 1;
             this.chkAntConnect.Text = "Antenna status log";
             // 
@@ -1016,13 +1016,13 @@ namespace DrataVel.Reader.Demo.Frms
             // 
             this.chkTemp.Location = new System.Drawing.Point(15, 75);
             this.chkTemp.Name = "chkTemp";
-            this.chkTemp.Size = new System.Drawing.Size(220, 22);
+            this.chkTemp.Size = new System.Drawing.Size(185, 22);
             this.chkTemp.TabIndex = 2;
             this.chkTemp.Text = "Module temperature log";
             // 
             // btnGetLogOnOff
             // 
-            this.btnGetLogOnOff.Location = new System.Drawing.Point(255, 25);
+            this.btnGetLogOnOff.Location = new System.Drawing.Point(205, 25);
             this.btnGetLogOnOff.Name = "btnGetLogOnOff";
             this.btnGetLogOnOff.Size = new System.Drawing.Size(75, 25);
             this.btnGetLogOnOff.TabIndex = 3;
@@ -1031,7 +1031,7 @@ namespace DrataVel.Reader.Demo.Frms
             // 
             // btnSetLogOnOff
             // 
-            this.btnSetLogOnOff.Location = new System.Drawing.Point(255, 57);
+            this.btnSetLogOnOff.Location = new System.Drawing.Point(205, 57);
             this.btnSetLogOnOff.Name = "btnSetLogOnOff";
             this.btnSetLogOnOff.Size = new System.Drawing.Size(75, 25);
             this.btnSetLogOnOff.TabIndex = 4;
