@@ -32,7 +32,7 @@ namespace ReaderSim
         public readonly byte[] Power = new byte[17];
         bool freqAuto = true;
         byte[] freqCursors = new byte[0];
-        double clockOffset;
+        long clockOffset;
         byte[] fentavex = new byte[12];
         byte[] gpiLevel = new byte[5];
 
@@ -154,9 +154,15 @@ namespace ReaderSim
             return ip.Split('.').Select(byte.Parse).ToArray();
         }
 
+        /// <summary>The reader's clock in milliseconds since 1970 (UTC), as last set.</summary>
+        long NowMs()
+        {
+            return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() + clockOffset;
+        }
+
         uint Now()
         {
-            return (uint)(DateTimeOffset.UtcNow.ToUnixTimeSeconds() + (long)clockOffset);
+            return (uint)(NowMs() / 1000);
         }
 
         #endregion
@@ -244,8 +250,8 @@ namespace ReaderSim
             });
             Pair("wiegand", App, 0x0D, 0x0E, 1, new[] { 0 }, Hex("00 00 00"));
             T(App, 0x0F, (s, r) => { StopInventory(null); return null; });
-            T(App, 0x10, (s, r) => { clockOffset = r.U32() + r.U32() / 1000.0 - DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() / 1000.0; return Ok; });
-            T(App, 0x11, (s, r) => new W().U32(Now()).U32((uint)DateTime.UtcNow.Millisecond * 1000).A);
+            T(App, 0x10, (s, r) => { clockOffset = r.U32() * 1000L + r.U32() - DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(); return Ok; });
+            T(App, 0x11, (s, r) => new W().U32(Now()).U32((uint)(NowMs() % 1000) * 1000).A);
             T(App, 0x12, (s, r) =>
             {
                 uint t = r.U32();
@@ -419,7 +425,7 @@ namespace ReaderSim
             T(Test, 0x07, (s, r) => { r.U32(); int c = r.U8(); return new W().U8(0).U32((uint)(920125 + 250 * c)).U8(60 + c % 7).A; });
             Pair("rssiCal", Test, 0x08, 0x09, 1, new[] { 2 }, Hex("0000"));
             T(Test, 0x0A, (s, r) => RssiSweep(s, r));
-            T(Test, 0x10, (s, r) => { SerialNo = Encoding.ASCII.GetString(r.Bytes(r.U16())); return Ok; });
+            T(Test, 0x10, (s, r) => { if (!r.End) SerialNo = Encoding.ASCII.GetString(r.Bytes(r.U16())); return Ok; });
             Pair("workMode", Test, 0x11, 0x12, 1, new[] { 1, 4, 1 }, Hex("00 02080001 02"));
             Pair("epcEncry", Test, 0x13, 0x14, 1, new[] { 2 }, Hex("0000"));
             T(Test, 0x15, (s, r) => Register(r, r.U8(), r.U16()));

@@ -4,8 +4,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DrataVel.Reader.Api.DAL;
-using DrataVel.Reader.Api.Protocol.Gx;
 using DrataVel.Reader.Demo.Frms;
 using DrataVel.Reader.Demo.Frms.Custom;
 using Xunit;
@@ -18,15 +16,12 @@ namespace GReader.Tests
     /// </summary>
     public class FrmRfidSettingsTests : IDisposable
     {
-        readonly ReaderSim.Sim sim = new ReaderSim.Sim("--port", "0", "--heartbeat", "0");
-        readonly GClient client = new GClient();
+        readonly ReaderSimHost sim = new ReaderSimHost();
         readonly FrmRfidSettings form;
 
         public FrmRfidSettingsTests()
         {
-            eConnectionAttemptEventStatusType status;
-            Assert.True(client.OpenTcp("127.0.0.1:" + sim.Port, 3000, out status));
-            form = new FrmRfidSettings(client);
+            form = new FrmRfidSettings(sim.Connect());
             form.Show();
             Application.DoEvents();
         }
@@ -34,7 +29,6 @@ namespace GReader.Tests
         public void Dispose()
         {
             form.Dispose();
-            client.Close();
             sim.Dispose();
         }
 
@@ -98,8 +92,8 @@ namespace GReader.Tests
             Cmb("cmbPower1").SelectedIndex = 20;
             Cmb("cmbPower2").SelectedIndex = 10; // not checked: not sent
             Click("btnSetPower");
-            Assert.Equal(20, sim.Device.Power[1]);
-            Assert.Equal(30, sim.Device.Power[2]);
+            Assert.Equal(20, sim.Sim.Device.Power[1]);
+            Assert.Equal(30, sim.Sim.Device.Power[2]);
 
             Cmb("cmbPower1").SelectedIndex = 5;
             Click("btnGetPower");
