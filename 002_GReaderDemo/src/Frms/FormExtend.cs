@@ -13,8 +13,9 @@ namespace DrataVel.Reader.Demo.Frms
         /// </summary>
         public static void SetFormDpiAutoScale(Form form)
         {
-            form.AutoScaleDimensions = new SizeF(96F, 96F);
+            // mode first: Mono scales at once when the dimensions change under the Font mode InitializeComponent set
             form.AutoScaleMode = AutoScaleMode.Dpi;
+            form.AutoScaleDimensions = new SizeF(96F, 96F);
         }
     }
 }
