@@ -424,7 +424,7 @@ namespace DrataVel.Reader.Demo
             }
 
             MsgAppRestoreDefault resetCmd = new MsgAppRestoreDefault();
-            clientConn.SendUnsynMsg(resetCmd);
+            clientConn.SendSynMsg(resetCmd);
             if (resetCmd.RtCode == 0)
             {
                 ShowTip(RCL.Val("msg_restore_succeed"), 2000);

@@ -664,6 +664,11 @@ namespace DrataVel.Reader.Api.DAL
                     wait.data = msg;
                     wait.evt.Set();
                 }
+                else
+                {
+                    // a reply nobody waits for (a raw frame sent by SendUnsynMsg(byte[]), a late one): to the API log
+                    Log.Info(Name + " receive [" + Util.ConvertByteArrayToHexString(msg.msgData) + "]");
+                }
             }
             catch (Exception ex)
             {
