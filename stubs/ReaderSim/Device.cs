@@ -30,6 +30,9 @@ namespace ReaderSim
         public readonly byte[] BaseVersion = { 1, 6, 0, 1 }, AppVersion = { 1, 6, 0, 8 };
         public int AntCount = 4, MinPower = 0, MaxPower = 33;
         public readonly byte[] Power = new byte[17];
+        /// <summary>Upgrade images received (0 app, 1 baseband): packet 0 starts one, 1..N append, 0xFFFFFFFF ends it.</summary>
+        public readonly List<byte>[] Upgraded = { new List<byte>(), new List<byte>() };
+        public int Resets;
         bool freqAuto = true;
         byte[] freqCursors = new byte[0];
         long clockOffset;
@@ -167,6 +170,14 @@ namespace ReaderSim
 
         #endregion
 
+        byte[] UpgradePacket(List<byte> image, R r)
+        {
+            uint index = r.U32();
+            if (index == 0) image.Clear();
+            else if (index != 0xFFFFFFFF && !r.End) image.AddRange(r.Bytes(r.U16()));
+            return new W().U32(index).U8(0).A;
+        }
+
         /// <summary>The UDP announcement that GMulticast parses.</summary>
         public string Announcement()
         {
@@ -249,7 +260,7 @@ namespace ReaderSim
                 return Concat(name);
             });
             Pair("wiegand", App, 0x0D, 0x0E, 1, new[] { 0 }, Hex("00 00 00"));
-            T(App, 0x0F, (s, r) => { StopInventory(null); return null; });
+            T(App, 0x0F, (s, r) => { Resets++; StopInventory(null); return null; });
             T(App, 0x10, (s, r) => { clockOffset = r.U32() * 1000L + r.U32() - DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(); return Ok; });
             T(App, 0x11, (s, r) => new W().U32(Now()).U32((uint)(NowMs() % 1000) * 1000).A);
             T(App, 0x12, (s, r) =>
@@ -408,9 +419,9 @@ namespace ReaderSim
             T(Base, 0xFF, (s, r) => { StopInventory(s); return Ok; });
             #endregion
 
-            #region Upgrade (4): packets acknowledged by index
-            T(Upgrade, 0x00, (s, r) => new W().U32(r.U32()).U8(0).A);
-            T(Upgrade, 0x01, (s, r) => new W().U32(r.U32()).U8(0).A);
+            #region Upgrade (4): packets acknowledged by index; the image kept (0 app, 1 baseband)
+            T(Upgrade, 0x00, (s, r) => UpgradePacket(Upgraded[0], r));
+            T(Upgrade, 0x01, (s, r) => UpgradePacket(Upgraded[1], r));
             #endregion
 
             #region Test (5)

@@ -91,6 +91,7 @@ namespace ReaderSim
             Action run = () =>
             {
                 try { s.Run(); }
+                catch (IOException) { } // the link closed while reading (by either end)
                 finally
                 {
                     lock (sessions) sessions.Remove(s);
