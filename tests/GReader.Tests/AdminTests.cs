@@ -16,6 +16,10 @@ using DrataVel.Reader.Demo.Frms;
 using DrataVel.Reader.Language;
 using Xunit;
 
+// Mono's GDI+ (libgdiplus, pango) measures and draws text unsafely from several threads at once: form tests of
+// different classes running side by side crash the runner now and then. The test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace GReader.Tests
 {
     /// <summary>The main window's reader jobs (issue 8): info, upgrade, reboot, factory default, heartbeat, custom and
@@ -106,9 +110,8 @@ namespace GReader.Tests
                     GClient client = sim.Connect();
                     foreach (string kind in new[] { IoStatus.IoCmd, IoStatus.IoUpgradeMcu })
                     {
-                        using (var frm = new FrmUpgrade(client, kind))
+                        using (var frm = new FrmUpgrade(client, kind))   // not shown: its worker's question box is the only window
                         {
-                            frm.Show();
                             F<TextBox>(frm, "txtFilePath").Text = file;
                             // asked to reboot at the end: not after the app, yes after the baseband
                             Func<bool> asked = Answer(kind == IoStatus.IoCmd ? DialogResult.Cancel : DialogResult.OK);
@@ -125,6 +128,209 @@ namespace GReader.Tests
             finally
             {
                 File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void RebootFactoryDefaultAndHeartbeat_FromTheMainWindow()
+        {
+            using (var sim = new ReaderSimHost())
+            using (var main = new MainForm())
+            {
+                main.clientConn = sim.Connect();
+                Call(main, "restoreToolStripMenuItem1_Click");
+                Assert.True(Wait(() => sim.Sim.Device.Resets == 1));
+
+                MsgAppSetRs485 set = new MsgAppSetRs485 { Address = 7, BaudRate = 2 };
+                main.clientConn.SendSynMsg(set);
+                Answer(DialogResult.Cancel);
+                Call(main, "resetToolStripMenuItem1_Click");
+                Assert.Equal(7, sim.Sim.Device.Rs485Address);   // not confirmed: kept
+                Answer(DialogResult.OK);
+                Call(main, "resetToolStripMenuItem1_Click");
+                Assert.Equal(1, sim.Sim.Device.Rs485Address);   // back to the default
+                Assert.Contains(RCL.Val("msg_restore_succeed"), Tips(main));
+
+                Call(main, "MainForm_KeyDown", new KeyEventArgs(Keys.F6));
+                Assert.Contains(RCL.Val("Message.SendHeartSuccess"), Tips(main));
+            }
+        }
+
+        [Fact]
+        public void CustomCommand_SendsTheFrameWithItsCrc_TheReplyReachesTheLog()
+        {
+            var log = new List<string>();
+            delegateApiLog onLog = line => { lock (log) log.Add(line); };
+            Log.OnApiLog += onLog;
+            try
+            {
+                using (var sim = new ReaderSimHost())
+                using (var main = new MainForm())
+                using (var frm = new FrmCustomCommand(main))
+                {
+                    main.clientConn = sim.Connect();
+                    F<TextBox>(frm, "tbxCustomCmdTxt").Text = "00 01 01 01 00 00";   // App 0x01: base version
+                    Call(frm, "btnSend_Click");
+                    Assert.Equal("EBD5", F<TextBox>(frm, "tbxCRC16").Text);
+                    Assert.True(Wait(() => { lock (log) return log.Any(l => l.EndsWith("receive [5A0001010100040106000149A2]")); }));
+                }
+            }
+            finally
+            {
+                Log.OnApiLog -= onLog;
+            }
+        }
+
+        [Fact]
+        public void Transport_SendsTheData_TheReaderAnswerIsLogged()
+        {
+            using (var sim = new ReaderSimHost())
+            using (var main = new MainForm())
+            using (var frm = new FrmCmdTransport(main))
+            {
+                main.clientConn = sim.Connect();
+                main.Subscribe();
+                F<TextBox>(frm, "tbxIndex").Text = "3";
+                F<TextBox>(frm, "tbxTransportData").Text = "01 02 03 AA BB";
+                Call(frm, "btnSend_Click");
+                Assert.True(Wait(() => F<TextBox>(main, "textBoxX3").Text.Contains(":3  msgData:010203AABB")));
+                Assert.Contains(RCL.Val("BE562B3B-DB2D-4C7A-B9FD-2612238300E0"), Tips(frm));
+
+                F<TextBox>(frm, "tbxIndex").Text = "300";   // not a byte: refused with a tip
+                Call(frm, "btnSend_Click");
+                Assert.Contains(Tips(frm), t => t.Contains("large or too small"));
+            }
+        }
+
+        [Fact]
+        public void TypicalApp_OpensWithTheConnection_NotWhileReading()
+        {
+            using (var sim = new ReaderSimHost())
+            using (var main = new MainForm())
+            {
+                main.clientConn = sim.Connect();
+                FieldInfo state = typeof(MainForm).GetField("readerState", BindingFlags.Instance | BindingFlags.NonPublic);
+                state.SetValue(main, eReaderState.Read);
+                Call(main, "btnTypicalApp_Click");
+                Assert.Contains(RCL.Val("Message.Reading"), Tips(main));
+
+                state.SetValue(main, eReaderState.Connected);
+                GClient shown = null;
+                WhenShown(f => f is FrmTypicalApp, f => { shown = F<GClient>(f, "clientConn"); f.Close(); });
+                Call(main, "btnTypicalApp_Click");
+                Assert.Same(main.clientConn, shown);
+            }
+        }
+
+        [Fact]
+        public void TcpServer_TakesTheReaderThatDialsIn_WhenItsSerialNumberPasses()
+        {
+            int port = FreePort();
+            using (var main = new MainForm())
+            {
+                WhenShown(f => f is FrmTcpServer, f =>
+                {
+                    F<TextBox>(f, "txtPort").Text = port.ToString();
+                    F<TextBox>(f, "txtPrefixSerialNo").Text = "8600";
+                    F<CheckBox>(f, "ckbPrefixSerialNo").Checked = true;
+                    Call(f, "btnConn_Click");
+                    f.Close();
+                });
+                Call(main, "TcpClient_Order_Click");
+                try
+                {
+                    Assert.True(main.serverConn.IsListend);
+                    using (new ReaderSimHost("--dial", "127.0.0.1:" + port, "--sn", "8601000000002"))
+                        Assert.False(Wait(() => main.clientConn != null, 2500));   // filtered out
+                    using (new ReaderSimHost("--dial", "127.0.0.1:" + port, "--sn", "8600000000003"))
+                    {
+                        Assert.True(Wait(() => main.clientConn != null));
+                        Assert.Equal("8600000000003", main.clientConn.SerialNo);
+                        MsgAppGetReaderInfo info = new MsgAppGetReaderInfo();
+                        main.clientConn.SendSynMsg(info);
+                        Assert.Equal("8600000000003", info.Imei);
+                        main.clientConn.Close();
+                    }
+                }
+                finally
+                {
+                    main.serverConn.Close();
+                }
+            }
+        }
+
+        [Fact]
+        public void UdpDiscovery_ListsTheReader_ItsSettingsGoOutByUdp()
+        {
+            IPAddress group = IPAddress.Parse("224.0.0.180");
+            using (var sim = new ReaderSimHost("--udp", "127.0.0.1:8161"))
+            using (var frm = new FrmUdpMulticast())
+            using (var settings = new UdpClient())
+            {
+                settings.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+                settings.Client.Bind(new IPEndPoint(group, 8162));
+                settings.JoinMulticastGroup(group);
+                settings.Client.ReceiveTimeout = 5000;
+
+                frm.Show();
+                Call(frm, "btnSearch_Click");
+                DataGridView grid = F<DataGridView>(frm, "dgvDevices");
+                try
+                {
+                    Assert.True(Wait(() => grid.Rows.Count == 1));
+                    Wait(() => false, 1500);   // later announcements update the row
+                    Assert.Equal(1, grid.Rows.Count);
+                }
+                finally
+                {
+                    Call(frm, "btnSearch_Click");
+                }
+                DataGridViewRow row = grid.Rows[0];
+                Assert.Equal("020000000001", row.Cells["colMac"].Value);
+                Assert.Equal(sim.Sim.Port.ToString(), row.Cells["colServerPort"].Value);
+
+                string[] tips = null;
+                WhenShown(f => f is FrmUdpSettings, f =>
+                {
+                    F<RadioButton>(f, "rbOption2").Checked = true;   // static IP, not valid: refused
+                    F<TextBox>(f, "txtValue1").Text = "192.168.1.300";
+                    Call(f, "btnSave_Click");
+                    F<RadioButton>(f, "rbOption1").Checked = true;   // DHCP
+                    Call(f, "btnSave_Click");
+                    tips = Tips(f);
+                    f.Close();
+                });
+                Call(frm, "dgvDevices_CellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+                IPEndPoint from = null;
+                Assert.Equal("SN:READERSIM,MAC:020000000001,DHCP:1", Encoding.UTF8.GetString(settings.Receive(ref from)));
+                Assert.Equal(new[] { "Settings sent.", "Please enter valid IP addresses." }, tips);   // newest first
+            }
+        }
+
+        [Fact]
+        public void HttpListener_AnswersEachPathAndShowsTheBodies_UntilStopped()
+        {
+            using (var frm = new FrmHttpReportListener())
+            using (var web = new WebClient())
+            {
+                frm.Show();
+                TextBox url = F<TextBox>(frm, "textBoxXUrl"), debug = F<TextBox>(frm, "textBoxDebug");
+                url.Text = "no prefix";
+                Call(frm, "lbtnPort_Click");
+                Assert.True(Wait(() => debug.Text.Contains(":fail")));
+                Assert.Equal("Start", F<Control>(frm, "buttonXSet").Text);
+
+                string prefix = "http://127.0.0.1:" + FreePort() + "/";
+                url.Text = prefix;
+                Call(frm, "lbtnPort_Click");
+                Assert.Equal("{\"alarmType\":2,\"alarmTime\":2000}", web.UploadString(prefix + "api/alarm/resultData", "{\"epc\":\"E2001\"}"));
+                Assert.Equal("{\"alarmType\":0,\"alarmTime\":0}", web.DownloadString(prefix + "api/alarm/resultData"));   // no report in the body
+                Assert.Equal("{\"resultCode\":0,\"resultMsg\":\"OK\"}", web.UploadString(prefix + "api/blacklist/resultBlackList", "{\"epc\":\"E2002\"}"));
+                Assert.True(Wait(() => debug.Text.Contains("--->Blacklist" + Environment.NewLine + "{\"epc\":\"E2002\"}")));
+                Assert.Contains("{\"epc\":\"E2001\"}", debug.Text);
+
+                Call(frm, "lbtnPort_Click");
+                Assert.Throws<WebException>(() => web.DownloadString(prefix));
             }
         }
     }
