@@ -28,7 +28,7 @@ namespace ReaderSim
         {
             Proto = proto;
             byte[] e = Hex(epc);
-            int pc = proto == Device.P6C ? e.Length / 2 << 11 : proto == Device.PGb ? e.Length / 2 << 8 : proto == Device.PGjb ? e.Length << 8 : 0;
+            int pc = proto == Device.P6C ? e.Length / 2 << 11 : proto == Device.PGb || proto == Device.PGjb ? e.Length / 2 << 8 : 0;
             Bank[0] = new W().U32(kill).U32(access).B(Enumerable.Range(0, 24).Select(i => (byte)(0x20 + i)).ToArray()).A;
             Bank[1] = new W().B(proto == Device.P6C ? new byte[2] : new byte[0]).U16(pc).B(e).A;
             Bank[2] = Hex(tid);
@@ -45,7 +45,7 @@ namespace ReaderSim
         {
             get
             {
-                int n = Proto == Device.P6C ? (Pc >> 11) * 2 : Proto == Device.PGb ? (Pc >> 8) * 2 : Proto == Device.PGjb ? Pc >> 8 : Bank[1].Length - 2;
+                int n = Proto == Device.P6C ? (Pc >> 11) * 2 : Proto == Device.PGb || Proto == Device.PGjb ? (Pc >> 8) * 2 : Bank[1].Length - 2;
                 return Bank[1].Skip(PcOffset + 2).Take(n).ToArray();
             }
         }
