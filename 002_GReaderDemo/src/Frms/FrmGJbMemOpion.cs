@@ -89,17 +89,17 @@ namespace DrataVel.Reader.Demo.Frms
         {
             if (this._SelectedRow != null)
             {
-                if (this._SelectedRow.Cells["rEPCDataColumn"].Value != null)
+                if (this._SelectedRow.Cells[Properties.Resources.Frm_Read_ColumnHeader_EPC].Value != null)
                 {
-                    this.txtEPC.Text = this._SelectedRow.Cells["rEPCDataColumn"].Value.ToString();
+                    this.txtEPC.Text = this._SelectedRow.Cells[Properties.Resources.Frm_Read_ColumnHeader_EPC].Value.ToString();
                 }
-                if (this._SelectedRow.Cells["rTIDDataColumn"].Value != null)
+                if (this._SelectedRow.Cells[Properties.Resources.Frm_Read_ColumnHeader_TID].Value != null)
                 {
-                    this.txtTID.Text = this._SelectedRow.Cells["rTIDDataColumn"].Value.ToString();
+                    this.txtTID.Text = this._SelectedRow.Cells[Properties.Resources.Frm_Read_ColumnHeader_TID].Value.ToString();
                 }
-                if (this._SelectedRow.Cells["UserColumn"].Value != null)
+                if (this._SelectedRow.Cells[Properties.Resources.Frm_Read_ColumnHeader_USER].Value != null)
                 {
-                    this.txtUser.Text = this._SelectedRow.Cells["UserColumn"].Value.ToString();
+                    this.txtUser.Text = this._SelectedRow.Cells[Properties.Resources.Frm_Read_ColumnHeader_USER].Value.ToString();
                 }
                 this.txtPassword.KeyPress += new KeyPressEventHandler(this.Only_Hex_KeyPress);
                 this.txtDestroyPassword.KeyPress += new KeyPressEventHandler(this.Only_Number_KeyPress);

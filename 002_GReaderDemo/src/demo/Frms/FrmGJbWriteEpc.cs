@@ -38,13 +38,13 @@ namespace DrataVel.Reader.Demo.Frms
         {
             if (_select != null)
             {
-                if (_select.Cells["EPC_GJB"].Value != null)
+                if (_select.Cells[Properties.Resources.Lable_TagCheckResult_EPC].Value != null)
                 {
-                    txtAccpwdGJb.Text = _select.Cells["EPC_GJB"].Value.ToString();
+                    txtAccpwdGJb.Text = _select.Cells[Properties.Resources.Lable_TagCheckResult_EPC].Value.ToString();
                 }
-                if (_select.Cells["TID_GJB"].Value != null)
+                if (_select.Cells[Properties.Resources.Lable_TagCheckResult_TID].Value != null)
                 {
-                    txtTidGJb.Text = _select.Cells["TID_GJB"].Value.ToString();
+                    txtTidGJb.Text = _select.Cells[Properties.Resources.Lable_TagCheckResult_TID].Value.ToString();
                 }
             }
 

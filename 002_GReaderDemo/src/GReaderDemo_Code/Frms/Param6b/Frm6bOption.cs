@@ -55,10 +55,10 @@ namespace DrataVel.Reader.Demo.Frms
         {
             if (m_dgvrSelectedRow != null)
             {
-                if (m_dgvrSelectedRow.Cells["NotifyQ"].Value != null)
+                if (m_dgvrSelectedRow.Cells[Properties.Resources.Lable_TagCheckResult_TID].Value != null)
                 {
                     //TID
-                    this.tBoxXMatchTid.Text = m_dgvrSelectedRow.Cells["NotifyQ"].Value.ToString();
+                    this.tBoxXMatchTid.Text = m_dgvrSelectedRow.Cells[Properties.Resources.Lable_TagCheckResult_TID].Value.ToString();
                 }
 
                 tBoxXReadBegin.KeyPress += new KeyPressEventHandler(Only_Hex_KeyPress);

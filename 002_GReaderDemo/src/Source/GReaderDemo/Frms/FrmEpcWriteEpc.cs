@@ -119,8 +119,8 @@ namespace DrataVel.Reader.Demo.Frms
                 {
                     if (msg.Filter == null)
                         msg.Filter = new ParamEpcFilter();
-                    msg.Filter.Area = (byte)AreaType.Tid;
-                    msg.Filter.BitStart = 0x00;
+                    msg.Filter.Area = (byte)AreaType.Epc;
+                    msg.Filter.BitStart = 0x20;
                     msg.Filter.BData = Util.ConvertHexStringToByteArray(this.tbEPC.Text.Trim());
                     msg.Filter.HexData = this.tbEPC.Text.Trim();
                     msg.Filter.BitLength = (byte)(msg.Filter.BData.Length * 8);
@@ -129,8 +129,8 @@ namespace DrataVel.Reader.Demo.Frms
                 {
                     if (msg.Filter == null)
                         msg.Filter = new ParamEpcFilter();
-                    msg.Filter.Area = (byte)AreaType.Epc;
-                    msg.Filter.BitStart = 0x20;
+                    msg.Filter.Area = (byte)AreaType.Tid;
+                    msg.Filter.BitStart = 0x00;
                     msg.Filter.BData = Util.ConvertHexStringToByteArray(this.tbTID.Text.Trim());
                     msg.Filter.HexData = this.tbTID.Text.Trim();
                     msg.Filter.BitLength = (byte)(msg.Filter.BData.Length * 8);

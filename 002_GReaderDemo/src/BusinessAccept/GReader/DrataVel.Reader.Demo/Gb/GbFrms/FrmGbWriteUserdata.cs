@@ -43,13 +43,13 @@ namespace DrataVel.Reader.Demo.Frms
         {
             if (m_dgvrSelected != null)
             {
-                if (m_dgvrSelected.Cells[1].Value != null)
+                if (m_dgvrSelected.Cells[Properties.Resources.Lable_TagCheckResult_TID].Value != null)
                 {
-                    TID.Text = m_dgvrSelected.Cells[1].Value.ToString();
+                    TID.Text = m_dgvrSelected.Cells[Properties.Resources.Lable_TagCheckResult_TID].Value.ToString();
                 }
-                if (m_dgvrSelected.Cells[2].Value != null)
+                if (m_dgvrSelected.Cells[Properties.Resources.Lable_TagCheckResult_EPC].Value != null)
                 {
-                    EPC.Text = m_dgvrSelected.Cells[2].Value.ToString();
+                    EPC.Text = m_dgvrSelected.Cells[Properties.Resources.Lable_TagCheckResult_EPC].Value.ToString();
                 }
                 Password.KeyPress += new KeyPressEventHandler(Only_Hex_KeyPress);
                 cbArea.SelectedIndex = 0;
@@ -77,9 +77,9 @@ namespace DrataVel.Reader.Demo.Frms
                 {
                     if (msg.Filter == null)
                         msg.Filter = new ParamEpcFilter();
-                    msg.Filter.Area = 0;
+                    msg.Filter.Area = 16;
                     //开始地址
-                    msg.Filter.BitStart = 0;
+                    msg.Filter.BitStart = 16;
                     msg.Filter.BData = Util.ConvertHexStringToByteArray(EPC.Text.Trim());
                     msg.Filter.HexData = EPC.Text.Trim();
                     msg.Filter.BitLength = (byte)(msg.Filter.BData.Length * 8);
@@ -88,9 +88,9 @@ namespace DrataVel.Reader.Demo.Frms
                 {
                     if (msg.Filter == null)
                         msg.Filter = new ParamEpcFilter();
-                    msg.Filter.Area = 16;
+                    msg.Filter.Area = 0;
                     //开始地址
-                    msg.Filter.BitStart = 16;
+                    msg.Filter.BitStart = 0;
                     msg.Filter.BData = Util.ConvertHexStringToByteArray(TID.Text.Trim());
                     msg.Filter.HexData = EPC.Text.Trim();
                     msg.Filter.BitLength = (byte)(msg.Filter.BData.Length * 8);
