@@ -373,6 +373,9 @@ namespace ReaderSim
             return 0;
         }
 
+        /// <summary>The GJB codes (SDK MsgBaseWriteGJb) of WriteBank's 0 ok, 2 range, 3 locked, 4 password, 5 no tag.</summary>
+        static readonly byte[] GjbWriteCode = { 0, 11, 6, 7, 8, 12 };
+
         /// <summary>WriteEpc/Gb/GJb: antennas u32, area u8, start word u16, len16 + data, [01 filter] [02 password] [...]; 5 = no tag.</summary>
         byte[] WriteTag(R r, int proto)
         {
@@ -380,7 +383,8 @@ namespace ReaderSim
             int area = r.U8(), start = r.U16();
             byte[] data = r.End ? new byte[0] : r.Bytes(r.U16());
             Tag t = Select(ants, proto, Options(r, out pwd));
-            return new[] { t == null ? (byte)5 : WriteBank(t, BankOf(proto, area), start, data, pwd) };
+            byte rc = t == null ? (byte)5 : WriteBank(t, BankOf(proto, area), start, data, pwd);
+            return new[] { proto == PGjb ? GjbWriteCode[rc] : rc };
         }
 
         /// <summary>LockEpc: antennas, area (kill pwd, access pwd, EPC, TID, user), mode (unlock, lock, perma-unlock, perma-lock),
@@ -390,11 +394,11 @@ namespace ReaderSim
             uint ants = r.U32(), pwd;
             int area = r.U8(), mode = r.U8() & 3;
             Tag t = Select(ants, proto, Options(r, out pwd));
-            if (t == null) return new[] { proto == P6C ? (byte)10 : (byte)2 };
+            if (t == null) return new[] { proto == P6C ? (byte)10 : proto == PGjb ? (byte)12 : (byte)2 };
             int bank = BankOf(proto, area), li = proto == P6C ? area : bank == 0 ? 1 : bank + 1;
             if (li > 4) return new byte[] { 3 };
-            if (pwd != t.AccessPwd) return new byte[] { 7 };
-            if (t.Lock[li] >= 2 && t.Lock[li] != mode) return new byte[] { 6 };
+            if (pwd != t.AccessPwd) return new[] { proto == PGjb ? (byte)8 : (byte)7 };
+            if (t.Lock[li] >= 2 && t.Lock[li] != mode) return new[] { proto == PGjb ? (byte)9 : (byte)6 };
             t.Lock[li] = mode;
             return Ok;
         }
@@ -405,7 +409,7 @@ namespace ReaderSim
             uint ants = r.U32(), kill = r.U32(), pwd;
             Tag t = Select(ants, proto, Options(r, out pwd));
             if (t == null) return new byte[] { 2 };
-            if (kill == 0 || kill != t.KillPwd) return new[] { proto == PGb ? (byte)6 : (byte)4 };
+            if (kill == 0 || kill != t.KillPwd) return new[] { proto == PGb || proto == PGjb ? (byte)6 : (byte)4 };
             t.Killed = true;
             return Ok;
         }
