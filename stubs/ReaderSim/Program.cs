@@ -91,6 +91,7 @@ namespace ReaderSim
             Action run = () =>
             {
                 try { s.Run(); }
+                catch (IOException) { }   // the link closed under a blocked read (Dispose, or the peer)
                 finally
                 {
                     lock (sessions) sessions.Remove(s);
