@@ -16,10 +16,6 @@ using DrataVel.Reader.Demo.Frms;
 using DrataVel.Reader.Language;
 using Xunit;
 
-// Mono's GDI+ (libgdiplus, pango) measures and draws text unsafely from several threads at once: form tests of
-// different classes running side by side crash the runner now and then. The test classes run one after another.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace GReader.Tests
 {
     /// <summary>The main window's reader jobs (issue 8): info, upgrade, reboot, factory default, heartbeat, custom and

@@ -8,10 +8,6 @@ using DrataVel.Reader.Demo.Frms;
 using ReaderSim;
 using Xunit;
 
-// Mono's WinForms is not thread-safe: forms built by test classes running side by side crash in GDI+ (SIGSEGV in
-// GdipGetCellAscent seen when TagOpsTests ran beside MainFormTests); the suite is short, so its classes run one by one.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace GReader.Tests
 {
     /// <summary>Issue 9: the tag dialogs of the main grid's context menu, each opened on a row of MainForm's tag grid
