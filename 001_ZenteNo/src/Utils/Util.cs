@@ -124,5 +124,21 @@ namespace DrataVel.Reader.Api.Utils
         {
             return ConvertByteArrayToHexString(data);
         }
+
+        /// <summary>
+        /// RSSI 原始值按校准基准值（0.1 dB 为单位）换算为 dB，保留一位小数
+        /// </summary>
+        public static double RssiToBtenths(byte rssi, short standard)
+        {
+            return Math.Round((rssi * 10 - standard) / 10.0, 1);
+        }
+
+        /// <summary>
+        /// 自由空间基本传输损耗（dB）：频率 freq（MHz）、距离 distance（米），减去天线增益 gain（dBi）
+        /// </summary>
+        public static double Lbs(double freq, double distance, double gain)
+        {
+            return 20 * Math.Log10(freq) + 20 * Math.Log10(distance) - 27.55 - gain;
+        }
     }
 }

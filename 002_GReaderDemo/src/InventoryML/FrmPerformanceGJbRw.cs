@@ -224,7 +224,7 @@ namespace DrataVel.Reader.Demo.Frms
                 Subscribe();
                 SetParameter();
                 LoadTestParameter();
-                LoadRwTestParameter();
+                InitGlobalCommand();
             }
             catch
             {
@@ -351,7 +351,7 @@ namespace DrataVel.Reader.Demo.Frms
                         loopIntervalM = 0;
                     }
                     btnTimeInterval = num_write_tag_num;
-                    StartStatistics();
+                    ClearLogPanel();
                     LoadAntenna();
                     btnCircleInventory.Tag = RM.GetString("PerformanceStop");
                     btnCircleInventory.Text = RM.GetString("StopTest");
@@ -391,7 +391,7 @@ namespace DrataVel.Reader.Demo.Frms
             }
             isTesting = true;
             isWriteTesting = true;
-            ThreadPool.QueueUserWorkItem(new WaitCallback(Test));
+            ThreadPool.QueueUserWorkItem(new WaitCallback(psNKccEaxp));
         }
 
         /// <summary>
@@ -512,7 +512,7 @@ namespace DrataVel.Reader.Demo.Frms
                 m_curWriteBuffer.ReadTid.Mode = 0;
                 m_curWriteBuffer.ReadTid.Len = 6;
                 m_curWriteBuffer.Filter = GetFilter();
-                m_curWriteBuffer.HexPassword = HexPassword();
+                m_curWriteBuffer.HexPassword = GetPasswd();
                 write_curWriteBuffer = new MsgBaseWriteGJb();
                 write_curWriteBuffer.AntennaEnable = m_btReadId;
                 write_curWriteBuffer.Filter = GetFilter();
@@ -558,7 +558,7 @@ namespace DrataVel.Reader.Demo.Frms
                     RunRwTest();
                     btnRwStartEnd.Tag = RM.GetString("PerformanceStop");
                     btnRwStartEnd.Text = RM.GetString("StopTest");
-                    StartStatistics();
+                    ClearLogPanel();
                     #endregion 测试开始
                 }
                 else
@@ -594,7 +594,7 @@ namespace DrataVel.Reader.Demo.Frms
                 return;
             }
             isRwTesting = true;
-            ThreadPool.QueueUserWorkItem(new WaitCallback(W_WriteTest));
+            ThreadPool.QueueUserWorkItem(new WaitCallback(CFVKGimoGK));
         }
         #endregion
 

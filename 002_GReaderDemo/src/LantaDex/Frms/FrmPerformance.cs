@@ -76,7 +76,7 @@ namespace DrataVel.Reader.Demo.Frms
 
                 float freqStart = rangeElement3.Value.Min;
                 float freqEnd = rangeElement3.Value.Max;
-                SetFreq(freqStart / 1000f, freqEnd / 1000f, 1.0f);
+                GetXAxisArray(freqStart / 1000f, freqEnd / 1000f, 1.0f);
 
                 chartSeriesMaxRssi.SeriesPoints.Clear();
                 chartSeriesMaxRssiPerf.SeriesPoints.Clear();
@@ -102,7 +102,7 @@ namespace DrataVel.Reader.Demo.Frms
                 return;
             }
             isRegionAntStarted = true;
-            ThreadPool.QueueUserWorkItem(new WaitCallback(DoRegionAntAnalys));
+            ThreadPool.QueueUserWorkItem(new WaitCallback(AntTestAntPerformance));
         }
 
         void nudRegionAntRangeChange(object sender, EventArgs e)
@@ -191,6 +191,42 @@ namespace DrataVel.Reader.Demo.Frms
             catch { }
         }
 
+        /// <summary>
+        /// 小区性能 逐个频点手动扫描 Click 事件
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnAntPerfRssiManual_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (clientConn == null)
+                {
+                    ShowTip("请先连接读写器", 2000);
+                    return;
+                }
+
+                if (isRegionAntStarted)
+                {
+                    ShowTip("请先停止小区测试", 2000);
+                    return;
+                }
+
+                GetXAxisArray(rangeAntPerfRssi.Value.Min / 1000f, rangeAntPerfRssi.Value.Max / 1000f, 1.0f);
+
+                chartSeriesAntPerfRssiMaxRssi.SeriesPoints.Clear();
+                chartSeriesAntPerfRssiMaxRssiPerf.SeriesPoints.Clear();
+                mRssiDetectInfo.Clear();
+
+                maskRegionAntPerfRssiNum = (uint)Math.Pow(2, nudRegionAntPerfRssiNum.SelectedIndex);
+                mPerfRssiRegionAntDetectBondPort = (int)(nudRegionAntPerfRssiNum.SelectedIndex + 1);
+
+                btnAntPerfRssiStart.Enabled = false;
+                StartRssiAnalysis();
+            }
+            catch { }
+        }
+
         private void StartRssiAnalysis()
         {
             try
@@ -200,7 +236,7 @@ namespace DrataVel.Reader.Demo.Frms
                     return;
                 }
                 isRegionAntStarted = true;
-                ThreadPool.QueueUserWorkItem(new WaitCallback(DoRssiAnalys));
+                ThreadPool.QueueUserWorkItem(new WaitCallback(AntTestAntRssiPerformance));
             }
             catch { }
         }

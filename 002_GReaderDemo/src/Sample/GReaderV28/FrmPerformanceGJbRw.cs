@@ -97,7 +97,7 @@ namespace DrataVel.Reader.Demo.Frms
 					FlushInventoryState(null);
 					if (yb4LUj34BK)
 					{
-						dkmK2BWTgb();
+						WriteTestSummary();
 					}
 					object obj3;
 					Monitor.Enter(obj3 = te6LyyVIdk);
@@ -111,7 +111,7 @@ namespace DrataVel.Reader.Demo.Frms
 							}
 							if (s7RLenwkTt.Count > f9BLq8Juei.Count)
 							{
-								WriteInventoryDebugMsg(mFDKQx9Avp(s7RLenwkTt, f9BLq8Juei));
+								WriteInventoryDebugMsg(Diff(s7RLenwkTt, f9BLq8Juei));
 							}
 						}
 						f9BLq8Juei = new List<string>();
@@ -138,7 +138,7 @@ namespace DrataVel.Reader.Demo.Frms
 			}
 			if (elNKlfx8J0)
 			{
-				gvNK7Ww06w();
+				StopTest();
 				WriteInventoryDebugMsg(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106938));
 			}
 			g1oLwapFW6 = false;
@@ -165,7 +165,7 @@ namespace DrataVel.Reader.Demo.Frms
 					{
 						if (PPJOyuiqsS.SelectedIndex == 0)
 						{
-							if (N9TKrfunqd(out string ErrorMessage))
+							if (RwperformanceLoopWrite(out string ErrorMessage))
 							{
 								mvNL4WseCm++;
 								WriteRwDebugMsg(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106976) + num + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(107000));
@@ -181,9 +181,9 @@ namespace DrataVel.Reader.Demo.Frms
 							string ErrorMessage2;
 							if (UivLBpC1X1 == 0)
 							{
-								flag = w1VKEpNMPA(out ErrorMessage2, DYFLpsMh8w, CJvLCfISb3, 1);
+								flag = RwperformanceWrite(out ErrorMessage2, DYFLpsMh8w, CJvLCfISb3, 1);
 							}
-							else if (n5cK3uTXve(out ErrorMessage2))
+							else if (RwperformanceLoopTimeout(out ErrorMessage2))
 							{
 								flag = true;
 							}
@@ -203,7 +203,7 @@ namespace DrataVel.Reader.Demo.Frms
 						if (PPJOyuiqsS.SelectedIndex == 0)
 						{
 							anhLMoUaxf.ReadUserdata = null;
-							if (Ni0Kvo58xP(out string ErrorMessage3))
+							if (ReloadData(out string ErrorMessage3))
 							{
 								svFLmRSmR4++;
 								WriteRwDebugMsg(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106976) + num + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(107160));
@@ -223,11 +223,11 @@ namespace DrataVel.Reader.Demo.Frms
 									Start = DYFLpsMh8w,
 									Len = (byte)CJvLCfISb3
 								};
-								flag2 = Ni0Kvo58xP(out string ErrorMessage4);
+								flag2 = ReloadData(out string ErrorMessage4);
 							}
 							else
 							{
-								flag2 = RfGKorgJWZ(out string ErrorMessage4);
+								flag2 = RwperformanceLoopRead(out string ErrorMessage4);
 							}
 							if (flag2)
 							{
@@ -249,7 +249,7 @@ namespace DrataVel.Reader.Demo.Frms
 					break;
 				}
 			}
-			sfZKIav9V1();
+			StopRwTest();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -312,7 +312,7 @@ namespace DrataVel.Reader.Demo.Frms
 			}
 			if (RblLiC20Wn)
 			{
-				zqrKsU05fp();
+				StopButtonImpl();
 				WriteTimeoutDebugMsg(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106938));
 			}
 			ND1LtxDD7k = false;

@@ -367,6 +367,27 @@ namespace DrataVel.Reader.Demo.Frms
             }
             catch { }
         }
+
+        /// <summary>
+        /// 初始化标签性能页：频率范围显示与横轴
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void InitSearchControl()
+        {
+            sliderFrequency_ValueChanged(sliderFrequency, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// 初始化天线驻波页与 RSSI 页的图表、天线选择和频率范围
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void Init3Controls()
+        {
+            InitElectRegion7();
+            InitRssi6();
+            nudRegionAntRangeChange(rangeElement3, EventArgs.Empty);
+            nudAntPerfRssiRangeChange(rangeAntPerfRssi, EventArgs.Empty);
+        }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public EncapedLogBaseEpcInfo ReadSingleEpcTag()
         {
@@ -504,14 +525,14 @@ namespace DrataVel.Reader.Demo.Frms
 
                 m_uAntMask = (uint)Math.Pow(2, cmbAntenna.SelectedIndex);
                 btAntId = cmbAntenna.SelectedIndex + 1;
-                if (grpSearchType.Tag.Equals("GB"))
+                if (grpSearchType.Tag.Equals("EPC"))
                 {
                     nSearchType = 0;
                     msgAppInventoryEpc = new MsgBaseInventoryEpc();
                     msgAppInventoryEpc.AntennaEnable = m_uAntMask;
                     msgAppInventoryEpc.InventoryMode = (byte)0;
                 }
-                else if (grpSearchType.Tag.Equals("6C"))
+                else if (grpSearchType.Tag.Equals("6B"))
                 {
                     nSearchType = 1;
                     msgAppInventory6b = new MsgBaseInventory6b();
@@ -519,7 +540,7 @@ namespace DrataVel.Reader.Demo.Frms
                     msgAppInventory6b.InventoryMode = (byte)0;
                     msgAppInventory6b.Area = (byte)0;
                 }
-                else if (grpSearchType.Tag.Equals("EPC"))
+                else if (grpSearchType.Tag.Equals("GB"))
                 {
                     nSearchType = 2;
                     msgAppInventoryGb = new MsgBaseInventoryGb();
@@ -560,7 +581,7 @@ namespace DrataVel.Reader.Demo.Frms
             if (isRun)
                 return;
             isRun = true;
-            ThreadPool.QueueUserWorkItem(new WaitCallback(DoSearchTag));
+            ThreadPool.QueueUserWorkItem(new WaitCallback(AsyncTestTagPerformance));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -619,7 +640,7 @@ namespace DrataVel.Reader.Demo.Frms
         private void chartPerformance_PreRenderSeriesPoint(object sender, PreRenderSeriesPointEventArgs e)
         {
             SeriesPoint sp = e.SeriesPoint;
-            if (sp != null && sp.Tag != null && sp.Tag.ToString().Equals("GB"))
+            if (sp != null && sp.Tag != null && sp.Tag.ToString().Equals("~~"))
             {
                 sp.IsEmptyPoint = true;
             }

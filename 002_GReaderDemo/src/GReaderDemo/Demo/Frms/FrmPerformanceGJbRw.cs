@@ -326,7 +326,7 @@ namespace DrataVel.Reader.Demo.Frms
             }
             this.RblLiC20Wn = true;
             this.ND1LtxDD7k = true;
-            ThreadPool.QueueUserWorkItem(new WaitCallback(LoopTest));
+            ThreadPool.QueueUserWorkItem(new WaitCallback(pGoKZ3XlIc));
         }
         private void StopButtonImpl()
         {
