@@ -126,19 +126,36 @@ namespace DrataVel.Reader.Api.Utils
         }
 
         /// <summary>
-        /// RSSI 原始值按校准基准值（0.1 dB 为单位）换算为 dB，保留一位小数
+        /// 原始 RSSI 按校准标准值（单位 0.1dB，如 1100）换算为 dBm
         /// </summary>
         public static double RssiToBtenths(byte rssi, short standard)
         {
-            return Math.Round((rssi * 10 - standard) / 10.0, 1);
+            return (rssi * 10 - standard) / 10.0;
         }
 
         /// <summary>
-        /// 自由空间基本传输损耗（dB）：频率 freq（MHz）、距离 distance（米），减去天线增益 gain（dBi）
+        /// 键值表转文字 "键:值,键:值"
         /// </summary>
-        public static double Lbs(double freq, double distance, double gain)
+        public static string ParseToString<TKey, TValue>(IDictionary<TKey, TValue> dic)
         {
-            return 20 * Math.Log10(freq) + 20 * Math.Log10(distance) - 27.55 - gain;
+            if (dic == null)
+            {
+                return "";
+            }
+            List<string> items = new List<string>();
+            foreach (KeyValuePair<TKey, TValue> kv in dic)
+            {
+                items.Add(kv.Key + ":" + kv.Value);
+            }
+            return string.Join(",", items.ToArray());
+        }
+
+        /// <summary>
+        /// 自由空间传输损耗（dB）减去天线增益：频率 MHz，距离 m，增益 dBi
+        /// </summary>
+        public static double Lbs(double frequency, double distance, double gain)
+        {
+            return 20 * Math.Log10(frequency) + 20 * Math.Log10(distance) - 27.55 - gain;
         }
     }
 }

@@ -1,86 +1,73 @@
 using System;
 using System.IO;
+using System.Text;
 
 namespace DrataVel.Reader.Demo.Frms.SelectTagX
 {
     /// <summary>
-    /// 性能测试日志：测试过程与每轮结果写入程序目录下的 TestLog.txt
+    /// 性能测试日志：过程写入 TestLog/TestLog.txt，结果写入 TestLog/TestResult.txt
     /// </summary>
     public class TestLogHelper
     {
-        #region 参数
-
         private static readonly TestLogHelper instance = new TestLogHelper();
-        private readonly object fileLock = new object();
-        private readonly string fileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TestLog.txt");
-        private StreamWriter writer;
-
-        #endregion
+        private readonly object syncRoot = new object();
+        private readonly string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TestLog");
 
         public static TestLogHelper GetInstance()
         {
             return instance;
         }
 
+        private string LogFile
+        {
+            get { return Path.Combine(dir, "TestLog.txt"); }
+        }
+
+        private string ResultFile
+        {
+            get { return Path.Combine(dir, "TestResult.txt"); }
+        }
+
+        private void Append(string file, string text)
+        {
+            lock (syncRoot)
+            {
+                Directory.CreateDirectory(dir);
+                File.AppendAllText(file, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + "\t" + text + Environment.NewLine, Encoding.UTF8);
+            }
+        }
+
         /// <summary>
-        /// 清空日志文件，开始新的测试记录
+        /// 清空测试日志和结果
         /// </summary>
         public void Clear()
         {
-            lock (fileLock)
+            lock (syncRoot)
             {
-                CloseWriter();
-                File.WriteAllText(fileName, "");
+                File.Delete(LogFile);
+                File.Delete(ResultFile);
             }
         }
 
         /// <summary>
-        /// 记录测试过程
-        /// </summary>
-        public void WriteLog(string msg)
-        {
-            Write(msg);
-        }
-
-        /// <summary>
-        /// 记录一轮测试的结果
-        /// </summary>
-        public void WriteResult(string result)
-        {
-            Write("Result: " + result);
-        }
-
-        /// <summary>
-        /// 测试结束：写完本次测试的记录并关闭文件
+        /// 清空测试过程日志（读取数据）
         /// </summary>
         public void ClearReadData()
         {
-            lock (fileLock)
+            lock (syncRoot)
             {
-                CloseWriter();
+                File.Delete(LogFile);
             }
         }
 
-        private void Write(string line)
+        public void WriteLog(string text)
         {
-            lock (fileLock)
-            {
-                if (writer == null)
-                {
-                    writer = new StreamWriter(fileName, true);
-                }
-                writer.WriteLine(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + " " + line);
-                writer.Flush();
-            }
+            Append(LogFile, text);
         }
 
-        private void CloseWriter()
+        public void WriteResult(string text)
         {
-            if (writer != null)
-            {
-                writer.Close();
-                writer = null;
-            }
+            Append(ResultFile, text);
         }
     }
 }
