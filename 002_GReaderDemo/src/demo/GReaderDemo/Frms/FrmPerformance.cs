@@ -272,7 +272,7 @@ namespace DrataVel.Reader.Demo.Frms
 				if (msgScanRssiByAntFreq.RtCode == 0)
 				{
                     SeriesPoint spRssi = new SeriesPoint();
-					spRssi.ValueX = lsTagPerformanceX[i];
+					spRssi.ValueX = (double) lsTagPerformanceX[i];
 					spRssi.ValueY = new object[] { Util.RssiToBtenths (msgScanRssiByAntFreq.Rssi, TXnEEEL1Ct) };
 					Echo (new InvokePerfData (eShowPerfType.RssiPerformancePoint, spRssi));
 				}
