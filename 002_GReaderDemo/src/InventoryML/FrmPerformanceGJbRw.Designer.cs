@@ -145,7 +145,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.superTabControl1.ReorderTabsEnabled = true;
             this.superTabControl1.SelectedTabFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.superTabControl1.SelectedTabIndex = 0;
-            this.superTabControl1.Size = new System.Drawing.Size(834, 461);
+            this.superTabControl1.Size = new System.Drawing.Size(900, 461);
             this.superTabControl1.TabAlignment = DevComponents.DotNetBar.eTabStripAlignment.Left;
             this.superTabControl1.TabFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.superTabControl1.TabIndex = 1;
@@ -1202,7 +1202,7 @@ namespace DrataVel.Reader.Demo.Frms
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(834, 461);
+            this.ClientSize = new System.Drawing.Size(900, 461);
             this.Controls.Add(this.superTabControl1);
             this.Name = "FrmPerformanceGJbRw";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
