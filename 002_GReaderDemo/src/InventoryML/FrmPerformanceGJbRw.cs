@@ -391,7 +391,7 @@ namespace DrataVel.Reader.Demo.Frms
             }
             isTesting = true;
             isWriteTesting = true;
-            ThreadPool.QueueUserWorkItem(new WaitCallback(psNKccEaxp));
+            ThreadPool.QueueUserWorkItem(new WaitCallback(Test));
         }
 
         /// <summary>
@@ -594,7 +594,7 @@ namespace DrataVel.Reader.Demo.Frms
                 return;
             }
             isRwTesting = true;
-            ThreadPool.QueueUserWorkItem(new WaitCallback(CFVKGimoGK));
+            ThreadPool.QueueUserWorkItem(new WaitCallback(W_WriteTest));
         }
         #endregion
 

@@ -12,7 +12,7 @@ namespace DrataVel.Reader.Demo.Frms
 	public partial class FrmPerformanceGJbRw : FrmBaseDialog
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void psNKccEaxp(object state)
+		private void Test(object state)
 		{
 			WriteInventoryDebugMsg(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106788));
 			C4YLNB1y8F = 0;
@@ -154,7 +154,7 @@ namespace DrataVel.Reader.Demo.Frms
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void CFVKGimoGK(object state)
+		private void W_WriteTest(object state)
 		{
 			int num = 1;
 			while (qFFLJb2INM && num <= tQ8Lk8WvR0)
@@ -253,7 +253,7 @@ namespace DrataVel.Reader.Demo.Frms
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void pGoKZ3XlIc(object state)
+		private void LoopTest(object state)
 		{
 			WriteTimeoutDebugMsg(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106788));
 			C4YLNB1y8F = 0;
