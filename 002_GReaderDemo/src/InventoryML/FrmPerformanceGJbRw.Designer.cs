@@ -1015,6 +1015,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.groupBox13.Size = new System.Drawing.Size(298, 56);
             this.groupBox13.TabIndex = 72;
             this.groupBox13.TabStop = false;
+            this.groupBox13.Tag = "single";
             this.groupBox13.Text = "Inventory";
             // 
             // radioButton1

@@ -1386,7 +1386,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.superTabControl.ReorderTabsEnabled = true;
             this.superTabControl.SelectedTabFont = new System.Drawing.Font(StringTable.Get(12), 8.25F, System.Drawing.FontStyle.Bold);
             this.superTabControl.SelectedTabIndex = 0;
-            this.superTabControl.Size = new System.Drawing.Size(834, 461);
+            this.superTabControl.Size = new System.Drawing.Size(900, 461);
             this.superTabControl.TabAlignment = DevComponents.DotNetBar.eTabStripAlignment.Left;
             this.superTabControl.TabFont = new System.Drawing.Font(StringTable.Get(12), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.superTabControl.TabIndex = 0;
@@ -2407,7 +2407,7 @@ namespace DrataVel.Reader.Demo.Frms
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(834, 461);
+            this.ClientSize = new System.Drawing.Size(900, 461);
             this.Controls.Add(this.superTabControl);
             this.Name = StringTable.Get(107320);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;

@@ -880,10 +880,10 @@ namespace DrataVel.Reader.Demo.Frms
         private DevComponents.DotNetBar.Metro.MetroStatusBar metroStatusBar => statusBar;
         private System.Collections.Generic.Dictionary<double, DevComponents.DotNetBar.Charts.SeriesPoint> mRssiDetectInfo => dicSeriesPoints;
 
-        // LantaDex 片段：测试状态、天线掩码与端口、RSSI 基准值、读写器事件的委托
+        // LantaDex 片段：测试状态、天线掩码与端口（驻波测试的端口即设功率的天线 btAntId）、RSSI 基准值、读写器事件的委托
         private bool isRegionAntStarted { get => isRun; set => isRun = value; }
         private uint maskRegionAntPerfNum { get => m_uAntMaskPower; set => m_uAntMaskPower = value; }
-        private int mPerfRegionAntDetectBondPort { get => iAntIdPower; set => iAntIdPower = value; }
+        private int mPerfRegionAntDetectBondPort { get => btAntId; set => btAntId = value; }
         private uint maskRegionAntPerfRssiNum { get => m_uAntMaskSensitivity; set => m_uAntMaskSensitivity = value; }
         private int mPerfRssiRegionAntDetectBondPort { get => iAntIdSensitivity; set => iAntIdSensitivity = value; }
         private short rssiOffsetAdd => sThreshold;

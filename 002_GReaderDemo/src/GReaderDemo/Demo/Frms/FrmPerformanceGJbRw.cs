@@ -145,7 +145,7 @@ namespace DrataVel.Reader.Demo.Frms
                 ushort len = (ushort)(m_word_len << 8);
                 String len_str = System.Convert.ToString(len, 16).PadLeft(4, '0');
                 String str = len_str;
-                str = str + Regex.Replace(randomdataStr, @"[^0-9a-f]+", "").PadRight(m_word_len * 4, '0');
+                str = str + Regex.Replace(randomdataStr, @"[^0-9a-fA-F]+", "").PadRight(m_word_len * 4, '0');
                 RatLVmMZ0Z.Area = 0x01;
                 RatLVmMZ0Z.Start = 0x0000;
                 RatLVmMZ0Z.HexWriteData = str;
@@ -183,7 +183,7 @@ namespace DrataVel.Reader.Demo.Frms
                 RatLVmMZ0Z.RtCode = (Byte)0xff;
                 RatLVmMZ0Z.RtMsg = "";
                 String str = randomdataStr.Trim();
-                str = Regex.Replace(str, @"[^0-9a-f]+", "").PadRight(Len * 4, '0');
+                str = Regex.Replace(str, @"[^0-9a-fA-F]+", "").PadRight(Len * 4, '0');
                 RatLVmMZ0Z.Area = 0x03;
                 RatLVmMZ0Z.Start = Start;
                 RatLVmMZ0Z.HexWriteData = str;
