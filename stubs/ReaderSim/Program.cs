@@ -91,6 +91,8 @@ namespace ReaderSim
             Action run = () =>
             {
                 try { s.Run(); }
+                catch (IOException) { }                 // the peer reset or closed the link
+                catch (ObjectDisposedException) { }
                 finally
                 {
                     lock (sessions) sessions.Remove(s);
