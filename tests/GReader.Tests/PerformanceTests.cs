@@ -15,11 +15,16 @@ using Xunit;
 
 namespace GReader.Tests
 {
+    /// <summary>The performance tests hold pool threads in long waits, as the forms' workers do: they run alone.</summary>
+    [CollectionDefinition("PerformanceTests", DisableParallelization = true)]
+    public class PerformanceTestsCollection { }
+
     /// <summary>
     /// The performance tools against the reader stand-in, as a user runs them: the form is shown with a connection,
     /// a range or test parameters are set, the start button is clicked and the charts, counters and files are read
     /// when the test has ended.
     /// </summary>
+    [Collection("PerformanceTests")]
     public class PerformanceTests : IDisposable
     {
         readonly ReaderSimHost sim = new ReaderSimHost();
@@ -284,7 +289,6 @@ namespace GReader.Tests
             Show(new FrmPerformanceGJbRw(client, null, 2));
             F<TextBoxX>("textBoxX4").Text = "3";
             F<TextBoxX>("textBoxX8").Text = "200";
-            F<TextBoxX>("textBoxX5").Text = "10";
             Click("buttonX1");
             Until(() => F<ButtonX>("buttonX1").Tag.ToString() == "on");
 
