@@ -91,8 +91,7 @@ namespace ReaderSim
             Action run = () =>
             {
                 try { s.Run(); }
-                catch (IOException) { }                 // the peer reset or closed the link
-                catch (ObjectDisposedException) { }
+                catch (Exception e) { Trace("link: " + e.Message); }
                 finally
                 {
                     lock (sessions) sessions.Remove(s);
