@@ -97,7 +97,7 @@ namespace DrataVel.Reader.Demo.Frms
 					FlushInventoryState(null);
 					if (yb4LUj34BK)
 					{
-						dkmK2BWTgb();
+						WriteTestSummary();
 					}
 					object obj3;
 					Monitor.Enter(obj3 = te6LyyVIdk);
