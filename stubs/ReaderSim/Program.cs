@@ -91,7 +91,7 @@ namespace ReaderSim
             Action run = () =>
             {
                 try { s.Run(); }
-                catch (IOException) { }
+                catch (Exception e) { Trace("link: " + e.Message); }
                 finally
                 {
                     lock (sessions) sessions.Remove(s);

@@ -224,7 +224,7 @@ namespace DrataVel.Reader.Demo.Frms
                 Subscribe();
                 SetParameter();
                 LoadTestParameter();
-                LoadRwTestParameter();
+                InitGlobalCommand();
             }
             catch
             {
@@ -351,7 +351,7 @@ namespace DrataVel.Reader.Demo.Frms
                         loopIntervalM = 0;
                     }
                     btnTimeInterval = num_write_tag_num;
-                    StartStatistics();
+                    ClearLogPanel();
                     LoadAntenna();
                     btnCircleInventory.Tag = RM.GetString("PerformanceStop");
                     btnCircleInventory.Text = RM.GetString("StopTest");
@@ -558,7 +558,7 @@ namespace DrataVel.Reader.Demo.Frms
                     RunRwTest();
                     btnRwStartEnd.Tag = RM.GetString("PerformanceStop");
                     btnRwStartEnd.Text = RM.GetString("StopTest");
-                    StartStatistics();
+                    ClearLogPanel();
                     #endregion 测试开始
                 }
                 else
