@@ -20,7 +20,6 @@ namespace GReader.Tests
     /// FrmAppSettings against the reader stand-in: each job pressed through the form's own buttons (the designer's
     /// wiring), its values read back from the stand-in through the form's Get, or from what the stand-in received.
     /// </summary>
-    [Collection("Forms")]
     public class AppSettingsTests : IDisposable
     {
         #region test helper: the form on a GClient connected to an in-process stand-in
