@@ -188,6 +188,7 @@ namespace DrataVel.Reader.Demo.Frms
                         break;
                 }
 
+                if (DialogResult != DialogResult.OK) DialogResult = DialogResult.Abort;  // 连接失败，与取消区分
                 Save();
                 this.Close();
             }

@@ -575,7 +575,7 @@ namespace DrataVel.Reader.Demo
             Focus();
 
             fname = dlg.FileName;
-            if (fname.IndexOf(":") < 0)
+            if (!Path.IsPathRooted(fname))
             {
                 return;
             }
@@ -613,7 +613,7 @@ namespace DrataVel.Reader.Demo
             dlg.ShowDialog(this);
             Focus();
             fname = dlg.FileName;
-            if (fname.IndexOf(":") < 0)
+            if (!Path.IsPathRooted(fname))
             {
                 return;
             }

@@ -378,13 +378,14 @@ namespace DrataVel.Reader.Demo
 				ToolStripMenuItem item = e.ClickedItem as ToolStripMenuItem;
 				if (item != null)
 				{
+					int index = toolStripDropDownButton1.DropDownItems.IndexOf(item);	// 菜单项依次对应第4列和第9~36列
 					if (!item.Checked)
 					{
-						this.dataGridView1.Columns["Column" + e.ClickedItem.Tag.ToString()].Visible = true;
+						this.dataGridView1.Columns[index == 0 ? 3 : index + 7].Visible = true;
 					}
 					else
 					{
-						this.dataGridView1.Columns["Column" + e.ClickedItem.Tag.ToString()].Visible = false;
+						this.dataGridView1.Columns[index == 0 ? 3 : index + 7].Visible = false;
 					}
 				}
 			}

@@ -64,7 +64,8 @@ namespace DevComponents.DotNetBar.Metro
         public event EventHandler SettingsButtonClick;
 
         public SubItemsCollection Items => tabs.Items;
-        public string SettingsButtonText { get; set; }
+        private string settingsButtonText;
+        public string SettingsButtonText { get => settingsButtonText; set { settingsButtonText = value; if (Created) tabs.Rebuild(); } }
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public bool CaptionVisible { get; set; }
         public string HelpButtonText { get; set; }

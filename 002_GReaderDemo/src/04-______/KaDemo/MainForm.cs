@@ -89,7 +89,7 @@ namespace DrataVel.Reader.Demo
                     toolStripButton15.Enabled = false;
                     toolStripButton16.Enabled = false;
 
-                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129086)].Visible = true;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = true;
 
                     Counter.TimeStart();
                     UpdateTabSelection();
@@ -110,9 +110,9 @@ namespace DrataVel.Reader.Demo
                     toolStripButton15.Enabled = false;
                     toolStripButton16.Enabled = false;
 
-                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = false;
                     dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = false;
-                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = true;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129086)].Visible = true;
 
                     Counter.TimeStart();
                     UpdateTabSelection();
@@ -133,9 +133,9 @@ namespace DrataVel.Reader.Demo
                     toolStripButton15.Enabled = false;
                     toolStripButton16.Enabled = false;
 
-                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = false;
-                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;
-                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = true;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129086)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = true;
 
                     Counter.TimeStart();
                     UpdateTabSelection();
@@ -156,9 +156,9 @@ namespace DrataVel.Reader.Demo
                     toolStripButton15.Enabled = false;
                     toolStripButton16.Enabled = false;
 
-                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = false;
-                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;
-                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = true;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129086)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = true;
 
                     Counter.TimeStart();
                     UpdateTabSelection();
@@ -179,9 +179,9 @@ namespace DrataVel.Reader.Demo
                     toolStripButton15.Enabled = false;
                     toolStripButton16.Enabled = false;
 
-                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;
-                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = false;;
-                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = true;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129086)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = true;
 
                     Counter.TimeStart();
 
@@ -203,9 +203,9 @@ namespace DrataVel.Reader.Demo
                     toolStripButton15.Enabled = false;
                     toolStripButton16.Enabled = false;
 
-                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;
-                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = false; ;
-                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129086)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false; ;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = false;
 
                     Counter.TimeStart();
 
@@ -228,9 +228,9 @@ namespace DrataVel.Reader.Demo
                     toolStripButton15.Enabled = false;
                     toolStripButton16.Enabled = false;
 
-                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;
-                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = false;;
-                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129204)].Visible = true;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129086)].Visible = false;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129120)].Visible = false;;
+                    dataGridView1.Columns[Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(129162)].Visible = true;
 
                     Counter.TimeStart();
 

@@ -452,7 +452,6 @@ namespace DrataVel.Reader.Demo
                 }
                 else
                 {
-                    ShowTip(RCL.Val("NtfConn.Terainfo.Fail")/*@"连接读写器失败"*/, 2000);
                 }
             }
         }

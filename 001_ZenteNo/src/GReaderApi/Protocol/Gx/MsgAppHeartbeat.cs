@@ -51,6 +51,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 					BitArray ba = Util.ConvertByteArrayToBitArray(this.cData);
 					
 					this.mhtbTime = ((uint)Util.CalculateVal(ref ba, ref curPos, 32));
+					this.RtCode = 0;
             	}
             }
         }

@@ -326,6 +326,7 @@ namespace DrataVel.Reader.Demo
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            Log.OnApiLog -= Echo;   // SDK 的日志不再送往已释放的窗口
             if (disposing && components != null)
                 components.Dispose();
 
