@@ -29,6 +29,8 @@ namespace ReaderSim
         public byte[] Mac = { 0x02, 0x00, 0x00, 0x00, 0x00, 0x01 };
         public readonly byte[] BaseVersion = { 1, 6, 0, 1 }, AppVersion = { 1, 6, 0, 8 };
         public int AntCount = 4, MinPower = 0, MaxPower = 33;
+        /// <summary>Child ports of an antenna hub on each antenna (--hub N): 6C tag logs then carry the child port (0x06).</summary>
+        public int HubPorts;
         public readonly byte[] Power = new byte[17];
         bool freqAuto = true;
         byte[] freqCursors = new byte[0];

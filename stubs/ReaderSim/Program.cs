@@ -43,6 +43,7 @@ namespace ReaderSim
                 else if (a == "--addr") Device.Rs485Address = byte.Parse(v);
                 else if (a == "--sn") Device.SerialNo = v;
                 else if (a == "--heartbeat") heartbeatMs = int.Parse(v);
+                else if (a == "--hub") Device.HubPorts = int.Parse(v);
                 else throw new ArgumentException("unknown option " + a);
             }
             listener = new TcpListener(IPAddress.Loopback, port);

@@ -316,6 +316,7 @@ namespace ReaderSim
             if (!group) w.U8(ant);
             w.U8(1).U8(rssi).U8(2).U8(result).B(extra.A);
             if (group) return w.U8(8).U8(ant).U8(9).U8(ant).A;
+            if (t.Proto == P6C && HubPorts > 0) w.U8(6).U8(1 + Tags.IndexOf(t) % HubPorts);
             if (t.Proto == P6C && o.Ctesius >= 1) w.U8(o.Ctesius == 1 ? 0x11 : 0x12).U16(o.Ctesius == 1 ? 2480 + rnd.Next(40) : 120 + rnd.Next(20));
             if (t.Proto == P6C && o.Quanray >= 0) w.U8(0x13).U16(0x0C80 + rnd.Next(16));
             if (t.Proto == P6C) w.U8(7).U32(sec).U32((uint)(NowMs() % 1000) * 1000).U8(8).U32(freq).U8(9).U8(rnd.Next(0, 128));

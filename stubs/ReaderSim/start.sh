@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # ReaderSim start script: the simulated UHF reader for tests and runs (a stand-in for the device, not a driver).
 # Builds ReaderSim.exe (when missing or older than its sources) and monopty.so, then runs the reader in the foreground.
-#   start.sh [--port 8160] [--dial host:port] [--udp host:port] [--addr 1] [--sn SN] [--heartbeat ms] [--verbose]
+#   start.sh [--port 8160] [--dial host:port] [--udp host:port] [--addr 1] [--sn SN] [--heartbeat ms] [--hub n] [--verbose]
 #   start.sh --serial COM7 [options]   also serves the reader as a serial port: socat joins a pty, linked as
 #       ./COM7 in the working directory, to the reader's TCP port; run the Mono program in that directory with
 #       LD_PRELOAD=<this folder>/bin/monopty.so so that SerialPort opens the pty.
