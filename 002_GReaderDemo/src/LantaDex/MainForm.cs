@@ -816,6 +816,7 @@ namespace DrataVel.Reader.Demo
 		private void RecordTagRow(TagRow row)
 		{
 			WriteAbnormalTagLog(row);
+			OpenTagLog();	// 勾选“保存标签日志”后的第一个标签打开日志文件
 			if (!checkBoxItem2.Checked || row == null || tagLogWriter == null)
 			{
 				return;

@@ -110,7 +110,7 @@ namespace DrataVel.Reader.Demo
         private object Ua0gz31L5F = new object();
         private object WhI1FnhA3h = new object();
         private TagLogWriter tagLogWriter = null;
-        private string tagLogPath = null;
+        private string tagLogPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log", "TagLog_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".csv");
         private Dictionary<string, int> dicEpcType = new Dictionary<string, int>();
         private int epcType = 0;
         private long ES5g5h1kf3 = 0;
