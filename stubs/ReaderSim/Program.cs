@@ -92,6 +92,7 @@ namespace ReaderSim
             Action run = () =>
             {
                 try { s.Run(); }
+                catch (IOException) { }   // the link was reset or closed under a read
                 finally
                 {
                     lock (sessions) sessions.Remove(s);
