@@ -58,7 +58,7 @@ namespace DrataVel.Reader.Demo
          {
              if (this.InvokeRequired)
              {
-                 this.BeginInvoke(new Action<InvokeData>(Echo), invo);
+                 try { this.BeginInvoke(new Action<InvokeData>(Echo), invo); } catch (InvalidOperationException) { }   // 窗口已关闭
              }
              else
              {

@@ -326,7 +326,8 @@ namespace DrataVel.Reader.Demo
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            Log.OnApiLog -= Echo;   // SDK 的日志不再送往已释放的窗口
+            Log.OnApiLog -= Echo;   // SDK 的日志与仪表线程不再送往已释放的窗口
+            isGaugeUpdating = false;
             if (disposing && components != null)
                 components.Dispose();
 
