@@ -166,6 +166,19 @@ namespace DrataVel.Reader.Demo
                 this.Invalidate();
             }
         }
+
+        /// <summary>
+        /// Mono 的 DataGridView 不引发 ColumnHeaderMouseDoubleClick：在列头上双击时补发
+        /// </summary>
+        protected override void OnMouseDoubleClick(MouseEventArgs e)
+        {
+            base.OnMouseDoubleClick(e);
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            if (Type.GetType("Mono.Runtime") != null && hit.Type == DataGridViewHitTestType.ColumnHeader)
+            {
+                OnColumnHeaderMouseDoubleClick(new DataGridViewCellMouseEventArgs(hit.ColumnIndex, -1, e.X, e.Y, e));
+            }
+        }
     }
 
     public class InvokeData
