@@ -1,11 +1,12 @@
 #!/usr/bin/env bash
-# Builds every project and runs all tests under Mono (installs Mono and Xvfb when missing).
+# Builds every project and runs all tests under Mono (installs Mono, Xvfb, socat and gcc when missing).
 set -e
 cd "$(dirname "$0")"
 need=""
 command -v mono >/dev/null || need="$need mono-complete"
 command -v Xvfb >/dev/null || need="$need xvfb"
 command -v socat >/dev/null || need="$need socat"
+command -v gcc >/dev/null || need="$need gcc"
 if [ -n "$need" ]; then
     apt-get update -q && DEBIAN_FRONTEND=noninteractive apt-get install -y -q $need
 fi
@@ -16,4 +17,5 @@ if [ -z "$DISPLAY" ]; then
     export DISPLAY=:99
 fi
 runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48)/xunit.console.exe
-mono "$runner" tests/GReader.Tests/bin/Release/net48/GReader.Tests.dll -noshadow "$@"
+# one test at a time: libgdiplus corrupts its heap when windows are built on several threads at once
+mono "$runner" tests/GReader.Tests/bin/Release/net48/GReader.Tests.dll -noshadow -parallel none "$@"

@@ -684,7 +684,7 @@ namespace GReader.Tests
         public void Hotkeys_send_the_heartbeat_and_open_their_windows()
         {
             Call("MainForm_KeyDown", null, new KeyEventArgs(Keys.F6));
-            Assert.Contains("Message.SendHeartSuccess", w.Tips);
+            Assert.Contains(RCL.Val("Message.SendHeartSuccess"), w.Tips);
 
             Call("MainForm_KeyDown", null, new KeyEventArgs(Keys.F5));
             FrmTest test = Application.OpenForms.OfType<FrmTest>().Single();

@@ -363,7 +363,7 @@ namespace DrataVel.Reader.Demo
                     var hearBeat = new MsgAppHeartbeat();
                     clientConn.SendSynMsg(hearBeat);
                     if (hearBeat.RtCode == 0)
-                        this.ShowTip("Message.SendHeartSuccess", 2000);
+                        this.ShowTip(RCL.Val("Message.SendHeartSuccess"), 2000);
                 }
             }
         }
