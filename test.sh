@@ -1,11 +1,12 @@
 #!/usr/bin/env bash
-# Builds every project and runs all tests under Mono (installs Mono and Xvfb when missing).
+# Builds every project and runs all tests under Mono (installs Mono, Xvfb, socat and gcc when missing).
 set -e
 cd "$(dirname "$0")"
 need=""
 command -v mono >/dev/null || need="$need mono-complete"
 command -v Xvfb >/dev/null || need="$need xvfb"
 command -v socat >/dev/null || need="$need socat"
+command -v gcc >/dev/null || need="$need gcc"
 if [ -n "$need" ]; then
     apt-get update -q && DEBIAN_FRONTEND=noninteractive apt-get install -y -q $need
 fi
