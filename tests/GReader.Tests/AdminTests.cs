@@ -18,7 +18,7 @@ using Xunit;
 
 namespace GReader.Tests
 {
-    /// <summary>The main window's reader jobs (issue 8): info, upgrade, reboot, factory default, heartbeat, custom and
+    /// <summary>The main window's reader jobs: info, upgrade, reboot, factory default, heartbeat, custom and
     /// transport commands, typical applications, TCP server, UDP discovery, HTTP report listener.</summary>
     public class AdminTests
     {

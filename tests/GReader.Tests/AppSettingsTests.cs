@@ -270,7 +270,7 @@ namespace GReader.Tests
         }
 
         [Fact]
-        public void GpiTrigger_SetThenGet_SameStartAndStopSignalRefused()
+        public void GpiTrigger_SetThenGet_SameStartAndStopSignalOrNoStopSignalRefused()
         {
             Cb("hqiwNEemys").SelectedIndex = 1;
             SetThenGet("hqiwNEemys", V("sFBwpXhvX3", 3, "YINw4uFQD8", "A1B2", "PnFw6mPNtv", 6, "aLnwQWBEjJ", "5"));
@@ -281,6 +281,10 @@ namespace GReader.Tests
             Assert.Empty(Received(() => Press("hqiwNEemys", "Set")));
             Press("hqiwNEemys", "Get");
             Assert.Equal(3, Cb("sFBwpXhvX3").SelectedIndex);
+
+            Cb("PnFw6mPNtv").SelectedIndex = -1;                        // no stop signal
+            Assert.Empty(Received(() => Press("hqiwNEemys", "Set")));
+            Assert.Equal(RCL.Val("346"), Tip());
         }
 
         [Fact]

@@ -2,6 +2,8 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DrataVel.Reader.Api.Protocol.Gx;
 using DrataVel.Reader.Api.Utils;
@@ -52,7 +54,7 @@ namespace GReader.Tests
             {
                 RCL.SetCurrentCulture("zh-CN");
                 Assert.Equal("警告", RCL.Val("Warning"));
-                Assert.Equal("未选择热点", RCL.Val(346));
+                Assert.Equal("未选择", RCL.Val(346));
                 RCL.SetCurrentCulture("en-US");
                 Assert.Equal("Warning", RCL.Val("Warning"));
                 Assert.Equal("Set succeeded", RCL.Val("FrmBaseDialog.todo2023822SET_SUCCESS"));
@@ -87,21 +89,35 @@ namespace GReader.Tests
         }
 
         [Fact]
-        public void SecondInstanceIsDetected()
+        public void SecondInstanceIsDetected_while_a_restarted_one_waits_for_the_lock()
         {
             Assert.False(WinFormUtils.CheckRepeatRun());
+            using (Process other = OtherInstance(false))
+                Assert.Equal("True", other.StandardOutput.ReadToEnd().Trim());
+
+            // Application.Restart: the new instance starts before this one has let go of its lock
+            using (Process restarted = OtherInstance(true))
+            {
+                Thread.Sleep(2000);
+                FieldInfo runLock = typeof(WinFormUtils).GetField("runLock", BindingFlags.Static | BindingFlags.NonPublic);
+                ((FileStream)runLock.GetValue(null)).Dispose();
+                runLock.SetValue(null, null);
+                Assert.Equal("False", restarted.StandardOutput.ReadToEnd().Trim());
+            }
+        }
+
+        /// <summary>Another instance's start-up check: one started by this instance, or one started from outside.</summary>
+        private static Process OtherInstance(bool startedByThisOne)
+        {
             string demo = typeof(WinFormUtils).Assembly.Location;
             ProcessStartInfo psi = new ProcessStartInfo("csharp", "-r:\"" + demo + "\" -e \"print(DrataVel.Reader.Demo.Helper.WinFormUtils.CheckRepeatRun())\"")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true
             };
-            using (Process other = Process.Start(psi))
-            {
-                string output = other.StandardOutput.ReadToEnd();
-                other.WaitForExit();
-                Assert.Equal("True", output.Trim());
-            }
+            if (!startedByThisOne)
+                psi.EnvironmentVariables.Remove("GREADERDEMO_RESTARTED");
+            return Process.Start(psi);
         }
     }
 }

@@ -22,7 +22,7 @@ using Xunit;
 
 namespace GReader.Tests
 {
-    /// <summary>The main window's jobs (issue 7) through its own handlers, joined to a GClient on the reader stand-in:
+    /// <summary>The main window's jobs through its own handlers, joined to a GClient on the reader stand-in:
     /// connect, read, show, log and export. One window and one stand-in serve the class; each test links them anew.</summary>
     public class MainFormReadTests : IClassFixture<MainFormReadTests.Window>, IDisposable
     {

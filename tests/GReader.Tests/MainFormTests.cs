@@ -88,5 +88,24 @@ namespace GReader.Tests
                 Assert.Equal(new[] { "frmMain_Shown" }, Handlers(form, "Shown"));
             }
         }
+
+        [Fact]
+        public void Settings_tab_shows_each_toolbar_button_after_the_one_before_it()
+        {
+            using (var form = new MainForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                ToolStrip tabs = Field<Control>(form, "metroShell1").Controls.OfType<ToolStrip>().Single();
+                tabs.Items.Cast<ToolStripItem>().Single(t => t.Text == Field<BaseItem>(form, "metroTabItem3").Text).PerformClick();
+                Application.DoEvents();
+
+                ToolStripItem[] shown = Field<ToolStrip>(form, "toolStrip2").Items.Cast<ToolStripItem>()
+                    .Where(t => t.Placement == ToolStripItemPlacement.Main).ToArray();
+                Assert.Contains(Field<ToolStripItem>(form, "toolStripButton25"), shown);      // Factory Reset
+                for (int i = 1; i < shown.Length; i++)
+                    Assert.True(shown[i].Bounds.Left >= shown[i - 1].Bounds.Right, shown[i].Text + " overlaps " + shown[i - 1].Text);
+            }
+        }
     }
 }

@@ -173,12 +173,12 @@ namespace GReader.Tests
         public void RSSI_sweep_by_hand_charts_the_noise_of_each_frequency()
         {
             Show(new FrmPerformance(client));
-            F<RangeSlider>("rangeSlider3").Value = new RangeValue(802750, 804750);
+            F<RangeSlider>("rangeSlider3").Value = new RangeValue(805750, 807750);       // a narrowed band: cursors 3 to 5
             Click("btnAntPerfRssiManual");
             Until(() => F<ButtonX>("btnSearchSensitivity").Enabled);
 
             // the stand-in's noise is 60 + cursor % 7 with a calibration standard of 0
-            Assert.Equal(new[] { new[] { 802.75, 60 }, new[] { 803.75, 61 }, new[] { 804.75, 62 } }, Points(F<ChartSeries>("serSensitivity1")));
+            Assert.Equal(new[] { new[] { 805.75, 63 }, new[] { 806.75, 64 }, new[] { 807.75, 65 } }, Points(F<ChartSeries>("serSensitivity1")));
         }
 
         [Fact]

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace GReader.Tests
 {
-    /// <summary>Issue 9: the tag dialogs of the main grid's context menu, each opened on a row of MainForm's tag grid
+    /// <summary>The tag dialogs of the main grid's context menu, each opened on a row of MainForm's tag grid
     /// as the menu opens it, its fields filled and its button pressed, against the reader stand-in.</summary>
     public class TagOpsTests : IDisposable
     {

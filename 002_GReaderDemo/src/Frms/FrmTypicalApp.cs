@@ -5,7 +5,8 @@ using DrataVel.Reader.Api.Protocol.Gx;
 namespace DrataVel.Reader.Demo.Frms
 {
     /// <summary>
-    /// Typical Applications（窗口内容由 issue 8 补全）
+    /// Typical Applications：典型应用对话框。原程序只有它的调用者 btnTypicalApp_Click（读卡时拒绝打开），
+    /// 没有说明窗口里有什么，所以它是一个空对话框。
     /// </summary>
     public class FrmTypicalApp : FrmBaseDialog
     {

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 
 namespace DrataVel.Reader.Demo.Helper
 {
@@ -13,6 +14,11 @@ namespace DrataVel.Reader.Demo.Helper
         /// 本程序实例持有的运行锁
         /// </summary>
         private static FileStream runLock;
+
+        /// <summary>
+        /// 本程序实例启动的进程（Application.Restart 重启的新实例）能看到的环境变量
+        /// </summary>
+        private const string RestartedVariable = "GREADERDEMO_RESTARTED";
 
         /// <summary>
         /// 检查本程序是否已有另一个实例在运行。
@@ -38,8 +44,21 @@ namespace DrataVel.Reader.Demo.Helper
             }
             try
             {
-                stream.Lock(0, 1);
+                // 重启时新实例在旧实例退出、放开锁之前启动：等旧实例退出（最多10秒）
+                for (int wait = Environment.GetEnvironmentVariable(RestartedVariable) == null ? 0 : 100; ; wait--)
+                {
+                    try
+                    {
+                        stream.Lock(0, 1);
+                        break;
+                    }
+                    catch (IOException) when (wait > 0)
+                    {
+                        Thread.Sleep(100);
+                    }
+                }
                 runLock = stream;
+                Environment.SetEnvironmentVariable(RestartedVariable, "1");
                 return false;
             }
             catch (IOException)

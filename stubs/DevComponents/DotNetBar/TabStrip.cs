@@ -94,6 +94,10 @@ namespace DevComponents.DotNetBar
                     item.TabView.Font = on && SelectedFont != null ? SelectedFont : Strip.Font;
                 }
             }
+            // Mono lays out a hidden page's toolbar with stale overflow items, which leaves an item that comes back
+            // from the overflow at its place in the overflow menu (over the first button): lay it out once shown
+            foreach (ToolStrip bar in tab.Page.Controls.OfType<ToolStrip>())
+                bar.PerformLayout();
             if (old != tab && owner.Created)
                 selected?.Invoke(tab);
         }

@@ -59,7 +59,7 @@ namespace DrataVel.Reader.Demo.Frms
 					int lapPower = 0;
 
 
-					if (!changeFrequency(i))
+					if (!changeFrequency((int) Math.Round (lsTagPerformanceX[i] - 802.75f)))
 					{
 						Echo (new InvokePerfData (eShowPerfType.Error, "跳频失败!"));
 					}
@@ -190,7 +190,7 @@ namespace DrataVel.Reader.Demo.Frms
 				//设置下一个载波频率发射 
 				msgTestCarrierWave = new MsgTestCarrierWave ();
 				msgTestCarrierWave.AntennaNum = this.XUSE0XiuXJ;
-				msgTestCarrierWave.FreqCursor = (byte) i;
+				msgTestCarrierWave.FreqCursor = (byte) Math.Round (lsTagPerformanceX[i] - 802.75f);
 				clientConn.SendSynMsg (msgTestCarrierWave);
 				
 				if (msgTestCarrierWave.RtCode == 0)
@@ -258,14 +258,14 @@ namespace DrataVel.Reader.Demo.Frms
 			{
 				if (!G0PENKMhDY) break;
 
-				if (!changeFrequency (i)) // 改变频点 
+				if (!changeFrequency ((int) Math.Round (lsTagPerformanceX[i] - 802.75f))) // 改变频点 
 				{
 					Echo (new InvokePerfData (eShowPerfType.Error, "跳频失败!"));
 				}
 
 				MsgTestRssiDetection msgScanRssiByAntFreq = new MsgTestRssiDetection();
 				msgScanRssiByAntFreq.AntennaNum = this.EOYEoydR3K;
-				msgScanRssiByAntFreq.FreqCursor = (byte) i;
+				msgScanRssiByAntFreq.FreqCursor = (byte) Math.Round (lsTagPerformanceX[i] - 802.75f);
 				clientConn.SendSynMsg (msgScanRssiByAntFreq);
 
 
