@@ -462,6 +462,88 @@ namespace GReader.Tests
             }
         }
 
+        /// <summary>"txbLen" -> "Txb Len", and without its prefix "Len" (kept only when two words or more are left).</summary>
+        static IEnumerable<string> Humanised(string name)
+        {
+            string[] words = System.Text.RegularExpressions.Regex.Replace(name, "(?<=[a-z0-9])(?=[A-Z])", " ").Split(' ');
+            words[0] = char.ToUpper(words[0][0]) + words[0].Substring(1);
+            yield return string.Join(" ", words);
+            if (words.Length > 2) yield return string.Join(" ", words.Skip(1));
+        }
+
+        /// <summary>Each custom read dialog and the hybrid read, as the main window opens them: every box they read is on a tab
+        /// that shows, inside its panel, with a label before it on its row (or first in a captioned group); no caption, tab or
+        /// combo item is a control's name, none is cut off, nothing overlaps.</summary>
+        [Fact]
+        public void Read_dialogs_show_every_box_they_read_labelled_with_real_captions()
+        {
+            string[] unread = { "comboBoxEx1", "textBoxX1", "textBoxX2", "checkBoxX1" }; // the hybrid read's spare panel: no handler reads it
+            var faults = new List<string>();
+            var seen = new List<string>();
+            Action<Form> check = d =>
+            {
+                try
+                {
+                    FieldInfo[] fields = d.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                    var names = new HashSet<string>(fields.SelectMany(f => Humanised(f.Name)));
+                    // a tab page shows only through its tab
+                    Func<Control, bool> shows = c =>
+                    {
+                        for (; c != null; c = c.Parent)
+                            if (c is SuperTabControlPanel p && (p.TabItem == null || !p.TabItem.Available)) return false;
+                        return true;
+                    };
+                    foreach (FieldInfo f in fields)
+                    {
+                        object o = f.GetValue(d);
+                        string text = o is Control c ? (shows(c) ? c.Text : null)
+                            : o is DevComponents.Editors.ComboItem ci ? ci.Text : o is SuperTabItem ti ? ti.Text : null;
+                        if (!string.IsNullOrEmpty(text) && names.Contains(text.Trim().TrimEnd(':')))
+                            faults.Add(d.Name + "." + f.Name + " shows a control's name: " + text);
+                    }
+                    foreach (Control box in fields.Select(f => f.GetValue(d)).OfType<Control>()
+                                 .Where(c => (c is TextBoxBase || c is ComboBox || c is CheckBox) && !unread.Contains(c.Name)))
+                    {
+                        seen.Add(box.Name);
+                        if (!shows(box)) { faults.Add(d.Name + "." + box.Name + " is on no tab that shows"); continue; }
+                        if (box.Parent is SuperTabControlPanel page)
+                            ((SuperTabControl)page.Parent).SelectedTabIndex = ((SuperTabControl)page.Parent).Tabs.IndexOf(page.TabItem);
+                        if (!box.Visible || !box.Parent.ClientRectangle.Contains(box.Bounds))
+                            faults.Add(d.Name + "." + box.Name + " is hidden or cut off");
+                        if (box is CheckBox) continue;
+                        Control left = box.Parent.Controls.Cast<Control>()
+                            .Where(c => c.Visible && c.Right <= box.Left && Math.Abs(c.Top + c.Height / 2 - (box.Top + box.Height / 2)) <= 6)
+                            .OrderByDescending(c => c.Right).FirstOrDefault();
+                        bool firstInGroup = box.Parent is GroupBox g && g.Text != "" && box.Top == g.Controls.Cast<Control>().Min(c => c.Top);
+                        if (!(left is Label || left is CheckBox || (left == null && firstInGroup)))
+                            faults.Add(d.Name + "." + box.Name + " has no label");
+                    }
+                    foreach (Control c in Descendants(d).Where(c => shows(c) && !(c.Parent is SuperTabControl)))
+                    {
+                        if ((c is Label || c is CheckBox || c is Button) && c.Text != ""
+                            && TextRenderer.MeasureText(c.Text, c.Font).Width > c.Width - (c is CheckBox ? 20 : 0))
+                            faults.Add(d.Name + "." + c.Name + " cuts off " + c.Text);
+                        foreach (Control o in c.Parent.Controls.Cast<Control>().Where(o => o != c && shows(o) && o.Bounds.IntersectsWith(c.Bounds)))
+                            faults.Add(d.Name + ": " + c.Name + " overlaps " + o.Name);
+                    }
+                }
+                finally
+                {
+                    Press(d, "Cancel");
+                }
+            };
+            foreach (int tagType in new[] { 0, 2, 3 })
+            {
+                Protocol(tagType);
+                AnswerModal(check);
+                Call("btnCustomRead_Click", null, null);
+            }
+            AnswerModal(check);
+            Call("btn_RealTimeHybrid_Click", null, null);
+            Assert.True(faults.Count == 0, string.Join("\n", faults));
+            Assert.Subset(new HashSet<string>(seen), new HashSet<string> { "txtFilterUser", "chkRead", "txtReadUserdataBank", "txtEpcEpcLen" });
+        }
+
         [Fact]
         public void Reader_cache_is_read_back_as_tags_then_cleared()
         {

@@ -740,7 +740,6 @@ namespace DrataVel.Reader.Demo.Frms
             resources.ApplyResources(this.tabItemWrite, "tabItemWrite");
             this.tabItemWrite.GlobalItem = false;
             this.tabItemWrite.Name = "tabItemWrite";
-            this.tabItemWrite.Visible = false;
             // 
             // superTabControlPanelTid
             // 
