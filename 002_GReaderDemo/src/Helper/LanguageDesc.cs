@@ -26,18 +26,19 @@ namespace DrataVel.Reader.Demo.Helper
         }
 
         /// <summary>
-        /// 主界面标签列表中对应的列名：BlockHex 取 EPC，WriteHex 取 TID，ReadHex 取用户区
+        /// 主界面标签列表中对应的列名，与国标自定义读的过滤区一致：WriteHex 取 TID（标签信息区 0x00），
+        /// ReadHex 取 EPC（编码区 0x10），BlockHex 取用户区（0x30 起）
         /// </summary>
         public static string GetCustomRead(CustomRead_Key key)
         {
             switch (key)
             {
                 case CustomRead_Key.ReadHex:
-                    return ResFrmGbOpion_00001.DGV_COLUMN_G2_USER;
+                    return ResFrmGbOpion_00001.DGV_COLUMN_G2_EPC;
                 case CustomRead_Key.WriteHex:
                     return ResFrmGbOpion_00001.DGV_COLUMN_G2_TID;
                 default:
-                    return ResFrmGbOpion_00001.DGV_COLUMN_G2_EPC;
+                    return ResFrmGbOpion_00001.DGV_COLUMN_G2_USER;
             }
         }
 
