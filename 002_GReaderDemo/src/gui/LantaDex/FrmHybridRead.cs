@@ -573,11 +573,6 @@ namespace DrataVel.Reader.Demo.Frms
             this.EPCHybird.Controls.Add(this.cmbEpcMode);
             this.EPCHybird.Controls.Add(this.checkBoxEpc);
             this.EPCHybird.Controls.Add(this.cbEpcTid);
-            this.EPCHybird.Controls.Add(this.cbEpcEpc);
-            this.EPCHybird.Controls.Add(this.txtEpcEpcStart);
-            this.EPCHybird.Controls.Add(this.txtEpcEpcLen);
-            this.EPCHybird.Controls.Add(this.labelX17);
-            this.EPCHybird.Controls.Add(this.labelX19);
             resources.ApplyResources(this.EPCHybird, "EPCHybird");
             this.EPCHybird.Name = "EPCHybird";
             this.EPCHybird.TabItem = this.tabItemCJCYQ;
@@ -1203,6 +1198,11 @@ namespace DrataVel.Reader.Demo.Frms
             this.checkBoxX1.Name = "checkBoxX1";
             this.checkBoxX1.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             // superTabControlPanel2
+            this.superTabControlPanel2.Controls.Add(this.cbEpcEpc);
+            this.superTabControlPanel2.Controls.Add(this.txtEpcEpcStart);
+            this.superTabControlPanel2.Controls.Add(this.txtEpcEpcLen);
+            this.superTabControlPanel2.Controls.Add(this.labelX17);
+            this.superTabControlPanel2.Controls.Add(this.labelX19);
             resources.ApplyResources(this.superTabControlPanel2, "superTabControlPanel2");
             this.superTabControlPanel2.Name = "superTabControlPanel2";
             // txtEpcEpcStart

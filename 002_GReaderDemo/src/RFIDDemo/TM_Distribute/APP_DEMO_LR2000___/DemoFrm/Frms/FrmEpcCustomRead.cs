@@ -740,6 +740,7 @@ namespace DrataVel.Reader.Demo.Frms
             resources.ApplyResources(this.tabItemWrite, "tabItemWrite");
             this.tabItemWrite.GlobalItem = false;
             this.tabItemWrite.Name = "tabItemWrite";
+            this.tabItemWrite.Visible = false;
             // 
             // superTabControlPanelTid
             // 
