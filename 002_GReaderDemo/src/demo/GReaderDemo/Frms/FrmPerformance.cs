@@ -59,7 +59,7 @@ namespace DrataVel.Reader.Demo.Frms
 					int lapPower = 0;
 
 
-					if (!changeFrequency((int) Math.Round (lsTagPerformanceX[i] - 802.75f)))
+					if (!changeFrequency(TestFreqCursor (i)))
 					{
 						Echo (new InvokePerfData (eShowPerfType.Error, "跳频失败!"));
 					}
@@ -190,7 +190,7 @@ namespace DrataVel.Reader.Demo.Frms
 				//设置下一个载波频率发射 
 				msgTestCarrierWave = new MsgTestCarrierWave ();
 				msgTestCarrierWave.AntennaNum = this.XUSE0XiuXJ;
-				msgTestCarrierWave.FreqCursor = (byte) Math.Round (lsTagPerformanceX[i] - 802.75f);
+				msgTestCarrierWave.FreqCursor = TestFreqCursor (i);
 				clientConn.SendSynMsg (msgTestCarrierWave);
 				
 				if (msgTestCarrierWave.RtCode == 0)
@@ -258,14 +258,14 @@ namespace DrataVel.Reader.Demo.Frms
 			{
 				if (!G0PENKMhDY) break;
 
-				if (!changeFrequency ((int) Math.Round (lsTagPerformanceX[i] - 802.75f))) // 改变频点 
+				if (!changeFrequency (TestFreqCursor (i))) // 改变频点 
 				{
 					Echo (new InvokePerfData (eShowPerfType.Error, "跳频失败!"));
 				}
 
 				MsgTestRssiDetection msgScanRssiByAntFreq = new MsgTestRssiDetection();
 				msgScanRssiByAntFreq.AntennaNum = this.EOYEoydR3K;
-				msgScanRssiByAntFreq.FreqCursor = (byte) Math.Round (lsTagPerformanceX[i] - 802.75f);
+				msgScanRssiByAntFreq.FreqCursor = TestFreqCursor (i);
 				clientConn.SendSynMsg (msgScanRssiByAntFreq);
 
 
@@ -288,6 +288,14 @@ namespace DrataVel.Reader.Demo.Frms
 		}
 
 		#endregion
+
+		/// <summary>
+		/// 第 i 个点的频率在测试频段（TEST 802.75~998.75MHz，1MHz 一个频点）中最近的频点
+		/// </summary>
+		private byte TestFreqCursor (int i)
+		{
+			return (byte) Math.Round (lsTagPerformanceX[i] - 802.75f);
+		}
 
 	}
 
