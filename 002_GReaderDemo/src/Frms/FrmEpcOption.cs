@@ -5,6 +5,7 @@ using DrataVel.Reader.Api.Utils;
 using DrataVel.Reader.Api.Protocol.Gx;
 using DrataVel.Reader.Demo.Ext.Plugin;
 using DrataVel.Reader.Demo.Properties;
+using Message = DrataVel.Reader.Api.Protocol.Gx.Message;
 
 namespace DrataVel.Reader.Demo.Frms
 {
@@ -91,18 +92,7 @@ namespace DrataVel.Reader.Demo.Frms
                 }
                 msg.BwriteData = Util.ConvertHexStringToByteArray(msg.HexWriteData);
 
-                if (m_clientConn != null)
-                {
-                    m_clientConn.SendSynMsg(msg);
-                    if (msg.RtCode == 0)
-                    {
-                        this.ShowTip(OPTION_SUCCESS, 2000);
-                    }
-                    else
-                    {
-                        this.ShowTip(msg.RtMsg, 2000);
-                    }
-                }
+                SendAndShowResult(msg);
             }
             catch
             {
@@ -126,18 +116,7 @@ namespace DrataVel.Reader.Demo.Frms
                 msg.Area = (byte)cbbLock_Area.SelectedIndex;
                 msg.Mode = (byte)cbbLock_Type.SelectedIndex;
 
-                if (m_clientConn != null)
-                {
-                    m_clientConn.SendSynMsg(msg);
-                    if (msg.RtCode == 0)
-                    {
-                        this.ShowTip(OPTION_SUCCESS, 2000);
-                    }
-                    else
-                    {
-                        this.ShowTip(msg.RtMsg, 2000);
-                    }
-                }
+                SendAndShowResult(msg);
             }
             catch
             {
@@ -156,21 +135,22 @@ namespace DrataVel.Reader.Demo.Frms
                 msg.Filter = GenerateFilter();
                 msg.HexPassword = tbxDestoryData.Text.Trim().PadLeft(8, '0');
 
-                if (m_clientConn != null)
-                {
-                    m_clientConn.SendSynMsg(msg);
-                    if (msg.RtCode == 0)
-                    {
-                        this.ShowTip(OPTION_SUCCESS, 2000);
-                    }
-                    else
-                    {
-                        this.ShowTip(msg.RtMsg, 2000);
-                    }
-                }
+                SendAndShowResult(msg);
             }
             catch
             {
+            }
+        }
+
+        /// <summary>
+        /// 发送操作指令，提示成功或读写器返回的错误
+        /// </summary>
+        private void SendAndShowResult(Message msg)
+        {
+            if (m_clientConn != null)
+            {
+                m_clientConn.SendSynMsg(msg);
+                this.ShowTip(msg.RtCode == 0 ? OPTION_SUCCESS : msg.RtMsg, 2000);
             }
         }
 
