@@ -148,7 +148,7 @@ namespace ReaderSim
             });
         }
 
-        static byte[] Hex(string hex)
+        internal static byte[] Hex(string hex)
         {
             hex = hex.Replace(" ", "");
             return Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray();

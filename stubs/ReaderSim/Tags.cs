@@ -27,11 +27,11 @@ namespace ReaderSim
         public Tag(int proto, string epc, string tid, uint ants, int minPower, int rssi, uint access = 0, uint kill = 0)
         {
             Proto = proto;
-            byte[] e = Hex(epc);
+            byte[] e = Device.Hex(epc);
             int pc = proto == Device.P6C ? e.Length / 2 << 11 : proto == Device.PGb || proto == Device.PGjb ? e.Length / 2 << 8 : 0;
             Bank[0] = new W().U32(kill).U32(access).B(Enumerable.Range(0, 24).Select(i => (byte)(0x20 + i)).ToArray()).A;
             Bank[1] = new W().B(proto == Device.P6C ? new byte[2] : new byte[0]).U16(pc).B(e).A;
-            Bank[2] = Hex(tid);
+            Bank[2] = Device.Hex(tid);
             Bank[3] = Enumerable.Range(0, 256).Select(i => (byte)(0x11 * (i % 16))).ToArray();
             Ants = ants;
             MinPower = minPower;
@@ -52,11 +52,6 @@ namespace ReaderSim
 
         public uint KillPwd { get { return (uint)(Bank[0][0] << 24 | Bank[0][1] << 16 | Bank[0][2] << 8 | Bank[0][3]); } }
         public uint AccessPwd { get { return (uint)(Bank[0][4] << 24 | Bank[0][5] << 16 | Bank[0][6] << 8 | Bank[0][7]); } }
-
-        public static byte[] Hex(string hex)
-        {
-            return Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray();
-        }
     }
 
     /// <summary>What an inventory request asks for (the optional parameters of the EPC, GB and GJB inventories).</summary>
