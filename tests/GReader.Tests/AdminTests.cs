@@ -15,6 +15,7 @@ using DrataVel.Reader.Demo.Entity;
 using DrataVel.Reader.Demo.Frms;
 using DrataVel.Reader.Language;
 using Xunit;
+using static GReader.Tests.Ui;
 
 namespace GReader.Tests
 {
@@ -24,23 +25,10 @@ namespace GReader.Tests
     {
         #region helpers
 
-        static T F<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-
         static void Call(object o, string handler, EventArgs e = null) =>
             o.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, new object[] { null, e ?? EventArgs.Empty });
 
-        /// <summary>Pumps the window messages until the condition holds or the time is up.</summary>
-        static bool Wait(Func<bool> done, int ms = 5000)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-            return done();
-        }
+        static bool Wait(Func<bool> done, int ms = 5000) => Until(done, ms);
 
         /// <summary>The texts of the tips (toasts) shown over a form.</summary>
         static string[] Tips(Control form) =>
@@ -68,15 +56,6 @@ namespace GReader.Tests
             return () => answered;
         }
 
-        static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
-
         #endregion
 
         [Fact]
@@ -86,10 +65,10 @@ namespace GReader.Tests
             using (var frm = new FrmInfo(sim.Connect()))
             {
                 frm.Show();
-                Assert.True(Wait(() => F<Label>(frm, "lblImei").Text == "8600000000001"));
-                Assert.Equal("1.6.0.1", F<Label>(frm, "lblBaseVersion").Text);
-                Assert.Equal("1.6.0.8", F<Label>(frm, "lblAppVersion").Text);
-                Assert.Equal("FR6088B", F<Label>(frm, "lblModel").Text);   // serial 8600... / 8601...
+                Assert.True(Wait(() => Field<Label>(frm, "lblImei").Text == "8600000000001"));
+                Assert.Equal("1.6.0.1", Field<Label>(frm, "lblBaseVersion").Text);
+                Assert.Equal("1.6.0.8", Field<Label>(frm, "lblAppVersion").Text);
+                Assert.Equal("FR6088B", Field<Label>(frm, "lblModel").Text);   // serial 8600... / 8601...
             }
         }
 
@@ -108,12 +87,12 @@ namespace GReader.Tests
                     {
                         using (var frm = new FrmUpgrade(client, kind))   // not shown: its worker's question box is the only window
                         {
-                            F<TextBox>(frm, "txtFilePath").Text = file;
+                            Field<TextBox>(frm, "txtFilePath").Text = file;
                             // asked to reboot at the end: not after the app, yes after the baseband
                             Func<bool> asked = Answer(kind == IoStatus.IoCmd ? DialogResult.Cancel : DialogResult.OK);
                             Call(frm, "btnUpgrade_Click");
                             Assert.True(Wait(asked, 20000));
-                            Assert.Equal("100%", F<Label>(frm, "lblProcess").Text);
+                            Assert.Equal("100%", Field<Label>(frm, "lblProcess").Text);
                             Assert.Equal(image, sim.Sim.Device.Upgraded[kind == IoStatus.IoCmd ? 0 : 1]);
                         }
                     }
@@ -165,9 +144,9 @@ namespace GReader.Tests
                 using (var frm = new FrmCustomCommand(main))
                 {
                     main.clientConn = sim.Connect();
-                    F<TextBox>(frm, "tbxCustomCmdTxt").Text = "00 01 01 01 00 00";   // App 0x01: base version
+                    Field<TextBox>(frm, "tbxCustomCmdTxt").Text = "00 01 01 01 00 00";   // App 0x01: base version
                     Call(frm, "btnSend_Click");
-                    Assert.Equal("EBD5", F<TextBox>(frm, "tbxCRC16").Text);
+                    Assert.Equal("EBD5", Field<TextBox>(frm, "tbxCRC16").Text);
                     Assert.True(Wait(() => { lock (log) return log.Any(l => l.EndsWith("receive [5A0001010100040106000149A2]")); }));
                 }
             }
@@ -186,13 +165,13 @@ namespace GReader.Tests
             {
                 main.clientConn = sim.Connect();
                 main.Subscribe();
-                F<TextBox>(frm, "tbxIndex").Text = "3";
-                F<TextBox>(frm, "tbxTransportData").Text = "01 02 03 AA BB";
+                Field<TextBox>(frm, "tbxIndex").Text = "3";
+                Field<TextBox>(frm, "tbxTransportData").Text = "01 02 03 AA BB";
                 Call(frm, "btnSend_Click");
-                Assert.True(Wait(() => F<TextBox>(main, "textBoxX3").Text.Contains(":3  msgData:010203AABB")));
+                Assert.True(Wait(() => Field<TextBox>(main, "textBoxX3").Text.Contains(":3  msgData:010203AABB")));
                 Assert.Contains(RCL.Val("BE562B3B-DB2D-4C7A-B9FD-2612238300E0"), Tips(frm));
 
-                F<TextBox>(frm, "tbxIndex").Text = "300";   // not a byte: refused with a tip
+                Field<TextBox>(frm, "tbxIndex").Text = "300";   // not a byte: refused with a tip
                 Call(frm, "btnSend_Click");
                 Assert.Contains(Tips(frm), t => t.Contains("large or too small"));
             }
@@ -212,7 +191,7 @@ namespace GReader.Tests
 
                 state.SetValue(main, eReaderState.Connected);
                 GClient shown = null;
-                WhenShown(f => f is FrmTypicalApp, f => { shown = F<GClient>(f, "clientConn"); f.Close(); });
+                WhenShown(f => f is FrmTypicalApp, f => { shown = Field<GClient>(f, "clientConn"); f.Close(); });
                 Call(main, "btnTypicalApp_Click");
                 Assert.Same(main.clientConn, shown);
             }
@@ -226,9 +205,9 @@ namespace GReader.Tests
             {
                 WhenShown(f => f is FrmTcpServer, f =>
                 {
-                    F<TextBox>(f, "txtPort").Text = port.ToString();
-                    F<TextBox>(f, "txtPrefixSerialNo").Text = "8600";
-                    F<CheckBox>(f, "ckbPrefixSerialNo").Checked = true;
+                    Field<TextBox>(f, "txtPort").Text = port.ToString();
+                    Field<TextBox>(f, "txtPrefixSerialNo").Text = "8600";
+                    Field<CheckBox>(f, "ckbPrefixSerialNo").Checked = true;
                     Call(f, "btnConn_Click");
                     f.Close();
                 });
@@ -270,7 +249,7 @@ namespace GReader.Tests
 
                 frm.Show();
                 Call(frm, "btnSearch_Click");
-                DataGridView grid = F<DataGridView>(frm, "dgvDevices");
+                DataGridView grid = Field<DataGridView>(frm, "dgvDevices");
                 try
                 {
                     Assert.True(Wait(() => grid.Rows.Count == 1));
@@ -288,10 +267,10 @@ namespace GReader.Tests
                 string[] tips = null;
                 WhenShown(f => f is FrmUdpSettings, f =>
                 {
-                    F<RadioButton>(f, "rbOption2").Checked = true;   // static IP, not valid: refused
-                    F<TextBox>(f, "txtValue1").Text = "192.168.1.300";
+                    Field<RadioButton>(f, "rbOption2").Checked = true;   // static IP, not valid: refused
+                    Field<TextBox>(f, "txtValue1").Text = "192.168.1.300";
                     Call(f, "btnSave_Click");
-                    F<RadioButton>(f, "rbOption1").Checked = true;   // DHCP
+                    Field<RadioButton>(f, "rbOption1").Checked = true;   // DHCP
                     Call(f, "btnSave_Click");
                     tips = Tips(f);
                     f.Close();
@@ -310,11 +289,11 @@ namespace GReader.Tests
             using (var web = new WebClient())
             {
                 frm.Show();
-                TextBox url = F<TextBox>(frm, "textBoxXUrl"), debug = F<TextBox>(frm, "textBoxDebug");
+                TextBox url = Field<TextBox>(frm, "textBoxXUrl"), debug = Field<TextBox>(frm, "textBoxDebug");
                 url.Text = "no prefix";
                 Call(frm, "lbtnPort_Click");
                 Assert.True(Wait(() => debug.Text.Contains(":fail")));
-                Assert.Equal("Start", F<Control>(frm, "buttonXSet").Text);
+                Assert.Equal("Start", Field<Control>(frm, "buttonXSet").Text);
 
                 string prefix = "http://127.0.0.1:" + FreePort() + "/";
                 url.Text = prefix;

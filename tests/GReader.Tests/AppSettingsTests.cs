@@ -13,6 +13,7 @@ using DrataVel.Reader.Api.Protocol.Gx;
 using DrataVel.Reader.Demo.Frms;
 using DrataVel.Reader.Language;
 using Xunit;
+using static GReader.Tests.Ui;
 
 namespace GReader.Tests
 {
@@ -54,7 +55,7 @@ namespace GReader.Tests
 
         T F<T>(string name)
         {
-            return (T)typeof(FrmAppSettings).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
+            return Field<T>(form, name);
         }
 
         ComboBoxEx Cb(string name) { return F<ComboBoxEx>(name); }
@@ -67,11 +68,7 @@ namespace GReader.Tests
             for (int i = 0; i < 5; i++) Application.DoEvents();
         }
 
-        static bool WaitFor(Func<bool> done, int ms = 5000)
-        {
-            for (DateTime end = DateTime.Now.AddMilliseconds(ms); !done() && DateTime.Now < end; Thread.Sleep(20)) Application.DoEvents();
-            return done();
-        }
+        static bool WaitFor(Func<bool> done, int ms = 5000) => Until(done, ms);
 
         /// <summary>Clicks the button with this caption that belongs to the control's row or group.</summary>
         void Press(string anchor, string caption)

@@ -7,6 +7,7 @@ using DevComponents.DotNetBar.Controls;
 using DrataVel.Reader.Demo.Frms;
 using DrataVel.Reader.Demo.Frms.Custom;
 using Xunit;
+using static GReader.Tests.Ui;
 
 namespace GReader.Tests
 {
@@ -36,7 +37,7 @@ namespace GReader.Tests
 
         T F<T>(string name)
         {
-            return (T)typeof(FrmRfidSettings).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+            return Field<T>(form, name);
         }
 
         ComboBoxEx Cmb(string name) { return F<ComboBoxEx>(name); }

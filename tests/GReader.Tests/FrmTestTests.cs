@@ -7,6 +7,7 @@ using DrataVel.Reader.Api.DAL;
 using DrataVel.Reader.Api.Protocol.Gx;
 using DrataVel.Reader.Demo.Frms;
 using Xunit;
+using static GReader.Tests.Ui;
 
 namespace GReader.Tests
 {
@@ -58,21 +59,11 @@ namespace GReader.Tests
 
         #region helpers
 
-        static void Pump(int ms)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            do { Application.DoEvents(); Thread.Sleep(10); } while (DateTime.Now < end);
-        }
-
-        static void PumpUntil(Func<bool> done, int ms = 10000)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (!done() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(10); }
-        }
+        static void PumpUntil(Func<bool> done) => Until(done, 10000);
 
         T Get<T>(string name, FrmTest form = null)
         {
-            return (T)typeof(FrmTest).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form ?? w.Form);
+            return Field<T>(form ?? w.Form, name);
         }
 
         string Text(string name) { return Get<Control>(name).Text; }

@@ -12,6 +12,7 @@ using DrataVel.Reader.Api.Protocol.Gx;
 using DrataVel.Reader.Api.Protocol.GxHub;
 using DrataVel.Reader.Api.Utils;
 using Xunit;
+using static GReader.Tests.Ui;
 
 namespace GReader.Tests
 {
@@ -116,15 +117,6 @@ namespace GReader.Tests
             Assert.True(client.OpenTcp(reader.Address, 2000, out status));
             Assert.Equal(eConnectionAttemptEventStatusType.OK, status);
             return client;
-        }
-
-        static int FreePort()
-        {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
         }
 
         #endregion

@@ -19,6 +19,7 @@ using DrataVel.Reader.Demo.Entity;
 using DrataVel.Reader.Demo.Frms;
 using DrataVel.Reader.Language;
 using Xunit;
+using static GReader.Tests.Ui;
 
 namespace GReader.Tests
 {
@@ -84,21 +85,7 @@ namespace GReader.Tests
             }
         }
 
-        static void Pump(int ms)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            do { Application.DoEvents(); Thread.Sleep(10); } while (DateTime.Now < end);
-        }
-
-        static bool PumpUntil(Func<bool> done, int ms = 8000)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (!done() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(10); }
-            return done();
-        }
-
-        static T Field<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        static bool PumpUntil(Func<bool> done, int ms = 8000) => Until(done, ms);
 
         static void Invoke(object o, string method, params object[] args) =>
             o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)

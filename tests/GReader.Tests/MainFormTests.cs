@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DrataVel.Reader.Demo;
 using Xunit;
+using static GReader.Tests.Ui;
 
 namespace GReader.Tests
 {
@@ -13,9 +14,6 @@ namespace GReader.Tests
     /// toolbar button and menu command is wired to its written handler.</summary>
     public class MainFormTests
     {
-        private static T Field<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-
         /// <summary>Names of the MainForm methods an event of a component runs.</summary>
         private static string[] Handlers(Component c, string evt)
         {

@@ -12,6 +12,7 @@ using DrataVel.Reader.Api.Protocol.Gx;
 using DrataVel.Reader.Api.Utils;
 using DrataVel.Reader.Demo.Frms;
 using Xunit;
+using static GReader.Tests.Ui;
 
 namespace GReader.Tests
 {
@@ -50,7 +51,7 @@ namespace GReader.Tests
 
         T F<T>(string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+            return Field<T>(form, name);
         }
 
         void Show(Form f)
@@ -60,14 +61,9 @@ namespace GReader.Tests
             Application.DoEvents();
         }
 
-        static void Until(Func<bool> done, int ms = 20000)
+        static void Until(Func<bool> done)
         {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
+            Ui.Until(done, 20000);
             Application.DoEvents();
             Assert.True(done(), "the test did not end in time");
         }

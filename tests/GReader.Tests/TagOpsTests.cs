@@ -3,10 +3,12 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DrataVel.Reader.Api.DAL;
+using DrataVel.Reader.Api.Utils;
 using DrataVel.Reader.Demo;
 using DrataVel.Reader.Demo.Frms;
 using ReaderSim;
 using Xunit;
+using static GReader.Tests.Ui;
 
 namespace GReader.Tests
 {
@@ -31,13 +33,12 @@ namespace GReader.Tests
 
         #region helpers
 
-        static object Get(object o, string name) =>
-            o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        static object Get(object o, string name) => Field<object>(o, name);
 
         static void Call(Control c, string method, EventArgs e) =>
             c.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { e });
 
-        static string Hex(byte[] b) => BitConverter.ToString(b).Replace("-", "");
+        static string Hex(byte[] b) => Util.ConvertByteArrayToHexString(b);
 
         Tag T(int i) => sim.Sim.Device.Tags[i];
 
