@@ -93,7 +93,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 
                 DateTime dt = System.TimeZone.CurrentTimeZone.ToLocalTime(
                 new System.DateTime(1970, 1, 1));
-                _TriggerTime = dt.AddSeconds(double.Parse((ms) + "." + sec / 1000)); 
+                _TriggerTime = dt.AddSeconds(ms).AddMilliseconds(sec / 1000); 
 
                 RtCode = 0x00;
             }
