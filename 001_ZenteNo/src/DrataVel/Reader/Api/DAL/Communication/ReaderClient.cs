@@ -218,6 +218,11 @@ namespace DrataVel.Reader.Api.DAL.Communication
                             Monitor.PulseAll(dataMessages);
                         }
                     }
+                    else
+                    {
+                        CloseConnection();
+                        break;
+                    }
                 }
                 catch (System.Exception e)
                 {
