@@ -129,7 +129,7 @@ namespace DrataVel.Reader.Api.DAL.Communication
             {
                 this.port = port;
                 this.ipAddress = IPAddress.Parse(ipAddress);
-                server = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+                server = new Socket(this.ipAddress.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
                 server.Bind(new IPEndPoint(this.ipAddress, this.port));
                 server.Listen(BACKLOG);
                 WaitClientAccept();
