@@ -124,6 +124,10 @@ namespace DrataVel.Reader.Api.Protocol.Gx
                 bArray.CopyTo(result, pos);
                 pos += 8 * b.Length;
             }
+            if (mBMatchTid == null && !string.IsNullOrEmpty(mHexMatchTid))
+            {
+                mBMatchTid = DrataVel.Reader.Api.Utils.Util.ConvertHexStringToByteArray(mHexMatchTid);
+            }
             if (mBMatchTid != null && mBMatchTid.Length == 8)
             {
                 bArray = DrataVel.Reader.Api.Utils.Util.ConvertIntToBitArray(2u, 8);
@@ -149,6 +153,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
         }
 
         public override void ackUnpack()
+
         {
             System.Collections.Generic.Dictionary<byte, string> RtCodeMsg_Map = new System.Collections.Generic.Dictionary<byte, string>();
             RtCodeMsg_Map.Add((byte)0, "OK");
