@@ -84,6 +84,10 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             pos += 32;
 
 
+            if (mBMatchTid == null && !string.IsNullOrEmpty(mHexMatchTid))
+            {
+                mBMatchTid = DrataVel.Reader.Api.Utils.Util.ConvertHexStringToByteArray(mHexMatchTid);
+            }
             bArray = DrataVel.Reader.Api.Utils.Util.ConvertByteArrayToBitArray(mBMatchTid);
             bArray.CopyTo(result, pos);
             pos += 8 * mBMatchTid.Length;
