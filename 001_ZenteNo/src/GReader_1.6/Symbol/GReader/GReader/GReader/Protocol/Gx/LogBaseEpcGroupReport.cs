@@ -391,9 +391,9 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 
                             if (Double.TryParse(timeFirst, NumberStyles.Float, CultureInfo.InvariantCulture, out milliseconds))
                             {
-                                System.DateTime dt = System.TimeZone.CurrentTimeZone.ToLocalTime(new System.DateTime(1970, 1, 1));
+                                System.DateTime dt = new System.DateTime(1970, 1, 1, 0, 0, 0, System.DateTimeKind.Utc);
 
-                                dt = dt.AddSeconds(milliseconds);
+                                dt = dt.AddSeconds(milliseconds).ToLocalTime();
 
                                 firstTime = dt.ToString("yyyy-MM-dd HH:mm:ss");
                             }
@@ -409,9 +409,9 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 
                             if (Double.TryParse(timeSecond, NumberStyles.Float, CultureInfo.InvariantCulture, out millisecondsSecond))
                             {
-                                System.DateTime dt = System.TimeZone.CurrentTimeZone.ToLocalTime(new System.DateTime(1970, 1, 1));
+                                System.DateTime dt = new System.DateTime(1970, 1, 1, 0, 0, 0, System.DateTimeKind.Utc);
 
-                                dt = dt.AddSeconds(millisecondsSecond);
+                                dt = dt.AddSeconds(millisecondsSecond).ToLocalTime();
                                 lastTime = dt.ToString("yyyy-MM-dd HH:mm:ss");
                             }
                             break;
