@@ -55,7 +55,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
                 ulong utcSs = Util.CalculateVal(ref cdata, ref start, 32);
                 ulong utcMs = Util.CalculateVal(ref cdata, ref start, 32);
                 DateTime dt = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
-                SystemTime = dt.AddSeconds(double.Parse(utcSs.ToString() + "." + (utcMs / 1000), CultureInfo.InvariantCulture));
+                SystemTime = dt.AddSeconds(double.Parse(utcSs.ToString() + "." + (utcMs / 1000).ToString("D3"), CultureInfo.InvariantCulture));
                 RtCode = 0;
                 return;
             }
