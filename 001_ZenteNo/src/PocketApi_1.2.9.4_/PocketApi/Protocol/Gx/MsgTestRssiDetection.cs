@@ -108,8 +108,11 @@ public class MsgTestRssiDetection : Message
             }
             int num = 8;
             BitArray ba = Util.ConvertByteArrayToBitArray(cData);
-            freq = (uint)Util.CalculateVal(ref ba, ref num, 32);
-            rssi = (byte)Util.CalculateVal(ref ba, ref num, 8);
+            if (cData.Length >= 6)
+            {
+                freq = (uint)Util.CalculateVal(ref ba, ref num, 32);
+                rssi = (byte)Util.CalculateVal(ref ba, ref num, 8);
+            }
         }
     }
 }
