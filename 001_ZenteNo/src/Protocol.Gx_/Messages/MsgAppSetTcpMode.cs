@@ -151,7 +151,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx {
 				TmpBitArray.CopyTo(cDataTmpBitArray,index);
 				index +=8; 
 
-				TmpBitArray  = Utils.Util.ConvertIntToBitArray(this.ServerPort,16);
+				TmpBitArray  = Utils.Util.ConvertIntToBitArray(this.ServerPortV6,16);
 				TmpBitArray.CopyTo(cDataTmpBitArray,index);
 				index +=16;
 			}
@@ -161,7 +161,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx {
 				TmpBitArray.CopyTo(cDataTmpBitArray,index);
 				index +=8; 
 				
-				string[] Address = clientIp.Split(':');
+				string[] Address = clientIpV6.Split(':');
 				foreach (var VARIABLE in Address)
 				{
 					TmpBitArray  = Utils.Util.ConvertIntToBitArray((UInt16)UInt16.Parse(VARIABLE,System.Globalization.NumberStyles.HexNumber),16);
@@ -173,7 +173,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx {
 				TmpBitArray.CopyTo(cDataTmpBitArray,index);
 				index +=8;
 
-				TmpBitArray  = Utils.Util.ConvertIntToBitArray(this.ClientPort,16);
+				TmpBitArray  = Utils.Util.ConvertIntToBitArray(this.ClientPortV6,16);
 				TmpBitArray.CopyTo(cDataTmpBitArray,index);
 				index +=16;
 			}
