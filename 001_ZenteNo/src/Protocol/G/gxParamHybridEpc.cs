@@ -373,6 +373,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             [MethodImpl(MethodImplOptions.NoInlining)]             set { m_WriteData = value ;
             try
             {
+                m_bWriteData = null;
                 if (!string.IsNullOrEmpty(m_WriteData))
                 {
                     m_bWriteData= Util.ConvertHexStringToByteArray(m_WriteData);
