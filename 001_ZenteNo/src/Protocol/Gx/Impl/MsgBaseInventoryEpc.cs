@@ -190,6 +190,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
                 this.hexWriteData = value;
                 try
                 {
+                    this.bWriteData = null;
                     if (!string.IsNullOrEmpty(this.hexWriteData))
                     {
                         this.bWriteData = DrataVel.Reader.Api.Utils.Util.ConvertHexStringToByteArray(this.hexWriteData);
