@@ -109,8 +109,8 @@ namespace SerialConnections
 				{
 					serialPort.Close();
 					serialPort.ReleasePort();
-					serialPort = null;
 				}
+				serialPort = null;
 				lock (bufferLock)
 				{
 					System.Threading.Monitor.PulseAll(bufferLock);
@@ -147,8 +147,12 @@ namespace SerialConnections
 						}
 					}
 				}
+				catch (TimeoutException)
+				{
+				}
 				catch (Exception)
 				{
+					Close();
 				}
 			}
 		}
