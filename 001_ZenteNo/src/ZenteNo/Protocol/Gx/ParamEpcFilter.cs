@@ -127,9 +127,12 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             ba = Util.ConvertByteToBitArray(_BitLength);
             ba.CopyTo(bits, position);
             position += 8;
-            ba = Util.ConvertByteArrayToBitArray(_Data);
-            ba.CopyTo(bits, position);
-            position += 8 * _Data.Length;
+            if (_Data != null)
+            {
+                ba = Util.ConvertByteArrayToBitArray(_Data);
+                ba.CopyTo(bits, position);
+                position += 8 * _Data.Length;
+            }
 
             to = new Boolean[position];
             Array.Copy(bits, 0, to, 0, position);
