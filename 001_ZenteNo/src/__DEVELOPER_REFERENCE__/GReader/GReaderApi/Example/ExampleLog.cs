@@ -10,6 +10,7 @@ namespace DrataVel.Reader.Api
     static class ExampleLog
     {
         static object m_RevEvent = new object();
+        static bool m_Over = false;
         private static void Run()
         {
             GClient Gclient = new GClient();
@@ -35,6 +36,7 @@ namespace DrataVel.Reader.Api
                         Console.WriteLine("识别结束.");
                         lock (m_RevEvent)
                         {
+                            m_Over = true;
                             Monitor.Pulse(m_RevEvent);
                         }
                     }
@@ -51,6 +53,10 @@ namespace DrataVel.Reader.Api
                 {
                     int indx = (i % 2);
                     msgBaseInventoryEpc.AntennaEnable = ants[indx];
+                    lock (m_RevEvent)
+                    {
+                        m_Over = false;
+                    }
                     Gclient.SendUnsynMsg(msgBaseInventoryEpc);
                     Thread.Sleep(2000);
                     MsgBaseStop msgStop = new MsgBaseStop();
@@ -60,7 +66,10 @@ namespace DrataVel.Reader.Api
                     lock (m_RevEvent)
                     {
                         //等待 识别完成信息 (会话结束了)
-                        Monitor.Wait(m_RevEvent);
+                        while (!m_Over)
+                        {
+                            Monitor.Wait(m_RevEvent);
+                        }
                     }
                 }
             }
