@@ -285,10 +285,11 @@ namespace DrataVel.Reader.Api.DAL.Communication
         protected void ReadCompleted(IAsyncResult ar)
         {
             byte[] readBuffer = (byte[])ar.AsyncState;
-            if (hidStream == null) return;
+            FileStream stream = hidStream;
+            if (stream == null) return;
             try
             {
-                int bytesRead = hidStream.EndRead(ar);
+                int bytesRead = stream.EndRead(ar);
                 try
                 {
                     byte[] tempBuff = new byte[bytesRead];
@@ -306,6 +307,9 @@ namespace DrataVel.Reader.Api.DAL.Communication
             {
                 OnFailedConnection();
                 Dispose();
+            }
+            catch (ObjectDisposedException)
+            {
             }
         }
 
@@ -422,7 +426,9 @@ namespace DrataVel.Reader.Api.DAL.Communication
         private void BeginAsyncRead()
         {
             byte[] readBuffer = new byte[inputReportLength];
-            hidStream.BeginRead(readBuffer, 0, inputReportLength, new AsyncCallback(ReadCompleted), readBuffer);
+            FileStream stream = hidStream;
+            if (stream == null) return;
+            stream.BeginRead(readBuffer, 0, inputReportLength, new AsyncCallback(ReadCompleted), readBuffer);
         }
 
         /// <summary>
@@ -517,7 +523,7 @@ namespace DrataVel.Reader.Api.DAL.Communication
         {
             try
             {
-                bool success = Reconnect(windowHandle, devicePath);
+                bool success = Reconnect(windowHandle, path);
                 if (!success)
                 {
                     return false;
