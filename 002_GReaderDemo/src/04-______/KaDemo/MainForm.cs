@@ -270,10 +270,12 @@ namespace DrataVel.Reader.Demo
                     toolStripButton5.Enabled = true;
                     toolStripButton6.Enabled = true;
                     toolStripButton7.Enabled = true;
+                    toolStripButton8.Enabled = true;
                     toolStripButton9.Enabled = true;
                     toolStripButton10.Enabled = true;
                     toolStripButton11.Enabled = true;
                     toolStripButton12.Enabled = true;
+                    toolStripButton15.Enabled = true;
                     toolStripButton16.Enabled = true;
 
                     UpdateTabSelection();
