@@ -466,6 +466,8 @@ namespace DrataVel.Reader.Demo.Frms
                     {
                         writemsgBaseEpcInfo.Block = (byte)0;
                     }
+                    msgBaseEpcInfo.HexPassword = GetPassword();
+                    writemsgBaseEpcInfo.HexPassword = GetPassword();
                     //随机读写次数
                     TestRWCount = int.Parse(this.txtRwTimes.Text.Trim());
                     //重置全局参数
@@ -613,7 +615,7 @@ namespace DrataVel.Reader.Demo.Frms
                 }
 
                 bool boolRes = true;
-                if (testDataLength > blockLength)
+                if (testDataLength > 0)
                 {
                     int nSplitCount = 0;
                     if (testDataLength % blockLength == 0)
@@ -780,7 +782,7 @@ namespace DrataVel.Reader.Demo.Frms
                 }
 
                 bool boolRes = true;
-                if (testDataLength > blockLength)
+                if (testDataLength > 0)
                 {
                     int nSplitCount = 0;
                     if (testDataLength % blockLength == 0)
@@ -1153,7 +1155,7 @@ namespace DrataVel.Reader.Demo.Frms
             if (myTestFlag)
             {
 
-                StopInventoryTest();
+                this.BeginInvoke(new Action(StopInventoryTest));
                 WriteInventoryDebugMsg(StringTable.Get(106938));
             }
             inventoryThreadBusy = false;
@@ -1259,7 +1261,10 @@ namespace DrataVel.Reader.Demo.Frms
                     WriteRwDebugMsg(StringTable.Get(107192) + ex.Message);
                 }
             }
-            StopRwTest();
+            if (myTestRWFlag)
+            {
+                this.BeginInvoke(new Action(StopRwTest));
+            }
         }
 
 
