@@ -122,6 +122,7 @@ namespace DrataVel.Reader.Demo.Frms
                     if (!string.IsNullOrEmpty(this._MsgBaseInventoryGJb.HexPassword))
                     {
                         this.txtHexPassword.Text = this._MsgBaseInventoryGJb.HexPassword;
+                        this.chkHex.Checked = true;
                     }
 
                     if (this._MsgBaseInventoryGJb.EpcBlock != null)
