@@ -188,6 +188,7 @@ namespace DrataVel.Reader.Demo.Frms
             }
             catch
             {
+                throw;
             }
             return filter;
         }
