@@ -102,7 +102,7 @@ namespace DrataVel.Reader.Demo.Frms
                     this.txtUser.Text = this._SelectedRow.Cells[Properties.Resources.Frm_Read_ColumnHeader_USER].Value.ToString();
                 }
                 this.txtPassword.KeyPress += new KeyPressEventHandler(this.Only_Hex_KeyPress);
-                this.txtDestroyPassword.KeyPress += new KeyPressEventHandler(this.Only_Number_KeyPress);
+                this.txtDestroyPassword.KeyPress += new KeyPressEventHandler(this.Only_Hex_KeyPress);
             }
             if (this.cmbMemWriteFilter.Items.Count > 0)
             {
@@ -143,8 +143,9 @@ namespace DrataVel.Reader.Demo.Frms
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                base.ShowTip(ex.Message, 0x7d0);
             }
         }
 
