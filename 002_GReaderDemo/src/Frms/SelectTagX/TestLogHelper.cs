@@ -44,6 +44,7 @@ namespace DrataVel.Reader.Demo.Frms.SelectTagX
         {
             lock (syncRoot)
             {
+                if (!Directory.Exists(dir)) return;
                 File.Delete(LogFile);
                 File.Delete(ResultFile);
             }
@@ -56,6 +57,7 @@ namespace DrataVel.Reader.Demo.Frms.SelectTagX
         {
             lock (syncRoot)
             {
+                if (!Directory.Exists(dir)) return;
                 File.Delete(LogFile);
             }
         }
