@@ -70,9 +70,12 @@ namespace DrataVel.Reader.Demo.Frms.Custom
         /// <param name="e"></param>
         private void btnSave_Click(object sender, EventArgs e)
         {
+            ushort start;
+            byte len;
             if (cmbLogicOp.SelectedIndex >=0 && (int)cmbIsThere.SelectedIndex >= 0 &&
                 !string.IsNullOrEmpty(WxQstart.Text.Trim()) && !string.IsNullOrEmpty(WxQoffset.Text.Trim()) &&
-                !string.IsNullOrEmpty(WxMathData.Text.Trim()))
+                !string.IsNullOrEmpty(WxMathData.Text.Trim()) &&
+                ushort.TryParse(this.WxQstart.Text.ToString(), out start) && byte.TryParse(this.WxQoffset.Text.Trim().ToString(), out len))
             {
                 CommitFormInfoToSourceObject();		//保存数据
                 DialogResult = DialogResult.OK;	//对话框返回保存并刷新信息查询的结果
