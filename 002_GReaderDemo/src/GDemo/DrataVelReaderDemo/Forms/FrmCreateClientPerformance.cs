@@ -23,11 +23,11 @@ namespace DrataVel.Reader.Demo.Frms
     public class FrmCreateClientPerformance : BaseForm
     {
         [DllImport("advapi32.dll", SetLastError = true, CharSet = CharSet.Ansi, ExactSpelling = true, EntryPoint = "RegCloseKey")]
-        private static extern int RegCloseKey(int arg0);
+        private static extern int RegCloseKey(IntPtr arg0);
         [DllImport("advapi32.dll", SetLastError = true, CharSet = CharSet.Ansi, ExactSpelling = true, EntryPoint = "RegOpenKeyA")]
-        private static extern int RegOpenKey(uint arg0, string arg1, ref int arg2);
+        private static extern int RegOpenKey(IntPtr arg0, string arg1, ref IntPtr arg2);
         [DllImport("advapi32.dll", SetLastError = true, CharSet = CharSet.Ansi, ExactSpelling = true, EntryPoint = "RegEnumValueA")]
-        private static extern int RegEnumValue(int arg0, int arg1, [In, Out, MarshalAs(UnmanagedType.VBByRefStr)] ref string arg2, ref int arg3, int arg4, int arg5, [In, Out, MarshalAs(UnmanagedType.VBByRefStr)] ref string arg6, ref int arg7);
+        private static extern int RegEnumValue(IntPtr arg0, int arg1, [In, Out, MarshalAs(UnmanagedType.VBByRefStr)] ref string arg2, ref int arg3, int arg4, int arg5, [In, Out, MarshalAs(UnmanagedType.VBByRefStr)] ref string arg6, ref int arg7);
         public FrmPerformance perfForm;
         private eConnectType _type;
         /// <summary>
@@ -260,8 +260,8 @@ namespace DrataVel.Reader.Demo.Frms
             string[] strArray = null;
             List<string> list = new List<string>();
             uint key = 2147483650u;
-            int num = -1;
-            int num2 = RegOpenKey(key, @"HARDWARE\DEVICEMAP\SERIALCOMM", ref num);
+            IntPtr num = new IntPtr(-1);
+            int num2 = RegOpenKey(new IntPtr(unchecked((int)key)), @"HARDWARE\DEVICEMAP\SERIALCOMM", ref num);
             try
             {
                 if (num2 == 0)
