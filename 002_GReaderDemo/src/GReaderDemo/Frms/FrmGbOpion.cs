@@ -185,7 +185,7 @@ namespace DrataVel.Reader.Demo.Frms
                     this.tbxMask_User.Text = m_dgvrSelected.Cells[ResFrmGbOpion_00001.DGV_COLUMN_G2_USER].Value.ToString();
                 }
                 this.tbxPassword.KeyPress += new KeyPressEventHandler(Only_Hex_KeyPress);
-                this.tbxDestoryData.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
+                this.tbxDestoryData.KeyPress += new KeyPressEventHandler(Only_Hex_KeyPress);
             }
 
             if (cbbMask_Area.Items.Count > 0)
@@ -425,6 +425,7 @@ namespace DrataVel.Reader.Demo.Frms
             }
             catch
             {
+                throw;
             }
             return filter;
         }
