@@ -822,7 +822,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.txtStatic.DisabledBackColor = System.Drawing.Color.White;
             this.txtStatic.ForeColor = System.Drawing.Color.Black;
             this.txtStatic.Location = new System.Drawing.Point(121, 96);
-            this.txtStatic.MaxLength = 8;
+            this.txtStatic.MaxLength = 15;
             this.txtStatic.Name = "txtStatic";
             this.txtStatic.PreventEnterBeep = true;
             this.txtStatic.Size = new System.Drawing.Size(74, 23);
@@ -1689,7 +1689,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.txtMask.DisabledBackColor = System.Drawing.Color.White;
             this.txtMask.ForeColor = System.Drawing.Color.Black;
             this.txtMask.Location = new System.Drawing.Point(133, 105);
-            this.txtMask.MaxLength = 8;
+            this.txtMask.MaxLength = 15;
             this.txtMask.Name = "txtMask";
             this.txtMask.PreventEnterBeep = true;
             this.txtMask.Size = new System.Drawing.Size(74, 23);
