@@ -674,9 +674,16 @@ namespace DrataVel.Reader.Demo.Frms
         }
         private void RunTestingAuto(object state)
         {
-            MsgTestAntAutoPointSearch msg = new MsgTestAntAutoPointSearch();
-            mClient.SendSynMsg(msg, 8000);
-            IsTestingAuto = msg.RtCode == 0;
+            try
+            {
+                MsgTestAntAutoPointSearch msg = new MsgTestAntAutoPointSearch();
+                mClient.SendSynMsg(msg, 8000);
+                IsTestingAuto = msg.RtCode == 0;
+            }
+            catch
+            {
+                IsTestingAuto = false;
+            }
             this.BeginInvoke(new Action(TestingAutoFinish));
         }
     }
