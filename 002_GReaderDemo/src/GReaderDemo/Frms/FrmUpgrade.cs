@@ -78,7 +78,7 @@ namespace DrataVel.Reader.Demo.Frms
                 {
                     if (!string.IsNullOrEmpty(this.txtFilePath.Text))
                     {
-                        fileStream = new FileStream(this.txtFilePath.Text.Trim(), FileMode.Open);
+                        fileStream = new FileStream(this.txtFilePath.Text.Trim(), FileMode.Open, FileAccess.Read, FileShare.Read);
                         if (fileStream.Length >= 104857600L)
                         {
                             throw new Exception(DrataVel.Reader.Language.RCL.Val(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(128416)));
@@ -176,7 +176,7 @@ namespace DrataVel.Reader.Demo.Frms
                 {
                     if (!string.IsNullOrEmpty(this.txtFilePath.Text))
                     {
-                        fileStream = new FileStream(this.txtFilePath.Text.Trim(), FileMode.Open);
+                        fileStream = new FileStream(this.txtFilePath.Text.Trim(), FileMode.Open, FileAccess.Read, FileShare.Read);
                         if (fileStream.Length >= 104857600L)
                         {
                             throw new Exception(DrataVel.Reader.Language.RCL.Val(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(128416)));
