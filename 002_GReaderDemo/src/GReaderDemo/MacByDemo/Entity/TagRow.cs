@@ -983,7 +983,7 @@ namespace DrataVel.Reader.Demo.Entity
                 byte temp = (byte)(ulong)Util.CalculateVal(ref arry, ref index, 8);
                 if (batteryLow != 0 && batteryLow != 1)
                 {
-                    double tempera = double.Parse((batteryLow - 45) + "." + (ushort)((temp / 255.0) * 100));
+                    double tempera = (batteryLow - 45) + (batteryLow < 45 ? -1 : 1) * ((ushort)((temp / 255.0) * 100) / 100.0);
                     this.ilian = tempera.ToString("0.00");
                 }
             }
@@ -1174,7 +1174,6 @@ namespace DrataVel.Reader.Demo.Entity
                 return;
             }
 
-            epcHredFour = epc.Substring(0, 5);
             if (chipTypesByShortPrefix.ContainsKey(epcHredFour))
             {
                 this.chipType = chipTypesByShortPrefix[epcHredFour];
