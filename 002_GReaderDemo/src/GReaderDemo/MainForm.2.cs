@@ -664,6 +664,8 @@ namespace DrataVel.Reader.Demo
                 catch (Exception fail)
                 {
                     this.ShowTip(RCL.Val("msg_fail") + ":" + fail.Message, 2000);                    
+                    m_xlApp.Quit();
+                    return;
                 }  
             }
             m_xlApp.Quit();
