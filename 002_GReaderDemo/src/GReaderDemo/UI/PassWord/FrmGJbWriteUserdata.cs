@@ -99,6 +99,12 @@ namespace DrataVel.Reader.Demo.Frms
                 {
                     dataToWrite = System.Text.RegularExpressions.Regex.Replace(dataToWrite, Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(5854), "").PadRight(wordCountToWrite * 4, '0');
                 }
+                else
+                {
+                    System.Text.Encoding enc = cboWriteDataType.SelectedIndex == 1 ? System.Text.Encoding.UTF8 : cboWriteDataType.SelectedIndex == 2 ? System.Text.Encoding.Unicode : System.Text.Encoding.GetEncoding("GBK");
+                    dataToWrite = BitConverter.ToString(enc.GetBytes(dataToWrite)).Replace("-", "");
+                    dataToWrite = dataToWrite.PadRight((dataToWrite.Length + 3) / 4 * 4, '0');
+                }
                 msg.Area = 3;
                 msg.Start = (ushort)0x00;
                 msg.HexWriteData = dataToWrite;
