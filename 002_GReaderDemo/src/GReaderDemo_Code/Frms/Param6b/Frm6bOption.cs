@@ -61,7 +61,7 @@ namespace DrataVel.Reader.Demo.Frms
                     this.tBoxXMatchTid.Text = m_dgvrSelectedRow.Cells[Properties.Resources.Lable_TagCheckResult_TID].Value.ToString();
                 }
 
-                tBoxXReadBegin.KeyPress += new KeyPressEventHandler(Only_Hex_KeyPress);
+                tBoxXReadBegin.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
                 this.tBoxXLockAddr.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
             }
         }
