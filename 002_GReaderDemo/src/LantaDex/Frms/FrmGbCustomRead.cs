@@ -110,6 +110,7 @@ namespace DrataVel.Reader.Demo.Frms
 
                     if (!string.IsNullOrEmpty(_MsgBaseInventoryGb.HexPassword))
                     {
+                        chkTagPassword.Checked = true;
                         txbTagPassword.Text = _MsgBaseInventoryGb.HexPassword;
                     }
 
