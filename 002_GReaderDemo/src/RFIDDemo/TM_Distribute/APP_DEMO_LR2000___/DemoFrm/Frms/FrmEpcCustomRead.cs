@@ -171,6 +171,7 @@ namespace DrataVel.Reader.Demo.Frms
 
                     if (!string.IsNullOrEmpty(inventoryEpc.HexPassword))
                     {
+                        this.chkPassword.Checked = true;
                         this.txtPassword.Text = inventoryEpc.HexPassword;
                     }
 
