@@ -381,21 +381,25 @@ namespace DrataVel.Reader.Demo.Frms
                         {
                             rbTcpServer.Checked = true;
                             rbTcpClient.Checked = false;
+                            rbEthernetIPSetting2.Checked = false;
                         }
                         else if (nMsg.TcpMode == 1)
                         {
                             rbTcpServer.Checked = false;
                             rbTcpClient.Checked = true;
+                            rbEthernetIPSetting2.Checked = false;
                         }
                         else if (nMsg.TcpMode == 2)
                         {
                             rbTcpServer.Checked = true;
                             rbTcpClient.Checked = false;
+                            rbEthernetIPSetting2.Checked = true;
                         }
                         else if (nMsg.TcpMode == 3)
                         {
                             rbTcpServer.Checked = false;
                             rbTcpClient.Checked = true;
+                            rbEthernetIPSetting2.Checked = true;
                         }
                         if (nMsg.TcpMode == 0 || 1 == nMsg.TcpMode)
                         {
