@@ -132,8 +132,10 @@ namespace DrataVel.Reader.Demo.Frms
 						Monitor.Exit(obj4);
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					WriteInventoryDebugMsg(ex.Message);
+					break;
 				}
 			}
 			if (elNKlfx8J0)
