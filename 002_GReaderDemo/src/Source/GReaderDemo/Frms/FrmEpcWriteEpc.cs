@@ -141,6 +141,7 @@ namespace DrataVel.Reader.Demo.Frms
                     msg.HexPassword = this.tbPassword.Text.Trim();
                 }
 
+                string epcData = tbEPCData.Text;
                 if (cboxDataFormatMode.Checked)
                 {
                     string data = Regex.Replace(tbEPCData.Text, @"[^0-9a-fA-F]", "");
@@ -148,7 +149,7 @@ namespace DrataVel.Reader.Demo.Frms
                     if (decry != null)
                     {
                         byte[] data1 = DESUtils.DesEncodeECB(DESUtils.DES_ECB_DEFAULT_KEY, null, decry);
-                        tbEPCData.Text = Util.ConvertByteArrayToHexString(data1);
+                        epcData = Util.ConvertByteArrayToHexString(data1);
                     }
                 }
 
@@ -159,7 +160,7 @@ namespace DrataVel.Reader.Demo.Frms
                 string writeepcstr = pc_str;
                 if (this.cboxWordStartAddress.SelectedIndex != 1 && this.cboxWordStartAddress.SelectedIndex != 2 && this.cboxWordStartAddress.SelectedIndex != 3)
                 {
-                    writeepcstr += Regex.Replace(tbEPCData.Text, @"[^0-9a-fA-F]", "").PadRight(wordPtrLen * 4, '0');
+                    writeepcstr += Regex.Replace(epcData, @"[^0-9a-fA-F]", "").PadRight(wordPtrLen * 4, '0');
                 }
 
                 msg.Area = (byte)AreaType.Epc;
