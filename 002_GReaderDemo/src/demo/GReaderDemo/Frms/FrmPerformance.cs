@@ -178,6 +178,8 @@ namespace DrataVel.Reader.Demo.Frms
 			if (!changePower (this.JynEWTgpUf))
 			{
 				Echo (new InvokePerfData (eShowPerfType.Error, "设置功率失败!"));
+				Echo (new InvokePerfData (eShowPerfType.AntPerformancePointOver, null));
+				G0PENKMhDY = false;
 				return;
 			}
 
