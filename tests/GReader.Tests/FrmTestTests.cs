@@ -304,7 +304,7 @@ namespace GReader.Tests
             Assert.Equal("0", Text("sACdf9T0pb"));
             Select("qmLdBWXe7R", 0);
             Click("buttonX25");
-            Assert.Equal(4, Get<ComboBox>("qmLdBWXe7R").SelectedIndex);
+            Assert.Equal(2, Get<ComboBox>("qmLdBWXe7R").SelectedIndex);
         }
 
         [Fact]

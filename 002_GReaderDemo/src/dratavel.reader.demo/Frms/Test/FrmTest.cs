@@ -486,7 +486,7 @@ namespace DrataVel.Reader.Demo.Frms
                     MsgAppRestoreDefault msg = new MsgAppRestoreDefault();
                     mClient.SendUnsynMsg(msg);
                     System.Threading.Thread.Sleep(500);
-                    btnWorkingModeSet_Click(null, null);
+                    btnWorkingModeGet_Click(null, null);
                 }
             }
             catch (Exception)
