@@ -153,6 +153,7 @@ namespace DrataVel.Reader.Demo.Frms
                     if (!string.IsNullOrEmpty(inventoryHybrid.HybridGb.HexPassword))
                     {
                         tbGBPsw.Text = inventoryHybrid.HybridGb.HexPassword;
+                        cboxGBPsw.Checked = true;
                     }
                 }
 
@@ -178,6 +179,7 @@ namespace DrataVel.Reader.Demo.Frms
                     if (!string.IsNullOrEmpty(inventoryHybrid.HybridGjb.HexPassword))
                     {
                         tbGBJPsw.Text = inventoryHybrid.HybridGjb.HexPassword;
+                        cbGBJPsw.Checked = true;
                     }
                 }
             }
