@@ -52,6 +52,10 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             }
            
 
+            if (m_Bytes == null && !string.IsNullOrEmpty(m_HexMatchTid))
+            {
+                m_Bytes = Util.ConvertHexStringToByteArray(m_HexMatchTid);
+            }
             if (m_Bytes != null && m_Bytes.Length == 8)
             {
                 varBitArray = Util.ConvertIntToBitArray(2, 8);

@@ -121,6 +121,10 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             currentBits.CopyTo(BitTemp, count);
             count += 32;
 
+            if (BMatchTidField == null && !string.IsNullOrEmpty(HexMatchTidField))
+            {
+                BMatchTidField = Util.ConvertHexStringToByteArray(HexMatchTidField);
+            }
             currentBits = Util.ConvertByteArrayToBitArray(BMatchTidField);
             currentBits.CopyTo(BitTemp, count);
             count += 8 * BMatchTidField.Length;
