@@ -74,6 +74,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
                 hexWriteData = value;
                 try
                 {
+                    bwriteData = null;
                     if (!string.IsNullOrEmpty(hexWriteData))
                     {
                         bwriteData = Util.ConvertHexStringToByteArray(hexWriteData);

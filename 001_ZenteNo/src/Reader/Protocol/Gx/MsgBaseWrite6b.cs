@@ -60,6 +60,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
                 m_strHexWriteData = value;
                 try
                 {
+                    m_BwriteData = null;
                     if (!String.IsNullOrEmpty(HexWriteData))
                     {
                         m_BwriteData = Reader.Api.Utils.Util.ConvertHexStringToByteArray(m_strHexWriteData);

@@ -72,6 +72,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 				this.hexWriteData = value;
 				try
 				{
+					this.bwriteData = null;
 					if (!string.IsNullOrEmpty(this.hexWriteData))
 					{
 						this.bwriteData = DrataVel.Reader.Api.Utils.Util.ConvertHexStringToByteArray(this.hexWriteData);
