@@ -54,8 +54,8 @@ namespace DrataVel.Reader.Api.Protocol.Gx
                 BitArray cdata = Util.ConvertByteArrayToBitArray(this.cData);
                 ulong utcSs = Util.CalculateVal(ref cdata, ref start, 32);
                 ulong utcMs = Util.CalculateVal(ref cdata, ref start, 32);
-                DateTime dt = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
-                SystemTime = dt.AddSeconds(double.Parse(utcSs.ToString() + "." + (utcMs / 1000).ToString("D3"), CultureInfo.InvariantCulture));
+                DateTime dt = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+                SystemTime = dt.AddSeconds(double.Parse(utcSs.ToString() + "." + (utcMs / 1000).ToString("D3"), CultureInfo.InvariantCulture)).ToLocalTime();
                 RtCode = 0;
                 return;
             }

@@ -229,8 +229,8 @@ namespace DrataVel.Reader.Api.Protocol.Gx
                             Microseconds = microseconds;
                             if (parsed)
                             {
-                                DateTime dt = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
-                                dt = dt.AddSeconds(Microseconds);
+                                DateTime dt = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+                                dt = dt.AddSeconds(Microseconds).ToLocalTime();
                                 StrUtc = dt.ToString("yyyy-MM-dd HH:mm:ss");
                             }
                             break;

@@ -42,7 +42,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
             int index = 0;
             BitArray bitArray;
 
-            double doubleSecondSec = (this.systemTime - TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1, 0, 0, 0))).TotalSeconds;
+            double doubleSecondSec = (this.systemTime.ToUniversalTime() - new DateTime(1970, 1, 1, 0, 0, 0)).TotalSeconds;
             string strDoubleValue = doubleSecondSec.ToString(StringTable.Get(3428), System.Globalization.CultureInfo.InvariantCulture);
             string[] arryStrDoubleValue = strDoubleValue.Split('.');
 

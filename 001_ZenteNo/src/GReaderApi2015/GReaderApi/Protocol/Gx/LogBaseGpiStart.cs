@@ -62,8 +62,8 @@ namespace DrataVel.Reader.Api.Protocol.Gx
                 level = (byte)Util.CalculateVal(ref ba, ref index, 8);
                 uint timestampHeight = (uint)Util.CalculateVal(ref ba, ref index, 32);
                 uint timestampLow = (uint)Util.CalculateVal(ref ba, ref index, 32);
-                DateTime processDateTime = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
-                this.triggerTime = processDateTime.AddSeconds(timestampHeight + timestampLow / 1000.0 / 1000.0);
+                DateTime processDateTime = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+                this.triggerTime = processDateTime.AddSeconds(timestampHeight + timestampLow / 1000.0 / 1000.0).ToLocalTime();
                 RtCode = 0;
             }
         }

@@ -91,9 +91,8 @@ namespace DrataVel.Reader.Api.Protocol.Gx
                 uint ms = (uint)Util.CalculateVal(ref bitarr, ref i, 32);
                 uint sec = (uint)Util.CalculateVal(ref bitarr, ref i, 32);
 
-                DateTime dt = System.TimeZone.CurrentTimeZone.ToLocalTime(
-                new System.DateTime(1970, 1, 1));
-                _TriggerTime = dt.AddSeconds(ms).AddMilliseconds(sec / 1000); 
+                DateTime dt = new System.DateTime(1970, 1, 1, 0, 0, 0, System.DateTimeKind.Utc);
+                _TriggerTime = dt.AddSeconds(ms).AddMilliseconds(sec / 1000).ToLocalTime(); 
 
                 RtCode = 0x00;
             }
