@@ -10,6 +10,7 @@ namespace DrataVel.Reader.Api
     static class ExampleLog6B
     {
         static object m_RevEvent = new object();
+        static bool m_Over = false;
         private static void Run()
         {
 
@@ -38,6 +39,7 @@ namespace DrataVel.Reader.Api
                         Console.WriteLine("识别结束.");
                         lock (m_RevEvent)
                         {
+                            m_Over = true;
                             Monitor.Pulse(m_RevEvent);
                         }
                     }
@@ -55,13 +57,20 @@ namespace DrataVel.Reader.Api
                     //发送识别命令
                     int indx = (i % 2);
                     msgBaseInventoryEpc.AntennaEnable = ants[indx];
+                    lock (m_RevEvent)
+                    {
+                        m_Over = false;
+                    }
                     Gclient.SendUnsynMsg(msgBaseInventoryEpc);
                     Console.WriteLine("天线:" + indx + " 工作 1秒");
 
                     //等待盘点结果
                     lock (m_RevEvent)
                     {
-                        Monitor.Wait(m_RevEvent);
+                        while (!m_Over)
+                        {
+                            Monitor.Wait(m_RevEvent);
+                        }
                     }
                     
                 }
