@@ -1147,8 +1147,10 @@ namespace DrataVel.Reader.Demo.Frms
                         System.Threading.Monitor.Wait(inventoryLock, roundIntervalTime);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    WriteInventoryDebugMsg(ex.Message);
+                    break;
                 }
             }
             //测试次数完成，停止测试
