@@ -299,6 +299,7 @@ namespace DrataVel.Reader.Demo.Frms
             }
             catch
             {
+                throw;
             }
             return filter;
         }
