@@ -10,6 +10,7 @@
  */
 #include <ctype.h>
 #include <dirent.h>
+#include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -33,16 +34,17 @@ static int is_com_port(const struct dirent *e)
     return 1;
 }
 
-int RegOpenKeyA(unsigned int key, const char *subkey, int *result)
+/* Keys are pointer-sized, as Windows' HKEY; HKEY_LOCAL_MACHINE comes sign-extended. */
+int RegOpenKeyA(intptr_t key, const char *subkey, intptr_t *result)
 {
-    if (key != HKEY_LOCAL_MACHINE || subkey == NULL || strcasecmp(subkey, "HARDWARE\\DEVICEMAP\\SERIALCOMM") != 0)
+    if ((unsigned int)key != HKEY_LOCAL_MACHINE || subkey == NULL || strcasecmp(subkey, "HARDWARE\\DEVICEMAP\\SERIALCOMM") != 0)
         return ERROR_FILE_NOT_FOUND;
     *result = SERIALCOMM_KEY;
     return ERROR_SUCCESS;
 }
 
 /* The index-th value: name "\Device\Serial<index>", data "COM<n>" with its NUL; lengths in and out as Windows. */
-int RegEnumValueA(int key, int index, char *name, int *name_len, int reserved, int type, char *data, int *data_len)
+int RegEnumValueA(intptr_t key, int index, char *name, int *name_len, int reserved, int type, char *data, int *data_len)
 {
     struct dirent **list;
     int n, rc = ERROR_NO_MORE_ITEMS;
@@ -75,7 +77,7 @@ int RegEnumValueA(int key, int index, char *name, int *name_len, int reserved, i
     return rc;
 }
 
-int RegCloseKey(int key)
+int RegCloseKey(intptr_t key)
 {
     return key == SERIALCOMM_KEY ? ERROR_SUCCESS : ERROR_FILE_NOT_FOUND;
 }

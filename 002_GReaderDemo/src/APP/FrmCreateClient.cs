@@ -261,11 +261,11 @@ namespace DrataVel.Reader.Demo.Frms
 
         #region - 串口win32api -
         [System.Runtime.InteropServices.DllImport("advapi32.dll")]
-        static extern int RegCloseKey(int key);
+        static extern int RegCloseKey(IntPtr key);
         [System.Runtime.InteropServices.DllImport("advapi32.dll")]
-        static extern int RegOpenKeyA(uint key, string subkey, ref int key2);
+        static extern int RegOpenKeyA(IntPtr key, string subkey, ref IntPtr key2);
         [System.Runtime.InteropServices.DllImport("advapi32.dll")]
-        static extern int RegEnumValueA(int key, int index,
+        static extern int RegEnumValueA(IntPtr key, int index,
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VBByRefStr)]
             ref string valuename, ref int len1,
             int reserved, int type, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VBByRefStr)]
@@ -280,8 +280,8 @@ namespace DrataVel.Reader.Demo.Frms
             string[] PortNames = null;
             List<string> sPortNames = new List<string>();//串口名称集合
             uint HKEY_LOCAL_MACHINE = 0x80000002;
-            int lpHKKEY = -1;//要打开键的句柄
-            int RegResult = RegOpenKeyA(HKEY_LOCAL_MACHINE, "HARDWARE\\DEVICEMAP\\SERIALCOMM", ref lpHKKEY);
+            IntPtr lpHKKEY = new IntPtr(-1);//要打开键的句柄
+            int RegResult = RegOpenKeyA(new IntPtr(unchecked((int)HKEY_LOCAL_MACHINE)), "HARDWARE\\DEVICEMAP\\SERIALCOMM", ref lpHKKEY);
             try
             {
                 if (RegResult == 0)
