@@ -108,6 +108,12 @@ namespace DrataVel.Reader.Demo.Frms
                 {
                     strWriteData = Regex.Replace(strWriteData, "0x", "").PadRight(iWordsCount * 4, '0');
                 }
+                else
+                {
+                    System.Text.Encoding enc = BankType.SelectedIndex == 1 ? System.Text.Encoding.UTF8 : BankType.SelectedIndex == 2 ? System.Text.Encoding.Unicode : System.Text.Encoding.GetEncoding("GBK");
+                    strWriteData = BitConverter.ToString(enc.GetBytes(strWriteData)).Replace("-", "");
+                    strWriteData = strWriteData.PadRight((strWriteData.Length + 3) / 4 * 4, '0');
+                }
 
                 msg.Area = (byte)(48 + cbArea.SelectedIndex);
                 msg.Start = 0;
