@@ -199,6 +199,14 @@ namespace GReader.Tests
             Rb("rbTcpClient").Checked = true;
             SetThenGet("tbClientIp", V("tbClientIp", "10.1.2.3", "tbClientPort", "9100"));
             Assert.True(Rb("rbTcpClient").Checked);
+
+            // IPv6: the IPv6 address and port are sent, and a reader in an IPv6 mode ticks IPv6 on Get
+            Ck("rbEthernetIPSetting2").Checked = true;
+            Fill(V("tbClientIp", "2001:db8:0:0:0:0:0:7", "tbClientPort", "9101"));
+            Assert.Contains("1/07 03" + "05" + "20010DB8000000000000000000000007" + "06" + "238D", Received(() => Press("tbClientIp", "Set")));
+            Ck("rbEthernetIPSetting2").Checked = false;
+            Press("tbClientIp", "Get");
+            Assert.True(Ck("rbEthernetIPSetting2").Checked);
         }
 
         [Fact]

@@ -425,6 +425,37 @@ namespace GReader.Tests
         }
 
         [Fact]
+        public void Custom_read_dialogs_keep_a_saved_password_when_opened_and_confirmed_again()
+        {
+            string[] keys = { "MsgBaseInventoryEpc", "MsgBaseInventoryGb", "MsgBaseInventoryGJb" };
+            PropertyInfo[] props = keys.Select(k => typeof(AppConfigControl).GetProperty(k)).ToArray();
+            object[] saved = props.Select(p => p.GetValue(AppConfigControl.Instance)).ToArray();
+            try
+            {
+                // each dialog: the password ticked and typed, confirmed; opened and confirmed untouched; opened again
+                void Keeps<T>(int protocol, string box, string check, Action<T> confirm) where T : Form
+                {
+                    Protocol(protocol);
+                    string shown = null;
+                    Answer<T>(d => { Field<CheckBox>(d, check).Checked = true; Field<TextBox>(d, box).Text = "11223344"; confirm(d); });
+                    ReadRound("btnCustomRead_Click");
+                    Answer<T>(confirm);
+                    ReadRound("btnCustomRead_Click");
+                    Answer<T>(d => { shown = Field<CheckBox>(d, check).Checked ? Field<TextBox>(d, box).Text : ""; confirm(d); });
+                    ReadRound("btnCustomRead_Click");
+                    Assert.Equal("11223344", shown);
+                }
+                Keeps<FrmEpcCustomRead>(0, "txtPassword", "chkPassword", d => Invoke(d, "btnConfirm_Click", null, null));
+                Keeps<FrmGbCustomRead>(2, "txbTagPassword", "chkTagPassword", d => Invoke(d, "btnExit_Click", null, null));
+                Keeps<FrmGJbCustomRead>(3, "txtHexPassword", "chkHex", d => Field<Button>(d, "btnOK").PerformClick());
+            }
+            finally
+            {
+                for (int i = 0; i < props.Length; i++) props[i].SetValue(AppConfigControl.Instance, saved[i]);
+            }
+        }
+
+        [Fact]
         public void Hybrid_read_reads_the_protocols_ticked_in_its_dialog()
         {
             string saved = AppConfigControl.Instance.MsgBaseInventoryHybrid;

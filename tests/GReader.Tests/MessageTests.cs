@@ -63,6 +63,27 @@ namespace GReader.Tests
         }
 
         [Fact]
+        public void Times_UnpackSecondsThenMicroseconds()
+        {
+            DateTime at = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(1000).AddMilliseconds(5).ToLocalTime();
+            var key = new LogAppIoKey();
+            key.ackUnpack(new byte[] { 0x00, 0x01, 0x00, 0x02, 0x00, 0x00, 0x03, 0xE8, 0x00, 0x00, 0x13, 0x88 });
+            Assert.Equal(at, key.TriggerTime);
+            var time = new MsgAppGetReaderTime();
+            time.ackUnpack(new byte[] { 0x00, 0x00, 0x03, 0xE8, 0x00, 0x00, 0x13, 0x88 });
+            Assert.Equal(at, time.SystemTime);
+        }
+
+        [Fact]
+        public void MsgTestRssiDetection_ErrorOnlyReply_UnpacksItsCode()
+        {
+            var msg = new MsgTestRssiDetection();
+            msg.ackUnpack(new byte[] { 0x03 });
+            Assert.Equal(3, msg.RtCode);
+            Assert.Equal("无效的天线号", msg.RtMsg);
+        }
+
+        [Fact]
         public void MsgBaseGetPower_Reply_UnpacksPowers()
         {
             var reply = new Message(Frame(0x00, 0x02, 0x02, 0x01, 0x1E, 0x02, 0x21));
