@@ -88,11 +88,11 @@ namespace DrataVel.Reader.Api.Protocol.Gx
                 _KeyCode = (ushort)Util.CalculateVal(ref bitarr, ref i, 16);
                 _KeyValue = (ushort)Util.CalculateVal(ref bitarr, ref i, 16);
 
-                uint ms = (uint)Util.CalculateVal(ref bitarr, ref i, 32);
-                uint sec = (uint)Util.CalculateVal(ref bitarr, ref i, 32);
+                uint seconds = (uint)Util.CalculateVal(ref bitarr, ref i, 32);
+                uint microseconds = (uint)Util.CalculateVal(ref bitarr, ref i, 32);
 
                 DateTime dt = new System.DateTime(1970, 1, 1, 0, 0, 0, System.DateTimeKind.Utc);
-                _TriggerTime = dt.AddSeconds(ms).AddMilliseconds(sec / 1000).ToLocalTime(); 
+                _TriggerTime = dt.AddSeconds(seconds).AddMilliseconds(microseconds / 1000).ToLocalTime(); 
 
                 RtCode = 0x00;
             }
