@@ -1160,23 +1160,23 @@ namespace DrataVel.Reader.Demo.Entity
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void InitChipType(string epc)
+        private void InitChipType(string tid)
         {
-            if (string.IsNullOrEmpty(epc) || epc.Length < 8)
+            if (string.IsNullOrEmpty(tid) || tid.Length < 8)
             {
                 return;
             }
 
-            string epcHredFour = epc.Substring(0, 8);
-            if (chipTypesByPrefix.ContainsKey(epcHredFour))
+            string tidPrefix = tid.Substring(0, 8);
+            if (chipTypesByPrefix.ContainsKey(tidPrefix))
             {
-                this.chipType = chipTypesByPrefix[epcHredFour];
+                this.chipType = chipTypesByPrefix[tidPrefix];
                 return;
             }
 
-            if (chipTypesByShortPrefix.ContainsKey(epcHredFour))
+            if (chipTypesByShortPrefix.ContainsKey(tidPrefix))
             {
-                this.chipType = chipTypesByShortPrefix[epcHredFour];
+                this.chipType = chipTypesByShortPrefix[tidPrefix];
             }
         }
 
