@@ -27,7 +27,7 @@ namespace DrataVel.Reader.Demo.Frms
         /// <param name="disposing"></param>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && TSwEZYgNma != null) TSwEZYgNma.Dispose();
+            if (disposing && components != null) components.Dispose();
             base.Dispose(disposing);
         }
         #endregion

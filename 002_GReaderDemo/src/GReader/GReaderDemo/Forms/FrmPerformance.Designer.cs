@@ -901,27 +901,11 @@ namespace DrataVel.Reader.Demo.Frms
         private delegateEncapedRssiOver OnEncapedTestRssiOverHandler { get => handlerRssiOver; set => handlerRssiOver = value; }
         private delegateTcpDisconnected delegateTcpDisconnectedErrorHandler { get => handlerTcpDisconnected; set => handlerTcpDisconnected = value; }
 
-        // demo 片段（混淆名）：测试状态、性能参数、天线掩码、功率、RSSI 基准值、等待标签的锁与标签
-        private bool G0PENKMhDY { get => isRun; set => isRun = value; }
-        private MsgBaseGetCapabilities uLsEk45OWW => msgGetCapabilities;
-        private int JjqEBWDFZd => nSearchType;
-        private int JynEWTgpUf => iPowerMax;
-        private uint XUSE0XiuXJ => m_uAntMaskPower;
-        private uint EOYEoydR3K => m_uAntMaskSensitivity;
-        private short TXnEEEL1Ct { get => sThreshold; set => sThreshold = value; }
-        private static object Si0E6Fa5sa { get => lockObj; set => lockObj = value; }
-        private static EncapedLogBaseEpcInfo Wn4EX5oGOa { get => epcTagEpcInfo; set => epcTagEpcInfo = value; }
-        private static EncapedLogBase6bInfo maBEJAO3AX { get => epcTag6bInfo; set => epcTag6bInfo = value; }
-        private static EncapedLogBaseGbInfo zOwE2PlmCc { get => epcTagGbInfo; set => epcTagGbInfo = value; }
-
         /// <summary>
         /// 最小功率换算用：测试距离（米）与天线增益（dBi），见 Util.Lbs
         /// </summary>
-        private double Qi4EVI68c5 = 1.0;
-        private double J08EhquBk4 = 6.0;
-
-        // GReaderDemo 片段（混淆名）：设计器容器
-        private System.ComponentModel.IContainer TSwEZYgNma => components;
+        private double testDistance = 1.0;
+        private double antennaGain = 6.0;
 
         #endregion
     }

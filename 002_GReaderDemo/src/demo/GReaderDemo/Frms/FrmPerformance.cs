@@ -15,10 +15,10 @@ namespace DrataVel.Reader.Demo.Frms
 	{
 		static FrmPerformance ()
 		{
-			Si0E6Fa5sa = new object ();
-			Wn4EX5oGOa = null;
-			maBEJAO3AX = null;
-			zOwE2PlmCc = null;
+			lockObj = new object ();
+			epcTagEpcInfo = null;
+			epcTag6bInfo = null;
+			epcTagGbInfo = null;
 		}
 
 		#region 标签tag性能 异步 ok
@@ -27,7 +27,7 @@ namespace DrataVel.Reader.Demo.Frms
 		{
 			try
 			{
-				clientConn.SendSynMsg(uLsEk45OWW);
+				clientConn.SendSynMsg(msgGetCapabilities);
 				
 
 				short rssiStand = 1100;
@@ -43,7 +43,7 @@ namespace DrataVel.Reader.Demo.Frms
 				else
 				{
 					Echo (new InvokePerfData (eShowPerfType.TagPerformancePointOver, null));
-					G0PENKMhDY = false;
+					isRun = false;
 					return;
 				}
                
@@ -54,7 +54,7 @@ namespace DrataVel.Reader.Demo.Frms
 
 				for (int i = 0; i < lsTagPerformanceX.Count; i++) // 先对频点进行循环 
 				{
-					if (!G0PENKMhDY) break;
+					if (!isRun) break;
 					Object logEpcInfo = null;
 					int lapPower = 0;
 
@@ -64,25 +64,25 @@ namespace DrataVel.Reader.Demo.Frms
 						Echo (new InvokePerfData (eShowPerfType.Error, "跳频失败!"));
 					}
 
-					lapPower = uLsEk45OWW.MinPower;
-					for (; lapPower <= uLsEk45OWW.MaxPower; lapPower++)
+					lapPower = msgGetCapabilities.MinPower;
+					for (; lapPower <= msgGetCapabilities.MaxPower; lapPower++)
 					{
-						if (!G0PENKMhDY) break;
+						if (!isRun) break;
 						if (!changePower (lapPower))
 						{
 							Echo (new InvokePerfData (eShowPerfType.Error, "设置功率失败!"));
 
 						}
 
-						if (JjqEBWDFZd == 0)
+						if (nSearchType == 0)
 						{
 							logEpcInfo = ReadSingleEpcTag ();
 						}
-						else if (1 == JjqEBWDFZd)
+						else if (1 == nSearchType)
 						{
 							logEpcInfo = ReadSingle6bTag ();
 						}
-						else if (2 == JjqEBWDFZd)
+						else if (2 == nSearchType)
 						{
 							logEpcInfo = ReadSingleGbTag ();
 						}
@@ -102,7 +102,7 @@ namespace DrataVel.Reader.Demo.Frms
                         
 						double min_powertemp = 0.0;
 
-						min_powertemp = lapPower - 7 - Util.Lbs (lsTagPerformanceX[i], Qi4EVI68c5, J08EhquBk4);
+						min_powertemp = lapPower - 7 - Util.Lbs (lsTagPerformanceX[i], testDistance, antennaGain);
 						
 						min_powertemp = System.Math.Round (min_powertemp * 100d, MidpointRounding.AwayFromZero) / 100d;
 						if (min_powertemp > 20)
@@ -119,15 +119,15 @@ namespace DrataVel.Reader.Demo.Frms
 						
                         SeriesPoint sp2 = new SeriesPoint();
                         sp2.ValueX = lsTagPerformanceX[i];
-						if (JjqEBWDFZd == 0)
+						if (nSearchType == 0)
 						{
 							sp2.ValueY = new object[] { Util.RssiToBtenths(((EncapedLogBaseEpcInfo)logEpcInfo).logBaseEpcInfo.Rssi, rssiStand) };
 						}
-						else if (1 == JjqEBWDFZd)
+						else if (1 == nSearchType)
 						{
 							sp2.ValueY = new object[] { Util.RssiToBtenths(((EncapedLogBase6bInfo)logEpcInfo).logBase6bInfo.Rssi, rssiStand) };
 						}
-						else if (2 == JjqEBWDFZd)
+						else if (2 == nSearchType)
 						{
 							sp2.ValueY = new object[] { Util.RssiToBtenths(((EncapedLogBaseGbInfo)logEpcInfo).logBaseGbInfo.Rssi, rssiStand) };
 						}
@@ -162,7 +162,7 @@ namespace DrataVel.Reader.Demo.Frms
 	
 			}
 			Echo(new InvokePerfData(eShowPerfType.TagPerformancePointOver, null));
-			G0PENKMhDY = false;
+			isRun = false;
 		}
 
 		#endregion 
@@ -175,11 +175,11 @@ namespace DrataVel.Reader.Demo.Frms
 			msgSetFeqRange.FreqRangeIndex = (byte) 0x9;
             clientConn.SendSynMsg(msgSetFeqRange);
 
-			if (!changePower (this.JynEWTgpUf))
+			if (!changePower (this.iPowerMax))
 			{
 				Echo (new InvokePerfData (eShowPerfType.Error, "设置功率失败!"));
 				Echo (new InvokePerfData (eShowPerfType.AntPerformancePointOver, null));
-				G0PENKMhDY = false;
+				isRun = false;
 				return;
 			}
 
@@ -188,10 +188,10 @@ namespace DrataVel.Reader.Demo.Frms
 
 			for (int i = 0; i < lsTagPerformanceX.Count; i++)
 			{
-				if (!G0PENKMhDY) break;
+				if (!isRun) break;
 				//设置下一个载波频率发射 
 				msgTestCarrierWave = new MsgTestCarrierWave ();
-				msgTestCarrierWave.AntennaNum = this.XUSE0XiuXJ;
+				msgTestCarrierWave.AntennaNum = this.m_uAntMaskPower;
 				msgTestCarrierWave.FreqCursor = TestFreqCursor (i);
 				clientConn.SendSynMsg (msgTestCarrierWave);
 				
@@ -233,7 +233,7 @@ namespace DrataVel.Reader.Demo.Frms
 			}
 
 			Echo (new InvokePerfData (eShowPerfType.AntPerformancePointOver, null));
-			G0PENKMhDY = false;
+			isRun = false;
 		}
 
 		#endregion
@@ -248,7 +248,7 @@ namespace DrataVel.Reader.Demo.Frms
             clientConn.SendSynMsg(msg1);
 			if (msg1.RtCode == 0)
 			{
-				TXnEEEL1Ct = msg1.StandardValue;
+				sThreshold = msg1.StandardValue;
 			}
 
 			MsgBaseSetFreqRange msgSetFeqRange = new MsgBaseSetFreqRange();
@@ -258,7 +258,7 @@ namespace DrataVel.Reader.Demo.Frms
 
 			for (int i = 0; i < lsTagPerformanceX.Count; i++)
 			{
-				if (!G0PENKMhDY) break;
+				if (!isRun) break;
 
 				if (!changeFrequency (TestFreqCursor (i))) // 改变频点 
 				{
@@ -266,7 +266,7 @@ namespace DrataVel.Reader.Demo.Frms
 				}
 
 				MsgTestRssiDetection msgScanRssiByAntFreq = new MsgTestRssiDetection();
-				msgScanRssiByAntFreq.AntennaNum = this.EOYEoydR3K;
+				msgScanRssiByAntFreq.AntennaNum = this.m_uAntMaskSensitivity;
 				msgScanRssiByAntFreq.FreqCursor = TestFreqCursor (i);
 				clientConn.SendSynMsg (msgScanRssiByAntFreq);
 
@@ -275,7 +275,7 @@ namespace DrataVel.Reader.Demo.Frms
 				{
                     SeriesPoint spRssi = new SeriesPoint();
 					spRssi.ValueX = (double) lsTagPerformanceX[i];
-					spRssi.ValueY = new object[] { Util.RssiToBtenths (msgScanRssiByAntFreq.Rssi, TXnEEEL1Ct) };
+					spRssi.ValueY = new object[] { Util.RssiToBtenths (msgScanRssiByAntFreq.Rssi, sThreshold) };
 					Echo (new InvokePerfData (eShowPerfType.RssiPerformancePoint, spRssi));
 				}
 
@@ -286,7 +286,7 @@ namespace DrataVel.Reader.Demo.Frms
 			}
 
 			Echo (new InvokePerfData (eShowPerfType.RssiPerformancePointOver, null));
-			G0PENKMhDY = false;
+			isRun = false;
 		}
 
 		#endregion
