@@ -1244,104 +1244,19 @@ namespace DrataVel.Reader.Demo.Frms
 
         #endregion
 
-        #region 各片段用的另一名称（同一成员）
+        #region 超时测试与调试框的状态
 
-        // GReaderDemo/Demo 片段（混淆名）：读写器连接、设计器容器、标签过滤与密码、写入数据、三个调试框、统计数字、超时测试页的控件
-        private DrataVel.Reader.Api.DAL.GClient AUbKf2Ukv7 => m_curInventoryBuffer;
-        private System.ComponentModel.IContainer T96LKkHWXG => components;
-        private DevComponents.DotNetBar.Controls.TextBoxX BUyLZj1PVx => testTimeInterval;
-        private DevComponents.DotNetBar.Controls.TextBoxX fBfLfNlyLy => txtRwQueryTagGroup;
-        private DevComponents.DotNetBar.Controls.TextBoxX G3wLAyvOUn => W_EPC;
-        private DevComponents.DotNetBar.Controls.TextBoxX vbOLl5oeYi => write_Power;
-        private DevComponents.DotNetBar.Controls.TextBoxX uj0LcXgySu => textBoxX1;
-        private DevComponents.DotNetBar.Controls.TextBoxX xOXONfYM3g => textBoxX2;
-        private DevComponents.DotNetBar.Controls.TextBoxX NHvOoT5j9D => textBoxX3;
-        private DevComponents.DotNetBar.Controls.TextBoxX ArjsCuPNmp => textBoxX7;
-        private System.Windows.Forms.Label WrqO03bHbj => label11;
-        private System.Windows.Forms.Label evQOWqsVef => label10;
-        private System.Windows.Forms.Label HD6OGrY3yQ => label12;
-        private System.Windows.Forms.Label viDOtR1deY => label9;
-        private System.Windows.Forms.Label bGSOaTWJEu => label8;
-        private System.Windows.Forms.Label JOoOkBy7FC => lb_write_min;
-        private System.Windows.Forms.Label dJ5OwkkYFZ => lb_write_max;
-        private System.Windows.Forms.Label oCCODA1Y7t => label13;
-        private System.Windows.Forms.Label ao8OxOZ2ZR => label14;
-        private System.Windows.Forms.Label dk9Og8kk54 => label15;
-        private System.Windows.Forms.Label FBaOnDaVPU => label16;
-        private System.Windows.Forms.GroupBox JHCO1WSW1b => groupBox9;
-        private DevComponents.DotNetBar.ButtonX c23s8WCCyf => buttonX1;
-        private DevComponents.DotNetBar.Controls.TextBoxX CPHsFOx1vI => textBoxX4;
-        private DevComponents.DotNetBar.Controls.TextBoxX gXAsUTiXR3 => textBoxX5;
-        private DevComponents.DotNetBar.Controls.TextBoxX OOLs4SfvLP => textBoxX6;
-        private DevComponents.DotNetBar.Controls.TextBoxX SuysqGPZR7 => textBoxX8;
-        private System.Windows.Forms.GroupBox v9xsBQ86dJ => groupBox13;
-
-        // Sample/GReaderV28 片段（混淆名）：读写与比对的选择框
-        private DevComponents.DotNetBar.Controls.ComboBoxEx PPJOyuiqsS => cobOutPower;
-        private DevComponents.DotNetBar.Controls.CheckBoxX TRrLg0tpun => checkBoxX2;
-        private DevComponents.DotNetBar.Controls.CheckBoxX kbYLxkIrca => checkBoxX1;
-        private DevComponents.DotNetBar.Controls.CheckBoxX WBCOXfwJQc => chk_TestAntenna;
-        private DevComponents.DotNetBar.Controls.CheckBoxX bj4OfNXo4R => checkBoxX4;
-
-        // 测试用的消息、天线、读写器事件的委托
-        private MsgBaseInventoryGJb NkVKd8fPUW => m_curInventoryBuffer2;
-        private MsgBaseInventoryGJb anhLMoUaxf => m_curWriteBuffer;
-        private MsgBaseWriteGJb RatLVmMZ0Z => write_curWriteBuffer;
-        private MsgBaseInventoryGJb hctL24xM52 { get => m_curReadBuffer; set => m_curReadBuffer = value; }
-        private uint Uv0KuEnpmK => m_btReadId;
-        private delegateEncapedTagGJbLog y7LLEU7Gwn { get => tagLogHandler; set => tagLogHandler = value; }
-        private delegateEncapedTagGJbOver DWuL3JcJTY { get => tagOverHandler; set => tagOverHandler = value; }
-
-        // 盘点测试：状态、参数、计数、标签列表与锁
-        private bool elNKlfx8J0 => isTesting;
-        private bool g1oLwapFW6 { get => isWriteTesting; set => isWriteTesting = value; }
-        private int S7ZKYubUy8 => testStartEnd;
-        private int pVSKAjqOmS => btnStartEndFrequency;
-        private int QYGKnviTfd => testNumberAMT;
-        private int IhYK1hIP9w => btnTimeInterval;
-        private int JsKKHJyGLa => loopIntervalM;
-        private int gNQKxNt20C { get => tag_num; set => tag_num = value; }
-        private long gDEKz1SDcF { get => testTotalCount; set => testTotalCount = value; }
-        private object te6LyyVIdk => syncRoot;
-        private List<string> f9BLq8Juei { get => testAntennaList; set => testAntennaList = value; }
-        private List<string> s7RLenwkTt { get => testAntennaWriteList; set => testAntennaWriteList = value; }
-        private int C4YLNB1y8F { get => wrong_num; set => wrong_num = value; }
-        private long PGqL8vVmnI { get => tagLostCount; set => tagLostCount = value; }
-        private bool yb4LUj34BK => isSaveData;
-        private int xchLFDWJHW { get => readTagCount; set => readTagCount = value; }
-        private static object yQXKgSyBvo { get => pulseRoot; set => pulseRoot = value; }
-        private static object f3cKD4FX3e { get => logRoot; set => logRoot = value; }
-
-        // 读写测试：状态、参数、计数、读到的标签与锁
-        private bool qFFLJb2INM => isRwTesting;
-        private int tQ8Lk8WvR0 => Rw_TestTime;
-        private ushort DYFLpsMh8w { get => write_StartEnd; set => write_StartEnd = value; }
-        private ushort CJvLCfISb3 { get => btnPowerSet; set => btnPowerSet = value; }
-        private int UivLBpC1X1 => Rw_Filt;
-        private int svFLmRSmR4 { get => Rw_regis; set => Rw_regis = value; }
-        private int mvNL4WseCm { get => Rw_resuc; set => Rw_resuc = value; }
-        private int E4pLh8R9SE => labelTotalTimeMM;
-        private static object TN0L6n09Ae { get => writeRoot; set => writeRoot = value; }
-        private static EncapedLogBaseGJbInfo G0aLXBVeJK { get => logInfo; set => logInfo = value; }
-
-        // 超时测试：等待结束日志的锁
-        private object SL2LRMayTP => labelRtt_syncRoot;
-
-        #endregion
-
-        #region 超时测试与调试框的状态（只在混淆片段中）
-
-        private bool RblLiC20Wn;
-        private bool ND1LtxDD7k;
-        private int rAxL03AkVN;
-        private int tXoLIdg1b6;
-        private int woVLTo9SUb;
-        private int cr4LQda8FE;
-        private int sgmL7h3Fiq;
-        private long qySLWihZK4;
-        private int Uq6Lv39hsO;
-        private int m3vLo5tDM2;
-        private int tKkLrxG6YY;
+        private bool isTimeoutTesting;
+        private bool timeoutThreadBusy;
+        private int timeoutTestTimes;
+        private int timeoutRoundInterval;
+        private int timeoutExtraWait;
+        private int timeoutRoundCount;
+        private int timeoutOverCount;
+        private long timeoutRoundTime;
+        private int rwDebugLines;
+        private int inventoryDebugLines;
+        private int timeoutDebugLines;
 
         #endregion
     }

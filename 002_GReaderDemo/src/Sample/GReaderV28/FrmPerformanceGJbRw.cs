@@ -15,39 +15,39 @@ namespace DrataVel.Reader.Demo.Frms
 		private void Test(object state)
 		{
 			WriteInventoryDebugMsg(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106788));
-			C4YLNB1y8F = 0;
-			xchLFDWJHW = 0;
+			wrong_num = 0;
+			readTagCount = 0;
 			Stopwatch stopwatch = new Stopwatch();
 			MsgBaseStop request = new MsgBaseStop();
-			AUbKf2Ukv7.SendSynMsgRetry(request, 2000, 2);
-			while (elNKlfx8J0 && xchLFDWJHW < S7ZKYubUy8)
+			m_curInventoryBuffer.SendSynMsgRetry(request, 2000, 2);
+			while (isTesting && readTagCount < testStartEnd)
 			{
 				try
 				{
-					AUbKf2Ukv7.SendUnsynMsg(NkVKd8fPUW);
+					m_curInventoryBuffer.SendUnsynMsg(m_curInventoryBuffer2);
 					stopwatch.Start();
-					gDEKz1SDcF = 0L;
+					testTotalCount = 0L;
 					if (request.RtCode == 0)
 					{
 						bool flag2 = false;
 						object obj;
-						Monitor.Enter(obj = yQXKgSyBvo);
+						Monitor.Enter(obj = pulseRoot);
 						try
 						{
-							if (IhYK1hIP9w != 0)
+							if (btnTimeInterval != 0)
 							{
-								flag2 = Monitor.Wait(yQXKgSyBvo, IhYK1hIP9w);
+								flag2 = Monitor.Wait(pulseRoot, btnTimeInterval);
 							}
-							else if (JsKKHJyGLa != 0)
+							else if (loopIntervalM != 0)
 							{
 								bool flag3 = true;
-								while (flag3 && (QYGKnviTfd == 0 || f9BLq8Juei.Count < QYGKnviTfd))
+								while (flag3 && (testNumberAMT == 0 || testAntennaList.Count < testNumberAMT))
 								{
 									object obj2;
-									Monitor.Enter(obj2 = f3cKD4FX3e);
+									Monitor.Enter(obj2 = logRoot);
 									try
 									{
-										flag3 = Monitor.Wait(f3cKD4FX3e, JsKKHJyGLa);
+										flag3 = Monitor.Wait(logRoot, loopIntervalM);
 									}
 									finally
 									{
@@ -58,7 +58,7 @@ namespace DrataVel.Reader.Demo.Frms
 							}
 							else
 							{
-								flag2 = Monitor.Wait(yQXKgSyBvo);
+								flag2 = Monitor.Wait(pulseRoot);
 							}
 						}
 						finally
@@ -67,65 +67,65 @@ namespace DrataVel.Reader.Demo.Frms
 						}
 						if (!flag2)
 						{
-							gDEKz1SDcF = IhYK1hIP9w;
+							testTotalCount = btnTimeInterval;
 							stopwatch.Reset();
 						}
 						else
 						{
 							stopwatch.Stop();
-							gDEKz1SDcF = stopwatch.ElapsedMilliseconds;
+							testTotalCount = stopwatch.ElapsedMilliseconds;
 						}
 					}
 					else
 					{
 						string text = Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(103548);
-						WriteInventoryDebugMsg(text + xchLFDWJHW + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106824) + request.RtCode + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(14770));
+						WriteInventoryDebugMsg(text + readTagCount + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106824) + request.RtCode + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(14770));
 					}
 					stopwatch.Stop();
-					PGqL8vVmnI += stopwatch.ElapsedMilliseconds;
+					tagLostCount += stopwatch.ElapsedMilliseconds;
 					stopwatch.Reset();
-					xchLFDWJHW++;
+					readTagCount++;
 					request = new MsgBaseStop();
-					AUbKf2Ukv7.SendSynMsgRetry(request, 2000, 2);
-					C4YLNB1y8F = f9BLq8Juei.Count;
-					if (WBCOXfwJQc.Checked && C4YLNB1y8F >= QYGKnviTfd)
+					m_curInventoryBuffer.SendSynMsgRetry(request, 2000, 2);
+					wrong_num = testAntennaList.Count;
+					if (chk_TestAntenna.Checked && wrong_num >= testNumberAMT)
 					{
-						gNQKxNt20C++;
+						tag_num++;
 					}
-					string text2 = Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(103428) + C4YLNB1y8F + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(103452) + gDEKz1SDcF + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(103490) + xchLFDWJHW + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(14770);
+					string text2 = Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(103428) + wrong_num + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(103452) + testTotalCount + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(103490) + readTagCount + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(14770);
 					WriteInventoryDebugMsg(text2);
 					FlushInventoryState(null);
-					if (yb4LUj34BK)
+					if (isSaveData)
 					{
 						WriteTestSummary();
 					}
 					object obj3;
-					Monitor.Enter(obj3 = te6LyyVIdk);
+					Monitor.Enter(obj3 = syncRoot);
 					try
 					{
-						if (bj4OfNXo4R.Checked)
+						if (checkBoxX4.Checked)
 						{
-							if (f9BLq8Juei.Count > s7RLenwkTt.Count)
+							if (testAntennaList.Count > testAntennaWriteList.Count)
 							{
-								s7RLenwkTt = f9BLq8Juei;
+								testAntennaWriteList = testAntennaList;
 							}
-							if (s7RLenwkTt.Count > f9BLq8Juei.Count)
+							if (testAntennaWriteList.Count > testAntennaList.Count)
 							{
-								WriteInventoryDebugMsg(Diff(s7RLenwkTt, f9BLq8Juei));
+								WriteInventoryDebugMsg(Diff(testAntennaWriteList, testAntennaList));
 							}
 						}
-						f9BLq8Juei = new List<string>();
+						testAntennaList = new List<string>();
 					}
 					finally
 					{
 						Monitor.Exit(obj3);
 					}
-					WriteInventoryDebugMsg(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106886) + pVSKAjqOmS + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106920));
+					WriteInventoryDebugMsg(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106886) + btnStartEndFrequency + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106920));
 					object obj4;
-					Monitor.Enter(obj4 = yQXKgSyBvo);
+					Monitor.Enter(obj4 = pulseRoot);
 					try
 					{
-						Monitor.Wait(yQXKgSyBvo, pVSKAjqOmS);
+						Monitor.Wait(pulseRoot, btnStartEndFrequency);
 					}
 					finally
 					{
@@ -138,38 +138,38 @@ namespace DrataVel.Reader.Demo.Frms
 					break;
 				}
 			}
-			if (elNKlfx8J0)
+			if (isTesting)
 			{
 				StopTest();
 				WriteInventoryDebugMsg(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106938));
 			}
-			g1oLwapFW6 = false;
+			isWriteTesting = false;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		static FrmPerformanceGJbRw()
 		{
-			yQXKgSyBvo = new object();
-			f3cKD4FX3e = new object();
-			TN0L6n09Ae = new object();
-			G0aLXBVeJK = null;
+			pulseRoot = new object();
+			logRoot = new object();
+			writeRoot = new object();
+			logInfo = null;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void W_WriteTest(object state)
 		{
 			int num = 1;
-			while (qFFLJb2INM && num <= tQ8Lk8WvR0)
+			while (isRwTesting && num <= Rw_TestTime)
 			{
 				try
 				{
-					if (TRrLg0tpun.Checked)
+					if (checkBoxX2.Checked)
 					{
-						if (PPJOyuiqsS.SelectedIndex == 0)
+						if (cobOutPower.SelectedIndex == 0)
 						{
 							if (RwperformanceLoopWrite(out string ErrorMessage))
 							{
-								mvNL4WseCm++;
+								Rw_resuc++;
 								WriteRwDebugMsg(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106976) + num + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(107000));
 							}
 							else
@@ -177,13 +177,13 @@ namespace DrataVel.Reader.Demo.Frms
 								WriteRwDebugMsg(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(107028) + num + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(107048) + ErrorMessage);
 							}
 						}
-						else if (PPJOyuiqsS.SelectedIndex == 1)
+						else if (cobOutPower.SelectedIndex == 1)
 						{
 							bool flag = false;
 							string ErrorMessage2;
-							if (UivLBpC1X1 == 0)
+							if (Rw_Filt == 0)
 							{
-								flag = RwperformanceWrite(out ErrorMessage2, DYFLpsMh8w, CJvLCfISb3, 1);
+								flag = RwperformanceWrite(out ErrorMessage2, write_StartEnd, btnPowerSet, 1);
 							}
 							else if (RwperformanceLoopTimeout(out ErrorMessage2))
 							{
@@ -191,7 +191,7 @@ namespace DrataVel.Reader.Demo.Frms
 							}
 							if (flag)
 							{
-								mvNL4WseCm++;
+								Rw_resuc++;
 								WriteRwDebugMsg(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106976) + num + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(107080));
 							}
 							else
@@ -200,14 +200,14 @@ namespace DrataVel.Reader.Demo.Frms
 							}
 						}
 					}
-					if (kbYLxkIrca.Checked)
+					if (checkBoxX1.Checked)
 					{
-						if (PPJOyuiqsS.SelectedIndex == 0)
+						if (cobOutPower.SelectedIndex == 0)
 						{
-							anhLMoUaxf.ReadUserdata = null;
+							m_curWriteBuffer.ReadUserdata = null;
 							if (ReloadData(out string ErrorMessage3))
 							{
-								svFLmRSmR4++;
+								Rw_regis++;
 								WriteRwDebugMsg(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106976) + num + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(107160));
 							}
 							else
@@ -215,15 +215,15 @@ namespace DrataVel.Reader.Demo.Frms
 								WriteRwDebugMsg(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(107028) + num + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(107160));
 							}
 						}
-						else if (PPJOyuiqsS.SelectedIndex == 1)
+						else if (cobOutPower.SelectedIndex == 1)
 						{
 							bool flag2 = false;
-							if (UivLBpC1X1 == 0)
+							if (Rw_Filt == 0)
 							{
-								anhLMoUaxf.ReadUserdata = new ParamEpcReadUserdata
+								m_curWriteBuffer.ReadUserdata = new ParamEpcReadUserdata
 								{
-									Start = DYFLpsMh8w,
-									Len = (byte)CJvLCfISb3
+									Start = write_StartEnd,
+									Len = (byte)btnPowerSet
 								};
 								flag2 = ReloadData(out string ErrorMessage4);
 							}
@@ -233,7 +233,7 @@ namespace DrataVel.Reader.Demo.Frms
 							}
 							if (flag2)
 							{
-								svFLmRSmR4++;
+								Rw_regis++;
 								WriteRwDebugMsg(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106976) + num + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(107160));
 							}
 							else
@@ -258,22 +258,22 @@ namespace DrataVel.Reader.Demo.Frms
 		private void LoopTest(object state)
 		{
 			WriteTimeoutDebugMsg(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106788));
-			C4YLNB1y8F = 0;
-			xchLFDWJHW = 0;
+			wrong_num = 0;
+			readTagCount = 0;
 			Stopwatch stopwatch = new Stopwatch();
-			while (RblLiC20Wn && cr4LQda8FE < rAxL03AkVN)
+			while (isTimeoutTesting && timeoutRoundCount < timeoutTestTimes)
 			{
 				try
 				{
-					AUbKf2Ukv7.SendUnsynMsg(hctL24xM52);
+					m_curInventoryBuffer.SendUnsynMsg(m_curReadBuffer);
 					stopwatch.Start();
-					qySLWihZK4 = 0L;
+					timeoutRoundTime = 0L;
 					bool flag = false;
 					object obj;
-					Monitor.Enter(obj = SL2LRMayTP);
+					Monitor.Enter(obj = labelRtt_syncRoot);
 					try
 					{
-						flag = Monitor.Wait(SL2LRMayTP, (int)(hctL24xM52.Timeout + woVLTo9SUb));
+						flag = Monitor.Wait(labelRtt_syncRoot, (int)(m_curReadBuffer.Timeout + timeoutExtraWait));
 					}
 					finally
 					{
@@ -281,43 +281,43 @@ namespace DrataVel.Reader.Demo.Frms
 					}
 					if (!flag)
 					{
-						qySLWihZK4 = hctL24xM52.Timeout;
+						timeoutRoundTime = m_curReadBuffer.Timeout;
 						stopwatch.Reset();
 						WriteTimeoutDebugMsg(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(107226));
 					}
 					else
 					{
 						stopwatch.Stop();
-						qySLWihZK4 = stopwatch.ElapsedMilliseconds;
+						timeoutRoundTime = stopwatch.ElapsedMilliseconds;
 						stopwatch.Reset();
-						sgmL7h3Fiq++;
+						timeoutOverCount++;
 						WriteTimeoutDebugMsg(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(107266));
 					}
 				}
 				catch
 				{
 				}
-				cr4LQda8FE++;
+				timeoutRoundCount++;
 				FlushTimeoutState(null);
 				string text = Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106886);
-				WriteTimeoutDebugMsg(text + tXoLIdg1b6 + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106920));
+				WriteTimeoutDebugMsg(text + timeoutRoundInterval + Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106920));
 				object obj2;
-				Monitor.Enter(obj2 = yQXKgSyBvo);
+				Monitor.Enter(obj2 = pulseRoot);
 				try
 				{
-					Monitor.Wait(yQXKgSyBvo, tXoLIdg1b6);
+					Monitor.Wait(pulseRoot, timeoutRoundInterval);
 				}
 				finally
 				{
 					Monitor.Exit(obj2);
 				}
 			}
-			if (RblLiC20Wn)
+			if (isTimeoutTesting)
 			{
 				StopButtonImpl();
 				WriteTimeoutDebugMsg(Pfvt3mOECjIR8VTMhu.rvcOv7BifjgSTmPJ1L.DL6qq86CI5D(106938));
 			}
-			ND1LtxDD7k = false;
+			timeoutThreadBusy = false;
 		}
 	}
 }

@@ -20,20 +20,20 @@ namespace DrataVel.Reader.Demo.Frms
         public ParamEpcFilter GetFilter()
         {
             ParamEpcFilter filter = new ParamEpcFilter();
-            if (!string.IsNullOrEmpty(this.BUyLZj1PVx.Text.Trim()))
+            if (!string.IsNullOrEmpty(this.testTimeInterval.Text.Trim()))
             {
                 filter.Area = 0;
                 filter.BitStart = 0;
-                filter.BData = Util.ConvertHexStringToByteArray(this.BUyLZj1PVx.Text.Trim());
-                filter.HexData = this.BUyLZj1PVx.Text.Trim();
+                filter.BData = Util.ConvertHexStringToByteArray(this.testTimeInterval.Text.Trim());
+                filter.HexData = this.testTimeInterval.Text.Trim();
                 filter.BitLength = (byte)(filter.BData.Length * 8);
             }
-            else if (!string.IsNullOrEmpty(this.fBfLfNlyLy.Text.Trim()))
+            else if (!string.IsNullOrEmpty(this.txtRwQueryTagGroup.Text.Trim()))
             {
                 filter.Area = 1;
                 filter.BitStart = 0x10;
-                filter.BData = Util.ConvertHexStringToByteArray(this.fBfLfNlyLy.Text.Trim());
-                filter.HexData = this.fBfLfNlyLy.Text.Trim();
+                filter.BData = Util.ConvertHexStringToByteArray(this.txtRwQueryTagGroup.Text.Trim());
+                filter.HexData = this.txtRwQueryTagGroup.Text.Trim();
                 filter.BitLength = (byte)(filter.BData.Length * 8);
             }
             return filter;
@@ -43,9 +43,9 @@ namespace DrataVel.Reader.Demo.Frms
         private string GetPasswd()
         {
 
-            if (!string.IsNullOrEmpty(this.G3wLAyvOUn.Text.Trim()) && this.G3wLAyvOUn.Text.Trim().Length == 8)
+            if (!string.IsNullOrEmpty(this.W_EPC.Text.Trim()) && this.W_EPC.Text.Trim().Length == 8)
             {
-                return this.G3wLAyvOUn.Text.Trim();
+                return this.W_EPC.Text.Trim();
             }
             return null;
         }
@@ -53,25 +53,25 @@ namespace DrataVel.Reader.Demo.Frms
         private bool ReloadData(out String strPromptInfo)
         {
             strPromptInfo = "";
-            if (AUbKf2Ukv7 == null || anhLMoUaxf == null)
+            if (m_curInventoryBuffer == null || m_curWriteBuffer == null)
             {
                 return false;
             }
-            AUbKf2Ukv7.SendUnsynMsg(anhLMoUaxf);
-            G0aLXBVeJK = null;
+            m_curInventoryBuffer.SendUnsynMsg(m_curWriteBuffer);
+            logInfo = null;
             try
             {
-                if (G0aLXBVeJK == null)
+                if (logInfo == null)
                 {
-                    lock (TN0L6n09Ae)
+                    lock (writeRoot)
                     {
-                        Monitor.Wait(TN0L6n09Ae, E4pLh8R9SE);
+                        Monitor.Wait(writeRoot, labelTotalTimeMM);
                     }
                 }
             }
             catch { }
-            AUbKf2Ukv7.SendSynMsg(new MsgBaseStop());
-            if (G0aLXBVeJK == null)
+            m_curInventoryBuffer.SendSynMsg(new MsgBaseStop());
+            if (logInfo == null)
             {
                 return false;
             }
@@ -84,36 +84,36 @@ namespace DrataVel.Reader.Demo.Frms
             strPromptInfo = "";
             try
             {
-                ushort savelen = CJvLCfISb3;
-                if (AUbKf2Ukv7 == null)
+                ushort savelen = btnPowerSet;
+                if (m_curInventoryBuffer == null)
                 {
                     return false;
                 }
-                if (this.UivLBpC1X1 > CJvLCfISb3)
+                if (this.Rw_Filt > btnPowerSet)
                 {
                     int m_read_count = 0;
-                    if (UivLBpC1X1 % CJvLCfISb3 == 0)
+                    if (Rw_Filt % btnPowerSet == 0)
                     {
-                        m_read_count = UivLBpC1X1 / CJvLCfISb3;
+                        m_read_count = Rw_Filt / btnPowerSet;
                     }
                     else
                     {
-                        m_read_count = UivLBpC1X1 / CJvLCfISb3 + 1;
+                        m_read_count = Rw_Filt / btnPowerSet + 1;
                     }
-                    for (int index = 0; index < m_read_count && this.qFFLJb2INM; index++)
+                    for (int index = 0; index < m_read_count && this.isRwTesting; index++)
                     {
-                        DYFLpsMh8w = (ushort)(index * CJvLCfISb3);
-                        if (CJvLCfISb3 * (index + 1) > UivLBpC1X1)
+                        write_StartEnd = (ushort)(index * btnPowerSet);
+                        if (btnPowerSet * (index + 1) > Rw_Filt)
                         {
-                            CJvLCfISb3 = (ushort)(UivLBpC1X1 - index * CJvLCfISb3);
+                            btnPowerSet = (ushort)(Rw_Filt - index * btnPowerSet);
                         }
                         else
                         {
-                            CJvLCfISb3 = savelen;
+                            btnPowerSet = savelen;
                         }
-                        anhLMoUaxf.ReadUserdata = new ParamEpcReadUserdata();
-                        anhLMoUaxf.ReadUserdata.Start = DYFLpsMh8w;
-                        anhLMoUaxf.ReadUserdata.Len = (byte)CJvLCfISb3;
+                        m_curWriteBuffer.ReadUserdata = new ParamEpcReadUserdata();
+                        m_curWriteBuffer.ReadUserdata.Start = write_StartEnd;
+                        m_curWriteBuffer.ReadUserdata.Len = (byte)btnPowerSet;
                         if (!ReloadData(out strPromptInfo))
                         {
                             return false;
@@ -132,32 +132,32 @@ namespace DrataVel.Reader.Demo.Frms
             strPromptInfo = "";
             try
             {
-                if (AUbKf2Ukv7 == null)
+                if (m_curInventoryBuffer == null)
                 {
                     return false;
                 }
-                string randomdataStr = GetRandomToHex(CJvLCfISb3);
+                string randomdataStr = GetRandomToHex(btnPowerSet);
                 this.ShowRandomWriteData(randomdataStr);
 
-                RatLVmMZ0Z.RtCode = (Byte)0xff;
-                RatLVmMZ0Z.RtMsg = "";
-                int m_word_len = int.Parse(this.vbOLl5oeYi.Text.Trim());
+                write_curWriteBuffer.RtCode = (Byte)0xff;
+                write_curWriteBuffer.RtMsg = "";
+                int m_word_len = int.Parse(this.write_Power.Text.Trim());
                 ushort len = (ushort)(m_word_len << 8);
                 String len_str = System.Convert.ToString(len, 16).PadLeft(4, '0');
                 String str = len_str;
                 str = str + Regex.Replace(randomdataStr, @"[^0-9a-fA-F]+", "").PadRight(m_word_len * 4, '0');
-                RatLVmMZ0Z.Area = 0x01;
-                RatLVmMZ0Z.Start = 0x0000;
-                RatLVmMZ0Z.HexWriteData = str;
-                RatLVmMZ0Z.BwriteData = Util.ConvertHexStringToByteArray(RatLVmMZ0Z.HexWriteData);
-                AUbKf2Ukv7.SendSynMsg(RatLVmMZ0Z);
-                if (RatLVmMZ0Z.RtCode == 0x00)
+                write_curWriteBuffer.Area = 0x01;
+                write_curWriteBuffer.Start = 0x0000;
+                write_curWriteBuffer.HexWriteData = str;
+                write_curWriteBuffer.BwriteData = Util.ConvertHexStringToByteArray(write_curWriteBuffer.HexWriteData);
+                m_curInventoryBuffer.SendSynMsg(write_curWriteBuffer);
+                if (write_curWriteBuffer.RtCode == 0x00)
                 {
                     return true;
                 }
                 else
                 {
-                    strPromptInfo = RatLVmMZ0Z.RtMsg;
+                    strPromptInfo = write_curWriteBuffer.RtMsg;
                     return false;
                 }
 
@@ -173,29 +173,29 @@ namespace DrataVel.Reader.Demo.Frms
             strPromptInfo = "";
             try
             {
-                if (AUbKf2Ukv7 == null)
+                if (m_curInventoryBuffer == null)
                 {
                     return false;
                 }
-                string randomdataStr = GetRandomToHex(CJvLCfISb3);
+                string randomdataStr = GetRandomToHex(btnPowerSet);
                 this.ShowRandomWriteData(randomdataStr);
 
-                RatLVmMZ0Z.RtCode = (Byte)0xff;
-                RatLVmMZ0Z.RtMsg = "";
+                write_curWriteBuffer.RtCode = (Byte)0xff;
+                write_curWriteBuffer.RtMsg = "";
                 String str = randomdataStr.Trim();
                 str = Regex.Replace(str, @"[^0-9a-fA-F]+", "").PadRight(Len * 4, '0');
-                RatLVmMZ0Z.Area = 0x03;
-                RatLVmMZ0Z.Start = Start;
-                RatLVmMZ0Z.HexWriteData = str;
-                RatLVmMZ0Z.BwriteData = Util.ConvertHexStringToByteArray(RatLVmMZ0Z.HexWriteData);
-                AUbKf2Ukv7.SendSynMsgRetry(RatLVmMZ0Z, 3000, retryTime);
-                if (RatLVmMZ0Z.RtCode == 0x00)
+                write_curWriteBuffer.Area = 0x03;
+                write_curWriteBuffer.Start = Start;
+                write_curWriteBuffer.HexWriteData = str;
+                write_curWriteBuffer.BwriteData = Util.ConvertHexStringToByteArray(write_curWriteBuffer.HexWriteData);
+                m_curInventoryBuffer.SendSynMsgRetry(write_curWriteBuffer, 3000, retryTime);
+                if (write_curWriteBuffer.RtCode == 0x00)
                 {
                     return true;
                 }
                 else
                 {
-                    strPromptInfo = RatLVmMZ0Z.RtMsg;
+                    strPromptInfo = write_curWriteBuffer.RtMsg;
                     return false;
                 }
 
@@ -211,35 +211,35 @@ namespace DrataVel.Reader.Demo.Frms
             strPromptInfo = "";
             try
             {
-                ushort savelen = CJvLCfISb3;
+                ushort savelen = btnPowerSet;
 
-                if (AUbKf2Ukv7 == null)
+                if (m_curInventoryBuffer == null)
                 {
                     return false;
                 }
-                if (this.UivLBpC1X1 > CJvLCfISb3)
+                if (this.Rw_Filt > btnPowerSet)
                 {
                     int m_read_count = 0;
-                    if (UivLBpC1X1 % CJvLCfISb3 == 0)
+                    if (Rw_Filt % btnPowerSet == 0)
                     {
-                        m_read_count = UivLBpC1X1 / CJvLCfISb3;
+                        m_read_count = Rw_Filt / btnPowerSet;
                     }
                     else
                     {
-                        m_read_count = UivLBpC1X1 / CJvLCfISb3 + 1;
+                        m_read_count = Rw_Filt / btnPowerSet + 1;
                     }
-                    for (int index = 0; index < m_read_count && this.qFFLJb2INM; index++)
+                    for (int index = 0; index < m_read_count && this.isRwTesting; index++)
                     {
-                        DYFLpsMh8w = (ushort)(index * CJvLCfISb3);
-                        if (CJvLCfISb3 * (index + 1) > UivLBpC1X1)
+                        write_StartEnd = (ushort)(index * btnPowerSet);
+                        if (btnPowerSet * (index + 1) > Rw_Filt)
                         {
-                            CJvLCfISb3 = (ushort)(UivLBpC1X1 - index * CJvLCfISb3);
+                            btnPowerSet = (ushort)(Rw_Filt - index * btnPowerSet);
                         }
                         else
                         {
-                            CJvLCfISb3 = savelen;
+                            btnPowerSet = savelen;
                         }
-                        if (!RwperformanceWrite(out strPromptInfo, DYFLpsMh8w, CJvLCfISb3, 2))
+                        if (!RwperformanceWrite(out strPromptInfo, write_StartEnd, btnPowerSet, 2))
                         {
                             return false;
                         }
@@ -260,16 +260,16 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                this.oCCODA1Y7t.ForeColor = Color.LimeGreen;
-                this.dk9Og8kk54.ForeColor = Color.LimeGreen;
-                this.JHCO1WSW1b.ForeColor = Color.LimeGreen;
-                hctL24xM52 = new MsgBaseInventoryGJb();
-                hctL24xM52.AntennaEnable = Uv0KuEnpmK;
-                hctL24xM52.InventoryMode = 1;
-                hctL24xM52.ReadTid = new ParamEpcReadTid();
-                hctL24xM52.ReadTid.Mode = (byte)0;
-                hctL24xM52.ReadTid.Len = (byte)6;
-                hctL24xM52.HexPassword = "00000000";
+                this.label13.ForeColor = Color.LimeGreen;
+                this.label15.ForeColor = Color.LimeGreen;
+                this.groupBox9.ForeColor = Color.LimeGreen;
+                m_curReadBuffer = new MsgBaseInventoryGJb();
+                m_curReadBuffer.AntennaEnable = m_btReadId;
+                m_curReadBuffer.InventoryMode = 1;
+                m_curReadBuffer.ReadTid = new ParamEpcReadTid();
+                m_curReadBuffer.ReadTid.Mode = (byte)0;
+                m_curReadBuffer.ReadTid.Len = (byte)6;
+                m_curReadBuffer.HexPassword = "00000000";
             }
             catch { }
         }
@@ -278,29 +278,29 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (AUbKf2Ukv7 == null)
+                if (m_curInventoryBuffer == null)
                 {
                     return;
                 }
-                if (this.c23s8WCCyf.Tag.ToString().Equals("on"))
+                if (this.buttonX1.Tag.ToString().Equals("on"))
                 {
-                    rAxL03AkVN = int.Parse(CPHsFOx1vI.Text.Trim());
-                    tXoLIdg1b6 = int.Parse(gXAsUTiXR3.Text.Trim());
-                    woVLTo9SUb = int.Parse(this.OOLs4SfvLP.Text.Trim());
-                    if (v9xsBQ86dJ.Tag.ToString().Equals("single"))
+                    timeoutTestTimes = int.Parse(textBoxX4.Text.Trim());
+                    timeoutRoundInterval = int.Parse(textBoxX5.Text.Trim());
+                    timeoutExtraWait = int.Parse(this.textBoxX6.Text.Trim());
+                    if (groupBox13.Tag.ToString().Equals("single"))
                     {
-                        hctL24xM52.InventoryMode = 1;
+                        m_curReadBuffer.InventoryMode = 1;
                     }
                     else
                     {
-                        hctL24xM52.InventoryMode = 0;
+                        m_curReadBuffer.InventoryMode = 0;
                     }
 
-                    hctL24xM52.Timeout = uint.Parse(this.SuysqGPZR7.Text.Trim());
+                    m_curReadBuffer.Timeout = uint.Parse(this.textBoxX8.Text.Trim());
                     ClearLogPanel();
                     StartButtonImpl();
-                    c23s8WCCyf.Tag = "off";
-                    c23s8WCCyf.Text = GStringTable.GetString("stopSingleHandmark1");
+                    buttonX1.Tag = "off";
+                    buttonX1.Text = GStringTable.GetString("stopSingleHandmark1");
 
                 }
                 else
@@ -316,25 +316,25 @@ namespace DrataVel.Reader.Demo.Frms
         }
         private void StartButtonImpl()
         {
-            if (RblLiC20Wn)
+            if (isTimeoutTesting)
             {
                 return;
             }
-            if (ND1LtxDD7k)
+            if (timeoutThreadBusy)
             {
                 return;
             }
-            this.RblLiC20Wn = true;
-            this.ND1LtxDD7k = true;
+            this.isTimeoutTesting = true;
+            this.timeoutThreadBusy = true;
             ThreadPool.QueueUserWorkItem(new WaitCallback(LoopTest));
         }
         private void StopButtonImpl()
         {
-            RblLiC20Wn = false;
-            this.c23s8WCCyf.Tag = "on";
-            this.c23s8WCCyf.Text = GStringTable.GetString("startSingleHandmark1");
-            cr4LQda8FE = 0;
-            sgmL7h3Fiq = 0;
+            isTimeoutTesting = false;
+            this.buttonX1.Tag = "on";
+            this.buttonX1.Text = GStringTable.GetString("startSingleHandmark1");
+            timeoutRoundCount = 0;
+            timeoutOverCount = 0;
         }
 
         private void CheckedChanged_single(object sender, EventArgs e)
@@ -344,7 +344,7 @@ namespace DrataVel.Reader.Demo.Frms
                 RadioButton rb = sender as RadioButton;
                 if (rb != null && rb.Checked)
                 {
-                    this.v9xsBQ86dJ.Tag = rb.Tag;
+                    this.groupBox13.Tag = rb.Tag;
                 }
             }
             catch { }
@@ -352,54 +352,54 @@ namespace DrataVel.Reader.Demo.Frms
 
         public void WriteRwDebugMsg(String msg)
         {
-            if (this.xOXONfYM3g.InvokeRequired)
+            if (this.textBoxX2.InvokeRequired)
             {
-                this.xOXONfYM3g.BeginInvoke(new WriteDebug(WriteRwDebugMsg), new object[] { msg });
+                this.textBoxX2.BeginInvoke(new WriteDebug(WriteRwDebugMsg), new object[] { msg });
             }
             else
             {
-                if (Uq6Lv39hsO >= 50000)
+                if (rwDebugLines >= 50000)
                 {
-                    Uq6Lv39hsO = 0;
-                    this.xOXONfYM3g.Clear();
+                    rwDebugLines = 0;
+                    this.textBoxX2.Clear();
                 }
-                this.xOXONfYM3g.AppendText(DateTimeUtils.Now + " " + msg + Environment.NewLine);
-                Uq6Lv39hsO++;
+                this.textBoxX2.AppendText(DateTimeUtils.Now + " " + msg + Environment.NewLine);
+                rwDebugLines++;
             }
         }
 
         public void WriteInventoryDebugMsg(String msg)
         {
-            if (this.NHvOoT5j9D.InvokeRequired)
+            if (this.textBoxX3.InvokeRequired)
             {
-                NHvOoT5j9D.BeginInvoke(new WriteDebug(WriteInventoryDebugMsg), new object[] { msg });
+                textBoxX3.BeginInvoke(new WriteDebug(WriteInventoryDebugMsg), new object[] { msg });
             }
             else
             {
-                if (m3vLo5tDM2 >= 50000)
+                if (inventoryDebugLines >= 50000)
                 {
-                    m3vLo5tDM2 = 0;
-                    this.NHvOoT5j9D.Clear();
+                    inventoryDebugLines = 0;
+                    this.textBoxX3.Clear();
                 }
-                this.NHvOoT5j9D.AppendText(msg + Environment.NewLine);
-                m3vLo5tDM2++;
+                this.textBoxX3.AppendText(msg + Environment.NewLine);
+                inventoryDebugLines++;
             }
         }
         public void WriteTimeoutDebugMsg(String msg)
         {
-            if (this.ArjsCuPNmp.InvokeRequired)
+            if (this.textBoxX7.InvokeRequired)
             {
-                this.ArjsCuPNmp.BeginInvoke(new WriteDebug(WriteTimeoutDebugMsg), new object[] { msg });
+                this.textBoxX7.BeginInvoke(new WriteDebug(WriteTimeoutDebugMsg), new object[] { msg });
             }
             else
             {
-                if (tKkLrxG6YY >= 50000)
+                if (timeoutDebugLines >= 50000)
                 {
-                    tKkLrxG6YY = 0;
-                    this.ArjsCuPNmp.Clear();
+                    timeoutDebugLines = 0;
+                    this.textBoxX7.Clear();
                 }
-                this.ArjsCuPNmp.AppendText(msg + Environment.NewLine);
-                tKkLrxG6YY++;
+                this.textBoxX7.AppendText(msg + Environment.NewLine);
+                timeoutDebugLines++;
             }
         }
 
@@ -412,16 +412,16 @@ namespace DrataVel.Reader.Demo.Frms
             }
             else
             {
-                this.WrqO03bHbj.Text = xchLFDWJHW.ToString();
-                this.evQOWqsVef.Text = C4YLNB1y8F.ToString();
+                this.label11.Text = readTagCount.ToString();
+                this.label10.Text = wrong_num.ToString();
                 decimal temp = 0;
-                if (xchLFDWJHW != 0)
+                if (readTagCount != 0)
                 {
-                    temp = ((decimal)(gNQKxNt20C)) / (decimal)(xchLFDWJHW);
+                    temp = ((decimal)(tag_num)) / (decimal)(readTagCount);
                 }
-                this.HD6OGrY3yQ.Text = gNQKxNt20C.ToString() + "(" + Math.Round(temp * 100, 3) + "%)";
-                this.viDOtR1deY.Text = gDEKz1SDcF.ToString();
-                this.bGSOaTWJEu.Text = PGqL8vVmnI.ToString();
+                this.label12.Text = tag_num.ToString() + "(" + Math.Round(temp * 100, 3) + "%)";
+                this.label9.Text = testTotalCount.ToString();
+                this.label8.Text = tagLostCount.ToString();
             }
         }
 
@@ -433,8 +433,8 @@ namespace DrataVel.Reader.Demo.Frms
             }
             else
             {
-                this.JOoOkBy7FC.Text = svFLmRSmR4.ToString();
-                this.dJ5OwkkYFZ.Text = mvNL4WseCm.ToString();
+                this.lb_write_min.Text = Rw_regis.ToString();
+                this.lb_write_max.Text = Rw_resuc.ToString();
             }
         }
         public void FlushTimeoutState(Object o)
@@ -445,8 +445,8 @@ namespace DrataVel.Reader.Demo.Frms
             }
             else
             {
-                this.ao8OxOZ2ZR.Text = cr4LQda8FE.ToString();
-                this.FBaOnDaVPU.Text = sgmL7h3Fiq.ToString();
+                this.label14.Text = timeoutRoundCount.ToString();
+                this.label16.Text = timeoutOverCount.ToString();
             }
         }
 
@@ -460,7 +460,7 @@ namespace DrataVel.Reader.Demo.Frms
             {
                 try
                 {
-                    this.uj0LcXgySu.Text = str;
+                    this.textBoxX1.Text = str;
                 }
                 catch
                 {
@@ -470,28 +470,28 @@ namespace DrataVel.Reader.Demo.Frms
 
         private void ClearLogPanel()
         {
-            this.xOXONfYM3g.Text = "";
-            this.NHvOoT5j9D.Text = "";
-            this.ArjsCuPNmp.Text = "";
+            this.textBoxX2.Text = "";
+            this.textBoxX3.Text = "";
+            this.textBoxX7.Text = "";
         }
 
         public void Subscribe()
         {
-            y7LLEU7Gwn = new delegateEncapedTagGJbLog(OnEncapedTagGJbLog);
-            AUbKf2Ukv7.OnEncapedTagGJbLog += y7LLEU7Gwn;
-            DWuL3JcJTY = new delegateEncapedTagGJbOver(delegateEncapedTagGJbOver);
-            AUbKf2Ukv7.OnEncapedTagGJbOver += DWuL3JcJTY;
+            tagLogHandler = new delegateEncapedTagGJbLog(OnEncapedTagGJbLog);
+            m_curInventoryBuffer.OnEncapedTagGJbLog += tagLogHandler;
+            tagOverHandler = new delegateEncapedTagGJbOver(delegateEncapedTagGJbOver);
+            m_curInventoryBuffer.OnEncapedTagGJbOver += tagOverHandler;
         }
 
         public void CancelSubscribe()
         {
-            if (y7LLEU7Gwn != null)
+            if (tagLogHandler != null)
             {
-                AUbKf2Ukv7.OnEncapedTagGJbLog -= y7LLEU7Gwn;
+                m_curInventoryBuffer.OnEncapedTagGJbLog -= tagLogHandler;
             }
-            if (DWuL3JcJTY != null)
+            if (tagOverHandler != null)
             {
-                AUbKf2Ukv7.OnEncapedTagGJbOver -= DWuL3JcJTY;
+                m_curInventoryBuffer.OnEncapedTagGJbOver -= tagOverHandler;
             }
         }
 
@@ -503,34 +503,34 @@ namespace DrataVel.Reader.Demo.Frms
                 {
                     return;
                 }
-                G0aLXBVeJK = msg;
+                logInfo = msg;
 
-                lock (TN0L6n09Ae)
+                lock (writeRoot)
                 {
-                    Monitor.Pulse(TN0L6n09Ae);
+                    Monitor.Pulse(writeRoot);
                 }
                 string strEPCTID = msg.logBaseGJbInfo.Epc + ":" + msg.logBaseGJbInfo.Tid;
                 bool bChanged = false;
-                lock (te6LyyVIdk)
+                lock (syncRoot)
                 {
-                    if (!f9BLq8Juei.Contains(strEPCTID))
+                    if (!testAntennaList.Contains(strEPCTID))
                     {
-                        f9BLq8Juei.Add(strEPCTID);
+                        testAntennaList.Add(strEPCTID);
                         bChanged = true;
                     }
                 }
                 if (bChanged)
                 {
-                    lock (f3cKD4FX3e)
+                    lock (logRoot)
                     {
-                        Monitor.Pulse(f3cKD4FX3e);
+                        Monitor.Pulse(logRoot);
                     }
                 }
-                if (QYGKnviTfd != 0 && f9BLq8Juei.Count >= QYGKnviTfd)
+                if (testNumberAMT != 0 && testAntennaList.Count >= testNumberAMT)
                 {
-                    lock (yQXKgSyBvo)
+                    lock (pulseRoot)
                     {
-                        Monitor.Pulse(yQXKgSyBvo);
+                        Monitor.Pulse(pulseRoot);
                     }
                 }
             }
@@ -547,9 +547,9 @@ namespace DrataVel.Reader.Demo.Frms
             {
                 try
                 {
-                    lock (SL2LRMayTP)
+                    lock (labelRtt_syncRoot)
                     {
-                        Monitor.Pulse(SL2LRMayTP);
+                        Monitor.Pulse(labelRtt_syncRoot);
                     }
                 }
                 catch { };
@@ -558,9 +558,9 @@ namespace DrataVel.Reader.Demo.Frms
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (T96LKkHWXG != null))
+            if (disposing && (components != null))
             {
-                T96LKkHWXG.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
