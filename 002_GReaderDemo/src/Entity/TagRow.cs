@@ -979,8 +979,8 @@ namespace DrataVel.Reader.Demo.Entity
             {
                 int index = 0;
                 BitArray arry = Util.ConvertByteArrayToBitArray(this.bUser);
-                byte batteryLow = (byte)(ulong)Util.CalculateVal(ref arry, ref index, 8);
-                byte temp = (byte)(ulong)Util.CalculateVal(ref arry, ref index, 8);
+                byte batteryLow = (byte)Util.CalculateVal(ref arry, ref index, 8);
+                byte temp = (byte)Util.CalculateVal(ref arry, ref index, 8);
                 if (batteryLow != 0 && batteryLow != 1)
                 {
                     double tempera = (batteryLow - 45) + (batteryLow < 45 ? -1 : 1) * ((ushort)((temp / 255.0) * 100) / 100.0);
@@ -993,7 +993,7 @@ namespace DrataVel.Reader.Demo.Entity
             {
                 int index = 0;
                 BitArray arry = Util.ConvertByteArrayToBitArray(this.bReserved);
-                ushort val = (ushort)(ulong)Util.CalculateVal(ref arry, ref index, 16);
+                ushort val = (ushort)Util.CalculateVal(ref arry, ref index, 16);
                 if (val < 10)
                 {
                     this.humidity = "Dry " + val;

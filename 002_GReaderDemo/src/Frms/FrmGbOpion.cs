@@ -345,7 +345,7 @@ namespace DrataVel.Reader.Demo.Frms
                 msg.Filter = GenerateFilter();
                 msg.HexPassword = tbxPassword.Text.Trim();
 
-                msg.Area = Un_Convert_Protocol_Area((byte)((int)cbbLock_Real.SelectedIndex + 1));
+                msg.Area = Un_Convert_Protocol_Area((byte)(cbbLock_Real.SelectedIndex + 1));
                 msg.LockParam = Convert_Lock_Type((byte)cbbLock_Type.SelectedIndex);
 
                 if (m_clientConn != null)

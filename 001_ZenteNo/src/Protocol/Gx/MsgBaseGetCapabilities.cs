@@ -89,11 +89,11 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 
                 BitArray data = Reader.Api.Utils.Util.ConvertByteArrayToBitArray(cData);
 
-                MinPower = (byte)(ulong)Reader.Api.Utils.Util.CalculateVal(ref data, ref index, 8);
-                mMaxPower = (byte)(ulong)Reader.Api.Utils.Util.CalculateVal(ref data, ref index, 8);
-                bAntennaCount = (byte)(ulong)Reader.Api.Utils.Util.CalculateVal(ref data, ref index, 8);
+                MinPower = (byte)Reader.Api.Utils.Util.CalculateVal(ref data, ref index, 8);
+                mMaxPower = (byte)Reader.Api.Utils.Util.CalculateVal(ref data, ref index, 8);
+                bAntennaCount = (byte)Reader.Api.Utils.Util.CalculateVal(ref data, ref index, 8);
 
-                int nFrequencyArrayByteLength = (int)(ulong)Reader.Api.Utils.Util.CalculateVal(ref data, ref index, 16);
+                int nFrequencyArrayByteLength = (int)Reader.Api.Utils.Util.CalculateVal(ref data, ref index, 16);
 
                 if (m_lstFrequency == null)
                 {
@@ -103,10 +103,10 @@ namespace DrataVel.Reader.Api.Protocol.Gx
                 int i = 0;
                 for (i = 0; i < nFrequencyArrayByteLength; i++)
                 {
-                    m_lstFrequency.Add((byte)(ulong)Reader.Api.Utils.Util.CalculateVal(ref data, ref index, 8));
+                    m_lstFrequency.Add((byte)Reader.Api.Utils.Util.CalculateVal(ref data, ref index, 8));
                 }
 
-                int nProtocolArrayByteLength = (int)(ulong)Reader.Api.Utils.Util.CalculateVal(ref data, ref index, 16);
+                int nProtocolArrayByteLength = (int)Reader.Api.Utils.Util.CalculateVal(ref data, ref index, 16);
                 if (m_lstProtocol == null)
                 {
                     m_lstProtocol = new List<byte>();
@@ -114,7 +114,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
 
                 for (int j = 0; j < nProtocolArrayByteLength; j++)
                 {
-                    m_lstProtocol.Add((byte)(ulong)Reader.Api.Utils.Util.CalculateVal(ref data, ref index, 8));
+                    m_lstProtocol.Add((byte)Reader.Api.Utils.Util.CalculateVal(ref data, ref index, 8));
                 }
 
                 RtCode = 0;

@@ -146,7 +146,7 @@ namespace DrataVel.Reader.Api.Protocol.Gx
                     BitArray TmpBit = Reader.Api.Utils.Util.ConvertByteArrayToBitArray(cData);
                     int nOffset = 8;
                     Reader.Api.Utils.Util.CalculateVal(ref TmpBit, ref nOffset, 8);
-                    nReadData = (ushort)(ulong)Reader.Api.Utils.Util.CalculateVal(ref TmpBit, ref nOffset, 16);
+                    nReadData = (ushort)Reader.Api.Utils.Util.CalculateVal(ref TmpBit, ref nOffset, 16);
                 }
 
             }

@@ -72,7 +72,7 @@ namespace DrataVel.Reader.Demo.Frms.Custom
         {
             ushort start;
             byte len;
-            if (cmbLogicOp.SelectedIndex >=0 && (int)cmbIsThere.SelectedIndex >= 0 &&
+            if (cmbLogicOp.SelectedIndex >=0 && cmbIsThere.SelectedIndex >= 0 &&
                 !string.IsNullOrEmpty(WxQstart.Text.Trim()) && !string.IsNullOrEmpty(WxQoffset.Text.Trim()) &&
                 !string.IsNullOrEmpty(WxMathData.Text.Trim()) &&
                 ushort.TryParse(this.WxQstart.Text.ToString(), out start) && byte.TryParse(this.WxQoffset.Text.Trim().ToString(), out len))
