@@ -87,13 +87,13 @@ namespace DrataVel.Reader.Demo
 
                          case eDisplayType.ApiLog:
                              //API 日志
-                             if (jFM1mX3mWX >= qJK19Uy1kf)
+                             if (apiLogLines >= maxApiLogLines)
                              {
-                                 jFM1mX3mWX = 0;
+                                 apiLogLines = 0;
                                  textBoxX3.Clear();
                              }
                              textBoxX3.AppendText(invo.Data.ToString() + Environment.NewLine);
-                             jFM1mX3mWX++;
+                             apiLogLines++;
                              break;
 
                          case eDisplayType.ShowNewTag:
@@ -322,12 +322,12 @@ namespace DrataVel.Reader.Demo
                              break;
                          case eDisplayType.UpdateGauge:
                              //更新指令计数
-                             (((DevComponents.Instrumentation.GaugeIndicator)(this.gaugeControl1.GaugeItems["stateIndicator2"]))).Text = zcogx04uNN.ToString();
-                             (((DevComponents.Instrumentation.GaugeIndicator)(this.gaugeControl1.GaugeItems["stateIndicator3"]))).Text = ES5g5h1kf3.ToString();
-                            (((DevComponents.Instrumentation.GaugeIndicator)(this.gaugeControl1.GaugeItems["stateIndicator5"]))).Text = NyAggx5UQ4.ToString() + "k";
-                             (((DevComponents.Instrumentation.GaugeIndicator)(this.gaugeControl1.GaugeItems["stateIndicator7"]))).Text = t7Mg1qQ9NH;
+                             (((DevComponents.Instrumentation.GaugeIndicator)(this.gaugeControl1.GaugeItems["stateIndicator2"]))).Text = tagCount.ToString();
+                             (((DevComponents.Instrumentation.GaugeIndicator)(this.gaugeControl1.GaugeItems["stateIndicator3"]))).Text = readCount.ToString();
+                            (((DevComponents.Instrumentation.GaugeIndicator)(this.gaugeControl1.GaugeItems["stateIndicator5"]))).Text = readSpeed.ToString() + "k";
+                             (((DevComponents.Instrumentation.GaugeIndicator)(this.gaugeControl1.GaugeItems["stateIndicator7"]))).Text = readRate;
                              DevComponents.Instrumentation.GaugePointer gaugePointer1 = ((DevComponents.Instrumentation.GaugeCircularScale)(this.gaugeControl1.CircularScales["circularScale2"])).Pointers["pointer2"];
-                             gaugePointer1.Value = NyAggx5UQ4;
+                             gaugePointer1.Value = readSpeed;
                              break;
                          case eDisplayType.UpdateDatagrid:
                              //列表更新

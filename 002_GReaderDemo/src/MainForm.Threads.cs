@@ -38,7 +38,7 @@ namespace DrataVel.Reader.Demo
             while (isGaugeUpdating)
             {
                 System.Threading.Thread.Sleep(999);
-                DrataVel.Reader.Demo.Entity.Counter.Update(out ES5g5h1kf3, out zcogx04uNN, out NyAggx5UQ4, out t7Mg1qQ9NH);
+                DrataVel.Reader.Demo.Entity.Counter.Update(out readCount, out tagCount, out readSpeed, out readRate);
                 Echo(new InvokeData(eDisplayType.UpdateGauge, null));
             }
         }
@@ -50,7 +50,7 @@ namespace DrataVel.Reader.Demo
             {
                 try
                 {
-                    if (o8IgHPFTG0)
+                    if (isDataGridRefreshOn)
                     {
                         Echo(new InvokeData(eDisplayType.UpdateDatagrid, false));
                         System.Threading.Thread.Sleep(300);
@@ -59,9 +59,9 @@ namespace DrataVel.Reader.Demo
                     }
                     else
                     {
-                        lock (Ua0gz31L5F)
+                        lock (thd_CalcTagRate)
                         {
-                            System.Threading.Monitor.Wait(Ua0gz31L5F);
+                            System.Threading.Monitor.Wait(thd_CalcTagRate);
                         }
                     }
 
@@ -106,9 +106,9 @@ namespace DrataVel.Reader.Demo
                 {
                     bool isTimeout = true;
 
-                    lock (WhI1FnhA3h)
+                    lock (thd_ClearData)
                     {
-                        isTimeout = System.Threading.Monitor.Wait(WhI1FnhA3h, iOloopDuration);
+                        isTimeout = System.Threading.Monitor.Wait(thd_ClearData, iOloopDuration);
                     }
 
                     if (isTimeout) break;
@@ -127,7 +127,7 @@ namespace DrataVel.Reader.Demo
 
         private void DataBeepThread(object e)
         {
-            while (OIv1k7AtAP)
+            while (threadBeepIsBusy)
             {
                 try
                 {

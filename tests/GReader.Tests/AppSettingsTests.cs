@@ -237,8 +237,8 @@ namespace GReader.Tests
         [InlineData("cbxOnOff")]
         [InlineData("cbxOnOffGps")]
         [InlineData("cbxSet4gAnt")]
-        [InlineData("BpvBTie63X")]
-        [InlineData("qip9Hrprxj")]
+        [InlineData("cbxAntennaLed")]
+        [InlineData("cbxChannelGuardOnOff")]
         [InlineData("cbxWifiOnOff")]
         public void OnOffSwitch_SetThenGet(string combo)
         {
@@ -277,34 +277,34 @@ namespace GReader.Tests
         [Fact]
         public void GpiTrigger_SetThenGet_SameStartAndStopSignalOrNoStopSignalRefused()
         {
-            Cb("hqiwNEemys").SelectedIndex = 1;
-            SetThenGet("hqiwNEemys", V("sFBwpXhvX3", 3, "YINw4uFQD8", "A1B2", "PnFw6mPNtv", 6, "aLnwQWBEjJ", "5"));
-            Assert.True(Tx("aLnwQWBEjJ").Enabled);
+            Cb("cbxGpiTriggerPort").SelectedIndex = 1;
+            SetThenGet("cbxGpiTriggerPort", V("cbxGpiTriggerStart", 3, "txtGpiTriggerCommand", "A1B2", "cbxGpiTriggerStop", 6, "txtGpiTriggerStopDelay", "5"));
+            Assert.True(Tx("txtGpiTriggerStopDelay").Enabled);
 
-            Cb("sFBwpXhvX3").SelectedIndex = 2;
-            Cb("PnFw6mPNtv").SelectedIndex = 2;
-            Assert.Empty(Received(() => Press("hqiwNEemys", "Set")));
-            Press("hqiwNEemys", "Get");
-            Assert.Equal(3, Cb("sFBwpXhvX3").SelectedIndex);
+            Cb("cbxGpiTriggerStart").SelectedIndex = 2;
+            Cb("cbxGpiTriggerStop").SelectedIndex = 2;
+            Assert.Empty(Received(() => Press("cbxGpiTriggerPort", "Set")));
+            Press("cbxGpiTriggerPort", "Get");
+            Assert.Equal(3, Cb("cbxGpiTriggerStart").SelectedIndex);
 
-            Cb("PnFw6mPNtv").SelectedIndex = -1;                        // no stop signal
-            Assert.Empty(Received(() => Press("hqiwNEemys", "Set")));
+            Cb("cbxGpiTriggerStop").SelectedIndex = -1;                        // no stop signal
+            Assert.Empty(Received(() => Press("cbxGpiTriggerPort", "Set")));
             Assert.Equal(RCL.Val("346"), Tip());
         }
 
         [Fact]
         public void Wiegand_SetThenGet()
         {
-            SetThenGet("dM6FuLuRC1", V("dM6FuLuRC1", 1, "MVIFYwcewp", 1, "RgrF1jgB0C", 2, "SCWBYmw1Fh", "10", "Hv8B59REhe", "20"));
+            SetThenGet("cbxWiegandOnOff", V("cbxWiegandOnOff", 1, "cbxWiegandFormat", 1, "cbxWiegandContent", 2, "txtWiegandPulseWidth", "10", "txtWiegandSymbolPeriod", "20"));
         }
 
         [Fact]
         public void Buzzer_SetsSendTheChoices()
         {
-            Cb("rI9wdjr7Gq").SelectedIndex = 1;
-            Cb("q4KwfhXqvS").SelectedIndex = 2;
-            Cb("BdFpdEPUMs").SelectedIndex = 1;
-            List<string> sent = Received(() => { Press("rI9wdjr7Gq", "Set"); Press("BdFpdEPUMs", "Set"); });
+            Cb("cbxBuzzerOnOff").SelectedIndex = 1;
+            Cb("cbxBeepType").SelectedIndex = 2;
+            Cb("cbxBeepOnTag").SelectedIndex = 1;
+            List<string> sent = Received(() => { Press("cbxBuzzerOnOff", "Set"); Press("cbxBeepOnTag", "Set"); });
             Assert.Contains("1/1F 0102", sent);
             Assert.Contains("1/1E 01", sent);
         }
@@ -380,14 +380,14 @@ namespace GReader.Tests
         [Fact]
         public void Jszy_SetThenGet()
         {
-            SetThenGet("RdjXplfPwV", V("RdjXplfPwV", 1, "umAXerTA81", "11", "FYBXqPnc6h", "12", "XI6Xy43fw7", "13", "SoG6zik5V0", "4",
-                "BjW6Ha3OEP", "3000", "Nbw6nQZxGM", "http://127.0.0.1/jszy"));
+            SetThenGet("cbxJszyOnOff", V("cbxJszyOnOff", 1, "txtJszyStartTime", "11", "txtJszyOverTime", "12", "txtJszyStackTime", "13", "txtJszyMinReadCount", "4",
+                "txtJszyHttpTimeout", "3000", "txtJszyUrl", "http://127.0.0.1/jszy"));
         }
 
         [Fact]
         public void ZenrivanPlc_SetThenGet()
         {
-            SetThenGet("oqqBMSvMkY", V("oqqBMSvMkY", 1, "irJBa1TcYc", "300"));
+            SetThenGet("cbxPlcOnOff", V("cbxPlcOnOff", 1, "txtPlcReadTimeout", "300"));
         }
 
         [Fact]
@@ -426,16 +426,16 @@ namespace GReader.Tests
         [Fact]
         public void HttpUpgrade_SendsTheUrl()
         {
-            Tx("vkHmUO73rL").Text = "http://127.0.0.1/fw.bin";
-            Assert.Contains(Received(() => Press("vkHmUO73rL", "Upgrade")), l => l.StartsWith("1/54 "));
+            Tx("txtHttpUpgradeUrl").Text = "http://127.0.0.1/fw.bin";
+            Assert.Contains(Received(() => Press("txtHttpUpgradeUrl", "Upgrade")), l => l.StartsWith("1/54 "));
             Assert.Equal(FrmBaseDialog.SET_SUCCESS, Tip());
         }
 
         [Fact]
         public void LockDelay_ThenLockState_ShowsTheOpenedLock()
         {
-            Fill(V("XRYXtpwfaQ", 0, "bB1XhUqWO1", 4, "gwmXouXyLp", "3"));
-            Press("gwmXouXyLp", "Set");
+            Fill(V("cbxCabinetNo", 0, "cbxLockNo", 4, "txtLockDelay", "3"));
+            Press("txtLockDelay", "Set");
             Press("checkBoxX5", "Get");
             Assert.False(Ck("checkBoxX5").Checked);
             Assert.True(Ck("checkBoxX6").Checked);

@@ -77,9 +77,9 @@ namespace GReader.Tests
         [Fact]
         public void Load_FillsTheControlsFromTheReader()
         {
-            Assert.Equal("0", ((ComboBoxItem)Cmb("XVRStXaCOp").SelectedItem).Tag.ToString());
-            Assert.Equal(4, Cmb("AVdSTxELBj").SelectedIndex);
-            Assert.Equal(0, Cmb("PtfSxnpJnV").SelectedIndex);
+            Assert.Equal("0", ((ComboBoxItem)Cmb("cmbBaseSpeed").SelectedItem).Tag.ToString());
+            Assert.Equal(4, Cmb("cmbQValue").SelectedIndex);
+            Assert.Equal(0, Cmb("cmbFreqRange").SelectedIndex);
             Assert.Equal("30", Cmb("cmbPower1").Text);
             Assert.Equal("50", Txt("textBox6").Text);
             Assert.Equal(0, Cmb("cmbFHSS").SelectedIndex); // the reader hops automatically
@@ -118,35 +118,35 @@ namespace GReader.Tests
         [Fact]
         public void Baseband_SetStores_GetSelectsByTag()
         {
-            ComboBoxEx speed = Cmb("XVRStXaCOp");
+            ComboBoxEx speed = Cmb("cmbBaseSpeed");
             speed.SelectedItem = speed.Items.Cast<ComboBoxItem>().First(i => i.Tag.ToString() == "255");
-            Cmb("AVdSTxELBj").SelectedIndex = 6;
-            Cmb("I5tS0xA3jZ").SelectedIndex = 2;
-            Cmb("z27SW1xghB").SelectedIndex = 1;
+            Cmb("cmbQValue").SelectedIndex = 6;
+            Cmb("cmbSession").SelectedIndex = 2;
+            Cmb("cmbInventoryFlag").SelectedIndex = 1;
             Click("btnSetBaseband");
 
             speed.SelectedIndex = 0;
-            Cmb("AVdSTxELBj").SelectedIndex = 0;
-            Cmb("I5tS0xA3jZ").SelectedIndex = 0;
-            Cmb("z27SW1xghB").SelectedIndex = 0;
+            Cmb("cmbQValue").SelectedIndex = 0;
+            Cmb("cmbSession").SelectedIndex = 0;
+            Cmb("cmbInventoryFlag").SelectedIndex = 0;
             Click("btnGetBaseband");
             Assert.Equal("255", ((ComboBoxItem)speed.SelectedItem).Tag.ToString());
-            Assert.Equal(6, Cmb("AVdSTxELBj").SelectedIndex);
-            Assert.Equal(2, Cmb("I5tS0xA3jZ").SelectedIndex);
-            Assert.Equal(1, Cmb("z27SW1xghB").SelectedIndex);
+            Assert.Equal(6, Cmb("cmbQValue").SelectedIndex);
+            Assert.Equal(2, Cmb("cmbSession").SelectedIndex);
+            Assert.Equal(1, Cmb("cmbInventoryFlag").SelectedIndex);
         }
 
         [Fact]
         public void FrequencyRegion_SetStoresAndShowsTheRegionsPoints()
         {
-            Cmb("PtfSxnpJnV").SelectedIndex = 3;
+            Cmb("cmbFreqRange").SelectedIndex = 3;
             Click("btnSetFreqRange");
             Assert.Equal(3, Cmb("cmbFreqArea").SelectedIndex);
             Assert.Equal("902.750", F<ListBox>("lstPointAll").Items[0].ToString());
 
-            Cmb("PtfSxnpJnV").SelectedIndex = 0;
+            Cmb("cmbFreqRange").SelectedIndex = 0;
             Click("btnGetFreqRange");
-            Assert.Equal(3, Cmb("PtfSxnpJnV").SelectedIndex);
+            Assert.Equal(3, Cmb("cmbFreqRange").SelectedIndex);
         }
 
         [Fact]
@@ -170,15 +170,15 @@ namespace GReader.Tests
         [Fact]
         public void AutoDormancy_SetStores_GetShowsIt()
         {
-            Cmb("VLdSDV3SuO").SelectedIndex = 1;
-            Txt("gDLSHkMnX5").Text = "30";
+            Cmb("cmbAutoDormancy").SelectedIndex = 1;
+            Txt("txtDormancyIdleTime").Text = "30";
             Click("btnSetAutoDormancy");
 
-            Cmb("VLdSDV3SuO").SelectedIndex = 0;
-            Txt("gDLSHkMnX5").Text = "";
+            Cmb("cmbAutoDormancy").SelectedIndex = 0;
+            Txt("txtDormancyIdleTime").Text = "";
             Click("btnGetAutoDormancy");
-            Assert.Equal(1, Cmb("VLdSDV3SuO").SelectedIndex);
-            Assert.Equal("30", Txt("gDLSHkMnX5").Text);
+            Assert.Equal(1, Cmb("cmbAutoDormancy").SelectedIndex);
+            Assert.Equal("30", Txt("txtDormancyIdleTime").Text);
         }
 
         [Fact]

@@ -99,7 +99,7 @@ namespace GReader.Tests
             Type("txt_Mac", "11:22:33:44:55:66");
             Assert.Equal(FrmBaseDialog.SET_SUCCESS, Click("buttonX21"));
             Click("buttonX22");
-            Assert.Equal("11:22:33:44:55:66", Text("OvqdHQL6r7"));
+            Assert.Equal("11:22:33:44:55:66", Text("txtReaderMac"));
         }
 
         [Fact]
@@ -107,10 +107,10 @@ namespace GReader.Tests
         {
             Type("txt_Mac", "11:22:33");
             Assert.Equal(DrataVel.Reader.Language.RCL.Val("Mac地址的长度必须为17"), Click("buttonX21"));
-            Type("H9odqaWOh7", "123");
+            Type("txtImei", "123");
             Assert.Equal(DrataVel.Reader.Language.RCL.Val(Constraint.IMEI_prefix_must_be_demarcated), Click("buttonX23"));
-            Select("PXgdFYPkxs", 1);
-            Select("qmLdBWXe7R", -1);
+            Select("cbxWorkingMode", 1);
+            Select("cbxRs485Baudrate", -1);
             Assert.Equal(DrataVel.Reader.Language.RCL.Val(Constraint.Please_select_data), Click("buttonX26"));
         }
 
@@ -206,22 +206,22 @@ namespace GReader.Tests
             Get<DomainUpDown>("yl_px").SelectedItem = "12";
             Assert.Equal(FrmBaseDialog.OPTION_SUCCESS, MouseClick("buttonX5"));
             Click("buttonX9");
-            Assert.Equal("12", Text("ec7uImXu7L"));
-            Type("ec7uImXu7L", "-5");
+            Assert.Equal("12", Text("txtDcBias"));
+            Type("txtDcBias", "-5");
             Assert.Equal(FrmBaseDialog.OPTION_SUCCESS, Click("buttonX11"));
-            Type("ec7uImXu7L", "");
+            Type("txtDcBias", "");
             Assert.Equal(FrmBaseDialog.OPTION_SUCCESS, Click("buttonX10"));
-            Assert.Equal("-5", Text("ec7uImXu7L"));
+            Assert.Equal("-5", Text("txtDcBias"));
         }
 
         [Fact]
         public void PowerCalibrationSetsPowerReadsAndCalibrates()
         {
             Get<RadioButton>("radioButton2").Checked = true;
-            Select("qdeuS6gM9I", 25);
+            Select("cbxPower", 25);
             Assert.Equal(25, w.Sim.Device.Power[2]);
-            Assert.Equal("64", Text("xqyubnPlfa"));
-            Assert.Equal(64, Get<TrackBar>("paAud7ibkA").Value);
+            Assert.Equal("64", Text("cbxPowerParam"));
+            Assert.Equal(64, Get<TrackBar>("trackBarPowerParam").Value);
             Assert.Equal(FrmBaseDialog.OPTION_SUCCESS, MouseClick("buttonX14"));
             Assert.Equal(FrmBaseDialog.OPTION_SUCCESS, Click("buttonX15"));
             Click("buttonX12");
@@ -232,79 +232,79 @@ namespace GReader.Tests
         public void VswrAndSjcAreShown()
         {
             Click("buttonX16");
-            Assert.Equal("30", Text("sr4uKPqnLK"));
-            Assert.Equal("10", Text("SmVuLrI22C"));
-            Get<CheckBox>("qX7YOdW3nC").Checked = true;
+            Assert.Equal("30", Text("txtVswrForward"));
+            Assert.Equal("10", Text("txtVswrReflected"));
+            Get<CheckBox>("chkReadSjc").Checked = true;
             Assert.Equal(FrmBaseDialog.OPTION_SUCCESS, Click("buttonX17"));
-            Assert.Equal("20", Text("jtLlDpxLNO"));
-            Assert.Equal("4660", Text("eWhYsPU3EF"));
+            Assert.Equal("20", Text("txtValueQ"));
+            Assert.Equal("4660", Text("txtSjcValue"));
         }
 
         [Fact]
         public void RssiCalibrationSetIsReadBack()
         {
-            Type("sACdf9T0pb", "-123");
+            Type("txtRssiStandard", "-123");
             Assert.Equal(FrmBaseDialog.SET_SUCCESS, Click("buttonX20"));
-            Type("sACdf9T0pb", "");
+            Type("txtRssiStandard", "");
             Click("buttonX19");
-            Assert.Equal("-123", Text("sACdf9T0pb"));
+            Assert.Equal("-123", Text("txtRssiStandard"));
         }
 
         [Fact]
         public void SerialNumberSetIsReadBack()
         {
-            Type("H9odqaWOh7", "86012345678901234567");
+            Type("txtImei", "86012345678901234567");
             Assert.Equal(FrmBaseDialog.SET_SUCCESS, Click("buttonX23"));
-            Type("H9odqaWOh7", "");
+            Type("txtImei", "");
             Click("buttonX24");
-            Assert.Equal("86012345678901234567", Text("H9odqaWOh7"));
+            Assert.Equal("86012345678901234567", Text("txtImei"));
         }
 
         [Fact]
         public void WorkingModeSetIsReadBack()
         {
-            Select("PXgdFYPkxs", 1);
-            Select("qmLdBWXe7R", 2);
-            Select("pr4dMvQvj5", 3);
-            Select("FwWdie9El0", 1);
-            Select("xfcdR8xEYa", 0);
+            Select("cbxWorkingMode", 1);
+            Select("cbxRs485Baudrate", 2);
+            Select("cbxRs485Databits", 3);
+            Select("cbxRs485Parity", 1);
+            Select("cbxRs485Stopbits", 0);
             Assert.Equal(FrmBaseDialog.SET_SUCCESS, Click("buttonX26"));
-            Select("PXgdFYPkxs", 0);
-            Select("qmLdBWXe7R", 0);
-            Select("pr4dMvQvj5", 0);
+            Select("cbxWorkingMode", 0);
+            Select("cbxRs485Baudrate", 0);
+            Select("cbxRs485Databits", 0);
             Assert.Equal(FrmBaseDialog.GET_SUCCESS, Click("buttonX25"));
-            Assert.Equal(1, Get<ComboBox>("PXgdFYPkxs").SelectedIndex);
-            Assert.Equal(2, Get<ComboBox>("qmLdBWXe7R").SelectedIndex);
-            Assert.Equal(3, Get<ComboBox>("pr4dMvQvj5").SelectedIndex);
-            Assert.Equal(1, Get<ComboBox>("FwWdie9El0").SelectedIndex);
+            Assert.Equal(1, Get<ComboBox>("cbxWorkingMode").SelectedIndex);
+            Assert.Equal(2, Get<ComboBox>("cbxRs485Baudrate").SelectedIndex);
+            Assert.Equal(3, Get<ComboBox>("cbxRs485Databits").SelectedIndex);
+            Assert.Equal(1, Get<ComboBox>("cbxRs485Parity").SelectedIndex);
         }
 
         [Fact]
         public void EpcEncryptionSetIsReadBack()
         {
-            Type("wMhdnkHSuo", "1234");
+            Type("txtEpcEncryptPassword", "1234");
             Assert.Equal(FrmBaseDialog.SET_SUCCESS, Click("buttonX29"));
-            Type("wMhdnkHSuo", "");
+            Type("txtEpcEncryptPassword", "");
             Click("buttonX28");
-            Assert.Equal("1234", Text("wMhdnkHSuo"));
+            Assert.Equal("1234", Text("txtEpcEncryptPassword"));
         }
 
         [Fact]
         public void RestoreDefaultClearsStoredParameters()
         {
-            Type("sACdf9T0pb", "77");
+            Type("txtRssiStandard", "77");
             Click("buttonX20");
-            Select("PXgdFYPkxs", 1);
-            Select("qmLdBWXe7R", 4);
-            Select("pr4dMvQvj5", 3);
-            Select("FwWdie9El0", 2);
-            Select("xfcdR8xEYa", 1);
+            Select("cbxWorkingMode", 1);
+            Select("cbxRs485Baudrate", 4);
+            Select("cbxRs485Databits", 3);
+            Select("cbxRs485Parity", 2);
+            Select("cbxRs485Stopbits", 1);
             Click("buttonX27");
             Click("buttonX19");
-            Assert.Equal("0", Text("sACdf9T0pb"));
-            Select("qmLdBWXe7R", 0);
+            Assert.Equal("0", Text("txtRssiStandard"));
+            Select("cbxRs485Baudrate", 0);
             Click("buttonX25");
-            Assert.Equal(2, Get<ComboBox>("qmLdBWXe7R").SelectedIndex);
+            Assert.Equal(2, Get<ComboBox>("cbxRs485Baudrate").SelectedIndex);
         }
 
         [Fact]
@@ -313,7 +313,7 @@ namespace GReader.Tests
             Click("btnChipTest");
             Assert.False(Get<Control>("btnChipTest").Enabled);
             PumpUntil(() => Get<Control>("btnChipTest").Enabled);
-            string log = Text("DU3YpjM57s");
+            string log = Text("txtChipTestLog");
             Assert.Contains("预检: 30 后检: 10", log);
             Assert.Contains("检测天线1的平衡值失败", log);
             Assert.DoesNotContain("等待讯响器反馈超时", log);
@@ -323,10 +323,10 @@ namespace GReader.Tests
         [Fact]
         public void BurnPresetsTheModule()
         {
-            Click("AB5YGg7akF");
-            PumpUntil(() => Get<Control>("AB5YGg7akF").Enabled);
+            Click("btnStartBurn");
+            PumpUntil(() => Get<Control>("btnStartBurn").Enabled);
             Assert.Equal("电信模块连接成功", w.LastTip);
-            Assert.Equal("开始烧写", Text("AB5YGg7akF"));
+            Assert.Equal("开始烧写", Text("btnStartBurn"));
             Assert.Equal(33, w.Sim.Device.Power[1]);
             Click("buttonX34");
             Assert.Equal(3, Get<ComboBox>("cbRfDetFrq").SelectedIndex);
@@ -335,7 +335,7 @@ namespace GReader.Tests
         [Fact]
         public void HubPortChangeAndVersion()
         {
-            Select("iD6YVNELXD", 16);
+            Select("cbxHubPort", 16);
             Assert.Equal(FrmBaseDialog.SET_SUCCESS, Click("buttonX52"));
             Assert.Equal("1.0.0.2", Click("buttonX53"));
         }

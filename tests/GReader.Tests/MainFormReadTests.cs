@@ -77,7 +77,7 @@ namespace GReader.Tests
         /// <summary>Lets the window's worker threads (keep-read timer, beep) leave their waits, so that the test domain unloads.</summary>
         static void EndThreads(MainForm main)
         {
-            foreach (var t in new[] { Tuple.Create("threadKeepReadIsBusy", "thd_KeepRead"), Tuple.Create("OIv1k7AtAP", "beepThd") })
+            foreach (var t in new[] { Tuple.Create("threadKeepReadIsBusy", "thd_KeepRead"), Tuple.Create("threadBeepIsBusy", "beepThd") })
             {
                 typeof(MainForm).GetField(t.Item1, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, false);
                 object gate = Field<object>(main, t.Item2);

@@ -48,13 +48,13 @@ namespace DrataVel.Reader.Demo.Frms
         private DataGridViewRow GetSelectedRow()
         {
             DataGridViewRow row = null;
-            if (ktxkXeynbb.CurrentCell != null)
+            if (dgvWifiHotspot.CurrentCell != null)
             {
-                row = ktxkXeynbb.CurrentRow;
+                row = dgvWifiHotspot.CurrentRow;
             }
-            else if (ktxkXeynbb.SelectedRows.Count > 0)
+            else if (dgvWifiHotspot.SelectedRows.Count > 0)
             {
-                row = ktxkXeynbb.SelectedRows[0];
+                row = dgvWifiHotspot.SelectedRows[0];
             }
             if (row == null)
             {
@@ -81,51 +81,51 @@ namespace DrataVel.Reader.Demo.Frms
                 MsgAppSetGpo setgpopara = new MsgAppSetGpo();
 
                 #region gpo
-                if (FRoFRnByfO.Checked)
+                if (chkGpo1.Checked)
                 {
-                    if (EARFIYZej0.SelectedIndex >= 0)
+                    if (cbxGpo1.SelectedIndex >= 0)
                     {
-                        setgpopara.Gpo1 = (byte)EARFIYZej0.SelectedIndex;
+                        setgpopara.Gpo1 = (byte)cbxGpo1.SelectedIndex;
                     }
                 }
 
-                if (Cu9FoLnp7i.Checked)
+                if (chkGpo2.Checked)
                 {
-                    if (wlhFWKvrEQ.SelectedIndex >= 0)
+                    if (cbxGpo2.SelectedIndex >= 0)
                     {
-                        setgpopara.Gpo2 = (byte)wlhFWKvrEQ.SelectedIndex;
+                        setgpopara.Gpo2 = (byte)cbxGpo2.SelectedIndex;
                     }
                 }
 
-                if (g06Fvf7cSg.Checked)
+                if (chkGpo3.Checked)
                 {
-                    if (TxsFT5RO4R.SelectedIndex >= 0)
+                    if (cbxGpo3.SelectedIndex >= 0)
                     {
-                        setgpopara.Gpo3 = (byte)TxsFT5RO4R.SelectedIndex;
+                        setgpopara.Gpo3 = (byte)cbxGpo3.SelectedIndex;
                     }
                 }
 
-                if (oDLFrCQtmP.Checked)
+                if (chkGpo4.Checked)
                 {
-                    if (yWFF0IBKFa.SelectedIndex >= 0)
+                    if (cbxGpo4.SelectedIndex >= 0)
                     {
-                        setgpopara.Gpo4 = (byte)yWFF0IBKFa.SelectedIndex;
+                        setgpopara.Gpo4 = (byte)cbxGpo4.SelectedIndex;
                     }
                 }
 
-				if (fhu94AIpVn.Checked)
+				if (chkGpo5.Checked)
 				{
-					if(dbd9BZZO1R.SelectedIndex >= 0)
+					if(cbxGpo5.SelectedIndex >= 0)
 					{
-						setgpopara.Gpo5 = (byte)dbd9BZZO1R.SelectedIndex;
+						setgpopara.Gpo5 = (byte)cbxGpo5.SelectedIndex;
 					}
 				}
 
-				if (B8096Gk4CM.Checked)
+				if (chkGpo6.Checked)
 				{
-					if(yMM9kubiHi.SelectedIndex >= 0)
+					if(cbxGpo6.SelectedIndex >= 0)
 					{
-						setgpopara.Gpo6 = (byte)yMM9kubiHi.SelectedIndex;
+						setgpopara.Gpo6 = (byte)cbxGpo6.SelectedIndex;
 					}
 				}
 
@@ -173,13 +173,13 @@ namespace DrataVel.Reader.Demo.Frms
                                 {
                                     if (kp.Value == (Byte)0)
                                     {
-                                        V4hwEhlHfB.Text = RCL.Val("5620");
-                                        V4hwEhlHfB.ForeColor = System.Drawing.Color.Green;
+                                        lblGpi1State.Text = RCL.Val("5620");
+                                        lblGpi1State.ForeColor = System.Drawing.Color.Green;
                                     }
                                     else if (kp.Value == (Byte)1)
                                     {
-                                        V4hwEhlHfB.Text = RCL.Val("5622");
-                                        V4hwEhlHfB.ForeColor = System.Drawing.Color.Red;
+                                        lblGpi1State.Text = RCL.Val("5622");
+                                        lblGpi1State.ForeColor = System.Drawing.Color.Red;
                                     }
                                 }
                                 break;
@@ -187,13 +187,13 @@ namespace DrataVel.Reader.Demo.Frms
                                 {
                                     if (kp.Value == (Byte)0)
                                     {
-                                        tu3wL0fbjl.Text = RCL.Val("5620");
-                                        tu3wL0fbjl.ForeColor = System.Drawing.Color.Green;
+                                        lblGpi2State.Text = RCL.Val("5620");
+                                        lblGpi2State.ForeColor = System.Drawing.Color.Green;
                                     }
                                     else if (kp.Value == (Byte)1)
                                     {
-                                        tu3wL0fbjl.Text = RCL.Val("5622");
-                                        tu3wL0fbjl.ForeColor = System.Drawing.Color.Red;
+                                        lblGpi2State.Text = RCL.Val("5622");
+                                        lblGpi2State.ForeColor = System.Drawing.Color.Red;
                                     }
                                 }
                                 break;
@@ -202,13 +202,13 @@ namespace DrataVel.Reader.Demo.Frms
                                 {
                                     if (kp.Value == (Byte)0)
                                     {
-                                        hT3wKGl3Kk.Text = RCL.Val("5620");
-                                        hT3wKGl3Kk.ForeColor = System.Drawing.Color.Green;
+                                        lblGpi3State.Text = RCL.Val("5620");
+                                        lblGpi3State.ForeColor = System.Drawing.Color.Green;
                                     }
                                     else if (kp.Value == (Byte)1)
                                     {
-                                        hT3wKGl3Kk.Text = RCL.Val("5622");
-                                        hT3wKGl3Kk.ForeColor = System.Drawing.Color.Red;
+                                        lblGpi3State.Text = RCL.Val("5622");
+                                        lblGpi3State.ForeColor = System.Drawing.Color.Red;
                                     }
                                 }
                                 break;
@@ -218,13 +218,13 @@ namespace DrataVel.Reader.Demo.Frms
                                 {
                                     if (kp.Value == (Byte)0)
                                     {
-                                        Nh9w3O5Zkh.Text = RCL.Val("5620");
-                                        Nh9w3O5Zkh.ForeColor = System.Drawing.Color.Green;
+                                        lblGpi4State.Text = RCL.Val("5620");
+                                        lblGpi4State.ForeColor = System.Drawing.Color.Green;
                                     }
                                     else if (kp.Value == (Byte)1)
                                     {
-                                        Nh9w3O5Zkh.Text = RCL.Val("5622");
-                                        Nh9w3O5Zkh.ForeColor = System.Drawing.Color.Red;
+                                        lblGpi4State.Text = RCL.Val("5622");
+                                        lblGpi4State.ForeColor = System.Drawing.Color.Red;
                                     }
                                 }
                                 break;
@@ -233,13 +233,13 @@ namespace DrataVel.Reader.Demo.Frms
                                 {
                                     if (kp.Value == (Byte)0)
                                     {
-                                        v1f9wd9mBB.Text = RCL.Val("5620");
-                                        v1f9wd9mBB.ForeColor = System.Drawing.Color.Green;
+                                        lblGpi5State.Text = RCL.Val("5620");
+                                        lblGpi5State.ForeColor = System.Drawing.Color.Green;
                                     }
                                     else if (kp.Value == (Byte)1)
                                     {
-                                        v1f9wd9mBB.Text = RCL.Val("5622");
-                                        v1f9wd9mBB.ForeColor = System.Drawing.Color.Red;
+                                        lblGpi5State.Text = RCL.Val("5622");
+                                        lblGpi5State.ForeColor = System.Drawing.Color.Red;
                                     }
                                 }
                                 break;
@@ -248,13 +248,13 @@ namespace DrataVel.Reader.Demo.Frms
                                 {
                                     if (kp.Value == (Byte)0)
                                     {
-                                        lr19FoS648.Text = RCL.Val("5620");
-                                        lr19FoS648.ForeColor = System.Drawing.Color.Green;
+                                        lblGpi6State.Text = RCL.Val("5620");
+                                        lblGpi6State.ForeColor = System.Drawing.Color.Green;
                                     }
                                     else if (kp.Value == (Byte)1)
                                     {
-                                        lr19FoS648.Text = RCL.Val("5622");
-                                        lr19FoS648.ForeColor = System.Drawing.Color.Red;
+                                        lblGpi6State.Text = RCL.Val("5622");
+                                        lblGpi6State.ForeColor = System.Drawing.Color.Red;
                                     }
                                 }
                                 break;
@@ -275,20 +275,20 @@ namespace DrataVel.Reader.Demo.Frms
             {
                 if (clientConn == null) return;
 
-                if (hqiwNEemys.SelectedIndex >= 0)
+                if (cbxGpiTriggerPort.SelectedIndex >= 0)
                 {
                     MsgAppGetGpiTrigger getparam = new MsgAppGetGpiTrigger();
-                    getparam.GpiPort = (byte)hqiwNEemys.SelectedIndex;
+                    getparam.GpiPort = (byte)cbxGpiTriggerPort.SelectedIndex;
                     clientConn.SendSynMsg(getparam);
 
                     if (getparam.RtCode == 0)
                     {
                         ShowTip(GET_SUCCESS, 2000);
-                        sFBwpXhvX3.SelectedIndex = getparam.TriggerStart;
-                        YINw4uFQD8.Text = getparam.TriggerCommand;
-                        PnFw6mPNtv.SelectedIndex = getparam.TriggerOver;
-                        aLnwQWBEjJ.Text = getparam.OverDelayTime.ToString();
-                        oc0wIFdhVZ .Checked = getparam.LevelUploadSwitch == 1 ? true : false;
+                        cbxGpiTriggerStart.SelectedIndex = getparam.TriggerStart;
+                        txtGpiTriggerCommand.Text = getparam.TriggerCommand;
+                        cbxGpiTriggerStop.SelectedIndex = getparam.TriggerOver;
+                        txtGpiTriggerStopDelay.Text = getparam.OverDelayTime.ToString();
+                        chkGpiLevelUpload .Checked = getparam.LevelUploadSwitch == 1 ? true : false;
                     }
                 }
                 else
@@ -307,27 +307,27 @@ namespace DrataVel.Reader.Demo.Frms
             {
                 if (clientConn == null) return;
 
-                if (hqiwNEemys.SelectedIndex >= 0 && sFBwpXhvX3.SelectedIndex >= 0 
-                    && PnFw6mPNtv.SelectedIndex >= 0)
+                if (cbxGpiTriggerPort.SelectedIndex >= 0 && cbxGpiTriggerStart.SelectedIndex >= 0 
+                    && cbxGpiTriggerStop.SelectedIndex >= 0)
                 {
-                    if(sFBwpXhvX3.SelectedIndex == PnFw6mPNtv.SelectedIndex
-                        && sFBwpXhvX3.SelectedIndex >= 1 && sFBwpXhvX3.SelectedIndex <= 5)
+                    if(cbxGpiTriggerStart.SelectedIndex == cbxGpiTriggerStop.SelectedIndex
+                        && cbxGpiTriggerStart.SelectedIndex >= 1 && cbxGpiTriggerStart.SelectedIndex <= 5)
                     {
                         // 开始事件终止事件不能选择同一个信号
                         ShowTip(RCL.Val("5740"), 2000);
                         return;
                     }
                     MsgAppSetGpiTrigger setparam = new MsgAppSetGpiTrigger();
-                    setparam.GpiPort = (byte)hqiwNEemys.SelectedIndex;
-                    setparam.TriggerStart = (byte)sFBwpXhvX3.SelectedIndex;
-                    setparam.TriggerCommand = YINw4uFQD8.Text.Trim();
+                    setparam.GpiPort = (byte)cbxGpiTriggerPort.SelectedIndex;
+                    setparam.TriggerStart = (byte)cbxGpiTriggerStart.SelectedIndex;
+                    setparam.TriggerCommand = txtGpiTriggerCommand.Text.Trim();
                     setparam.BtriggerCommand = Util.ConvertHexStringToByteArray(setparam.TriggerCommand);
-                    setparam.TriggerOver = (byte)PnFw6mPNtv.SelectedIndex;
-                    if(!string.IsNullOrEmpty(aLnwQWBEjJ.Text.Trim()))
+                    setparam.TriggerOver = (byte)cbxGpiTriggerStop.SelectedIndex;
+                    if(!string.IsNullOrEmpty(txtGpiTriggerStopDelay.Text.Trim()))
                     {
-                        setparam.OverDelayTime = ushort.Parse(aLnwQWBEjJ.Text.Trim());
+                        setparam.OverDelayTime = ushort.Parse(txtGpiTriggerStopDelay.Text.Trim());
                     }
-                    if(oc0wIFdhVZ.Checked)
+                    if(chkGpiLevelUpload.Checked)
                     {
                         setparam.LevelUploadSwitch = 1;
                     }
@@ -353,22 +353,22 @@ namespace DrataVel.Reader.Demo.Frms
 
         private void cbotriggerover_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (PnFw6mPNtv.SelectedIndex == 0)
+            if (cbxGpiTriggerStop.SelectedIndex == 0)
             {
-                oc0wIFdhVZ.Visible = true;
+                chkGpiLevelUpload.Visible = true;
             }
             else
             {
-                oc0wIFdhVZ.Visible = false;
+                chkGpiLevelUpload.Visible = false;
             }
 
-            if(PnFw6mPNtv.SelectedIndex == 6)
+            if(cbxGpiTriggerStop.SelectedIndex == 6)
             {
-                aLnwQWBEjJ.Enabled = true ;
+                txtGpiTriggerStopDelay.Enabled = true ;
             }
             else
             {
-                aLnwQWBEjJ.Enabled = false;
+                txtGpiTriggerStopDelay.Enabled = false;
             }
         }
         
@@ -383,11 +383,11 @@ namespace DrataVel.Reader.Demo.Frms
                 clientConn.SendSynMsg(paramreq, 1500);
                 if (paramreq.RtCode == 0)
                 {
-                    dM6FuLuRC1.SelectedIndex = paramreq.WiganSwitch;
-                    MVIFYwcewp.SelectedIndex = paramreq.WiganFormat;
-                    RgrF1jgB0C.SelectedIndex = paramreq.WiganContent;
-                    SCWBYmw1Fh.Text = paramreq.PulseWidth.ToString();
-                    Hv8B59REhe.Text = paramreq.SymbolPeriod.ToString();
+                    cbxWiegandOnOff.SelectedIndex = paramreq.WiganSwitch;
+                    cbxWiegandFormat.SelectedIndex = paramreq.WiganFormat;
+                    cbxWiegandContent.SelectedIndex = paramreq.WiganContent;
+                    txtWiegandPulseWidth.Text = paramreq.PulseWidth.ToString();
+                    txtWiegandSymbolPeriod.Text = paramreq.SymbolPeriod.ToString();
                 }
             }
             catch (Exception)
@@ -401,16 +401,16 @@ namespace DrataVel.Reader.Demo.Frms
             try
             {
 
-                if (dM6FuLuRC1.SelectedIndex >= 0 && MVIFYwcewp.SelectedIndex >=0
-                    && RgrF1jgB0C.SelectedIndex >= 0)
+                if (cbxWiegandOnOff.SelectedIndex >= 0 && cbxWiegandFormat.SelectedIndex >=0
+                    && cbxWiegandContent.SelectedIndex >= 0)
                 {
                     MsgAppSetWiegand setParam = new MsgAppSetWiegand();
-                    setParam.WiganSwitch = (byte)dM6FuLuRC1.SelectedIndex;
-                    setParam.WiganFormat = (byte)MVIFYwcewp.SelectedIndex;
-                    setParam.WiganContent = (byte)RgrF1jgB0C.SelectedIndex;
+                    setParam.WiganSwitch = (byte)cbxWiegandOnOff.SelectedIndex;
+                    setParam.WiganFormat = (byte)cbxWiegandFormat.SelectedIndex;
+                    setParam.WiganContent = (byte)cbxWiegandContent.SelectedIndex;
 
-                    UInt16 pulseWidth = UInt16.Parse(SCWBYmw1Fh.Text.Trim());
-                    UInt16 symbolPeriod = UInt16.Parse(Hv8B59REhe.Text.Trim());
+                    UInt16 pulseWidth = UInt16.Parse(txtWiegandPulseWidth.Text.Trim());
+                    UInt16 symbolPeriod = UInt16.Parse(txtWiegandSymbolPeriod.Text.Trim());
                     if (pulseWidth > 0)
                         setParam.PulseWidth = pulseWidth;
                     if (symbolPeriod > 0)
@@ -437,11 +437,11 @@ namespace DrataVel.Reader.Demo.Frms
             if (clientConn == null) return;
             try
             {
-                if (rI9wdjr7Gq.SelectedIndex >= 0 && q4KwfhXqvS.SelectedIndex >= 0)
+                if (cbxBuzzerOnOff.SelectedIndex >= 0 && cbxBeepType.SelectedIndex >= 0)
                 {
                     MsgAppSetBeep myBeepPara = new MsgAppSetBeep();
-                    myBeepPara.OnOff = (byte)rI9wdjr7Gq.SelectedIndex;
-                    myBeepPara.BeepType = (byte)q4KwfhXqvS.SelectedIndex;
+                    myBeepPara.OnOff = (byte)cbxBuzzerOnOff.SelectedIndex;
+                    myBeepPara.BeepType = (byte)cbxBeepType.SelectedIndex;
                     clientConn.SendSynMsg(myBeepPara);
                     if (myBeepPara.RtCode == 0)
                     {
@@ -461,10 +461,10 @@ namespace DrataVel.Reader.Demo.Frms
             if (clientConn == null) return;
             try
             {
-                if (BdFpdEPUMs.SelectedIndex >= 0)
+                if (cbxBeepOnTag.SelectedIndex >= 0)
                 {
                     MsgAppSetBeepOnOff myBeepPara = new MsgAppSetBeepOnOff();
-                    myBeepPara.OnOff = (byte)BdFpdEPUMs.SelectedIndex;
+                    myBeepPara.OnOff = (byte)cbxBeepOnTag.SelectedIndex;
                     clientConn.SendSynMsg(myBeepPara);
                     if (myBeepPara.RtCode == 0)
                     {

@@ -24,8 +24,8 @@ namespace DrataVel.Reader.Demo.Frms
                     clientConn.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                     {
-                        oqqBMSvMkY.SelectedIndex = msg.OnOff;
-                        irJBa1TcYc.Text = msg.ReadTimeout.ToString();
+                        cbxPlcOnOff.SelectedIndex = msg.OnOff;
+                        txtPlcReadTimeout.Text = msg.ReadTimeout.ToString();
                         ShowTip(GET_SUCCESS, 2000);
                     }
                     else
@@ -43,11 +43,11 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (clientConn != null && oqqBMSvMkY.SelectedIndex >= 0)
+                if (clientConn != null && cbxPlcOnOff.SelectedIndex >= 0)
                 {
                     MsgAppSetZenrivanTcpPlc msg = new MsgAppSetZenrivanTcpPlc();
-                    msg.OnOff = Convert.ToByte(oqqBMSvMkY.SelectedIndex);
-                    msg.ReadTimeout = ushort.Parse(irJBa1TcYc.Text.Trim());
+                    msg.OnOff = Convert.ToByte(cbxPlcOnOff.SelectedIndex);
+                    msg.ReadTimeout = ushort.Parse(txtPlcReadTimeout.Text.Trim());
                     clientConn.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                     {
@@ -75,7 +75,7 @@ namespace DrataVel.Reader.Demo.Frms
                     clientConn.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                     {
-                        BpvBTie63X.SelectedIndex = msg.OnOff;
+                        cbxAntennaLed.SelectedIndex = msg.OnOff;
                         ShowTip(GET_SUCCESS, 2000);
                     }
                     else
@@ -93,11 +93,11 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (clientConn != null && BpvBTie63X.SelectedIndex >= 0)
+                if (clientConn != null && cbxAntennaLed.SelectedIndex >= 0)
                 {
                     MsgAppNxpAntennaLed msg = new MsgAppNxpAntennaLed();
                     msg.RwType = Convert.ToByte(1);
-                    msg.OnOff = Convert.ToByte(BpvBTie63X.SelectedIndex);
+                    msg.OnOff = Convert.ToByte(cbxAntennaLed.SelectedIndex);
                     clientConn.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                     {
@@ -125,7 +125,7 @@ namespace DrataVel.Reader.Demo.Frms
                     clientConn.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                     {
-                        qip9Hrprxj.SelectedIndex = msg.OnOff;
+                        cbxChannelGuardOnOff.SelectedIndex = msg.OnOff;
                         ShowTip(GET_SUCCESS, 2000);
                     }
                     else
@@ -143,11 +143,11 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (clientConn != null && qip9Hrprxj.SelectedIndex >=0)
+                if (clientConn != null && cbxChannelGuardOnOff.SelectedIndex >=0)
                 {
                     MsgAppTELTEVANChannelGuardOnOff msg = new MsgAppTELTEVANChannelGuardOnOff();
                     msg.RwType = Convert.ToByte(1);
-                    msg.OnOff = Convert.ToByte(qip9Hrprxj.SelectedIndex);
+                    msg.OnOff = Convert.ToByte(cbxChannelGuardOnOff.SelectedIndex);
                     clientConn.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                     {
@@ -168,10 +168,10 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (clientConn != null && !string.IsNullOrEmpty(vkHmUO73rL.Text.Trim()))
+                if (clientConn != null && !string.IsNullOrEmpty(txtHttpUpgradeUrl.Text.Trim()))
                 {
                     MsgAppHttpUpgrade msg = new MsgAppHttpUpgrade();
-                    msg.LsUrl = vkHmUO73rL.Text.Trim();
+                    msg.LsUrl = txtHttpUpgradeUrl.Text.Trim();
                     clientConn.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                     {
@@ -198,13 +198,13 @@ namespace DrataVel.Reader.Demo.Frms
                     clientConn.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                     {
-                        RdjXplfPwV.SelectedIndex = msg.OnOff;
-                        umAXerTA81.Text = string.Format("{0}", msg.StartTime);
-                        FYBXqPnc6h.Text = string.Format("{0}", msg.OverTime);
-                        XI6Xy43fw7.Text = string.Format("{0}", msg.StackTime);
-                        SoG6zik5V0.Text = string.Format("{0}", msg.MinReadCount);
-                        BjW6Ha3OEP.Text = string.Format("{0}", msg.HttpRequestTimeout);
-                        Nbw6nQZxGM.Text = msg.LsUrl;
+                        cbxJszyOnOff.SelectedIndex = msg.OnOff;
+                        txtJszyStartTime.Text = string.Format("{0}", msg.StartTime);
+                        txtJszyOverTime.Text = string.Format("{0}", msg.OverTime);
+                        txtJszyStackTime.Text = string.Format("{0}", msg.StackTime);
+                        txtJszyMinReadCount.Text = string.Format("{0}", msg.MinReadCount);
+                        txtJszyHttpTimeout.Text = string.Format("{0}", msg.HttpRequestTimeout);
+                        txtJszyUrl.Text = msg.LsUrl;
                         ShowTip(GET_SUCCESS, 2000);
                     }
                     else
@@ -222,22 +222,22 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                if (string.IsNullOrEmpty(umAXerTA81.Text) || string.IsNullOrEmpty(FYBXqPnc6h.Text)
-                    || string.IsNullOrEmpty(XI6Xy43fw7.Text) || string.IsNullOrEmpty(SoG6zik5V0.Text)
-                    || string.IsNullOrEmpty(BjW6Ha3OEP.Text) || string.IsNullOrEmpty(Nbw6nQZxGM.Text))
+                if (string.IsNullOrEmpty(txtJszyStartTime.Text) || string.IsNullOrEmpty(txtJszyOverTime.Text)
+                    || string.IsNullOrEmpty(txtJszyStackTime.Text) || string.IsNullOrEmpty(txtJszyMinReadCount.Text)
+                    || string.IsNullOrEmpty(txtJszyHttpTimeout.Text) || string.IsNullOrEmpty(txtJszyUrl.Text))
                 {
                     return;
                 }
                 if (clientConn != null)
                 {
                     MsgAppSetJszy msg = new MsgAppSetJszy();
-                    msg.OnOff = (byte)RdjXplfPwV.SelectedIndex;
-                    msg.StartTime = ushort.Parse(umAXerTA81.Text);
-                    msg.OverTime = ushort.Parse(FYBXqPnc6h.Text);
-                    msg.StackTime = ushort.Parse(XI6Xy43fw7.Text);
-                    msg.MinReadCount = ushort.Parse(SoG6zik5V0.Text);
-                    msg.HttpRequestTimeout = ushort.Parse(BjW6Ha3OEP.Text);
-                    msg.LsUrl = Nbw6nQZxGM.Text.Trim();
+                    msg.OnOff = (byte)cbxJszyOnOff.SelectedIndex;
+                    msg.StartTime = ushort.Parse(txtJszyStartTime.Text);
+                    msg.OverTime = ushort.Parse(txtJszyOverTime.Text);
+                    msg.StackTime = ushort.Parse(txtJszyStackTime.Text);
+                    msg.MinReadCount = ushort.Parse(txtJszyMinReadCount.Text);
+                    msg.HttpRequestTimeout = ushort.Parse(txtJszyHttpTimeout.Text);
+                    msg.LsUrl = txtJszyUrl.Text.Trim();
                     clientConn.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                     {
@@ -264,7 +264,7 @@ namespace DrataVel.Reader.Demo.Frms
             {
                 return;
             }
-            foreach (var control in aq2XX8Ay3L.Controls)
+            foreach (var control in groupBoxLockState.Controls)
             {
                 var checkBox = control as CheckBoxX;
                 if (checkBox != null)
@@ -290,14 +290,14 @@ namespace DrataVel.Reader.Demo.Frms
             {
                 if (clientConn != null)
                 {
-                    if (XRYXtpwfaQ.SelectedIndex < 0 || bB1XhUqWO1.SelectedIndex < 0 || string.IsNullOrEmpty(gwmXouXyLp.Text.Trim()))
+                    if (cbxCabinetNo.SelectedIndex < 0 || cbxLockNo.SelectedIndex < 0 || string.IsNullOrEmpty(txtLockDelay.Text.Trim()))
                     {
                         return;
                     }
                     MsgAppSetFentavexLock msg = new MsgAppSetFentavexLock();
-                    msg.CabinetNo = Convert.ToUInt32(XRYXtpwfaQ.SelectedIndex + 1);
-                    msg.LockNo = Convert.ToUInt32(bB1XhUqWO1.SelectedIndex+1);
-                    msg.Delay = (uint)int.Parse(gwmXouXyLp.Text.Trim());
+                    msg.CabinetNo = Convert.ToUInt32(cbxCabinetNo.SelectedIndex + 1);
+                    msg.LockNo = Convert.ToUInt32(cbxLockNo.SelectedIndex+1);
+                    msg.Delay = (uint)int.Parse(txtLockDelay.Text.Trim());
                     clientConn.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                     {
@@ -342,9 +342,9 @@ namespace DrataVel.Reader.Demo.Frms
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (UDPUoTPL7p != null))
+            if (disposing && (components != null))
             {
-                UDPUoTPL7p.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
 

@@ -32,8 +32,8 @@ namespace DrataVel.Reader.Demo.Frms
             txtTagMask.KeyPress += new KeyPressEventHandler(Only_Hex_KeyPress);
             tbClientPort.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
             txtUdpReportPort.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
-            SCWBYmw1Fh.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
-            Hv8B59REhe.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
+            txtWiegandPulseWidth.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
+            txtWiegandSymbolPeriod.KeyPress += new KeyPressEventHandler(Only_Number_KeyPress);
         }
 
         /// <summary>

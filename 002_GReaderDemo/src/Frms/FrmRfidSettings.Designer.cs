@@ -59,7 +59,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.chkAntenna16 = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.cmbPower16 = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.labelX1 = new DevComponents.DotNetBar.LabelX();
-            this.yYGfkVLLsD = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.cmbPowerReadFlag = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.labelX2 = new DevComponents.DotNetBar.LabelX();
             this.cmbPowerRate = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.btnGetCapabilities = new DevComponents.DotNetBar.ButtonX();
@@ -69,20 +69,20 @@ namespace DrataVel.Reader.Demo.Frms
             this.superTabControlPanel3 = new DevComponents.DotNetBar.SuperTabControlPanel();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.labelX3 = new DevComponents.DotNetBar.LabelX();
-            this.XVRStXaCOp = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.cmbBaseSpeed = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.labelX4 = new DevComponents.DotNetBar.LabelX();
-            this.AVdSTxELBj = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.cmbQValue = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.labelX5 = new DevComponents.DotNetBar.LabelX();
-            this.I5tS0xA3jZ = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.cmbSession = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.labelX6 = new DevComponents.DotNetBar.LabelX();
-            this.z27SW1xghB = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.cmbInventoryFlag = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.btnGetBaseband = new DevComponents.DotNetBar.ButtonX();
             this.btnSetBaseband = new DevComponents.DotNetBar.ButtonX();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.labelX7 = new DevComponents.DotNetBar.LabelX();
-            this.VLdSDV3SuO = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.cmbAutoDormancy = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.labelX8 = new DevComponents.DotNetBar.LabelX();
-            this.gDLSHkMnX5 = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txtDormancyIdleTime = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.btnGetAutoDormancy = new DevComponents.DotNetBar.ButtonX();
             this.btnSetAutoDormancy = new DevComponents.DotNetBar.ButtonX();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
@@ -109,7 +109,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.superTabControlPanel1 = new DevComponents.DotNetBar.SuperTabControlPanel();
             this.groupBox12 = new System.Windows.Forms.GroupBox();
             this.labelX13 = new DevComponents.DotNetBar.LabelX();
-            this.PtfSxnpJnV = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.cmbFreqRange = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.btnGetFreqRange = new DevComponents.DotNetBar.ButtonX();
             this.btnSetFreqRange = new DevComponents.DotNetBar.ButtonX();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
@@ -256,7 +256,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.groupBoxrfidPower.Controls.Add(this.cmbAll);
             this.groupBoxrfidPower.Controls.Add(this.pnlPower);
             this.groupBoxrfidPower.Controls.Add(this.labelX1);
-            this.groupBoxrfidPower.Controls.Add(this.yYGfkVLLsD);
+            this.groupBoxrfidPower.Controls.Add(this.cmbPowerReadFlag);
             this.groupBoxrfidPower.Controls.Add(this.labelX2);
             this.groupBoxrfidPower.Controls.Add(this.cmbPowerRate);
             this.groupBoxrfidPower.Controls.Add(this.btnGetCapabilities);
@@ -623,15 +623,15 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX1.TabIndex = 3;
             this.labelX1.Text = "Read flag";
             // 
-            // yYGfkVLLsD
+            // cmbPowerReadFlag
             // 
-            this.yYGfkVLLsD.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.yYGfkVLLsD.Items.AddRange(new object[] {
+            this.cmbPowerReadFlag.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbPowerReadFlag.Items.AddRange(new object[] {
 "Default", "0", "1"});
-            this.yYGfkVLLsD.Location = new System.Drawing.Point(110, 195);
-            this.yYGfkVLLsD.Name = "yYGfkVLLsD";
-            this.yYGfkVLLsD.Size = new System.Drawing.Size(90, 21);
-            this.yYGfkVLLsD.TabIndex = 4;
+            this.cmbPowerReadFlag.Location = new System.Drawing.Point(110, 195);
+            this.cmbPowerReadFlag.Name = "cmbPowerReadFlag";
+            this.cmbPowerReadFlag.Size = new System.Drawing.Size(90, 21);
+            this.cmbPowerReadFlag.TabIndex = 4;
             // 
             // labelX2
             // 
@@ -699,13 +699,13 @@ namespace DrataVel.Reader.Demo.Frms
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.labelX3);
-            this.groupBox1.Controls.Add(this.XVRStXaCOp);
+            this.groupBox1.Controls.Add(this.cmbBaseSpeed);
             this.groupBox1.Controls.Add(this.labelX4);
-            this.groupBox1.Controls.Add(this.AVdSTxELBj);
+            this.groupBox1.Controls.Add(this.cmbQValue);
             this.groupBox1.Controls.Add(this.labelX5);
-            this.groupBox1.Controls.Add(this.I5tS0xA3jZ);
+            this.groupBox1.Controls.Add(this.cmbSession);
             this.groupBox1.Controls.Add(this.labelX6);
-            this.groupBox1.Controls.Add(this.z27SW1xghB);
+            this.groupBox1.Controls.Add(this.cmbInventoryFlag);
             this.groupBox1.Controls.Add(this.btnGetBaseband);
             this.groupBox1.Controls.Add(this.btnSetBaseband);
             this.groupBox1.Location = new System.Drawing.Point(10, 10);
@@ -722,13 +722,13 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX3.TabIndex = 0;
             this.labelX3.Text = "Speed";
             // 
-            // XVRStXaCOp
+            // cmbBaseSpeed
             // 
-            this.XVRStXaCOp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.XVRStXaCOp.Location = new System.Drawing.Point(95, 25);
-            this.XVRStXaCOp.Name = "XVRStXaCOp";
-            this.XVRStXaCOp.Size = new System.Drawing.Size(210, 21);
-            this.XVRStXaCOp.TabIndex = 1;
+            this.cmbBaseSpeed.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbBaseSpeed.Location = new System.Drawing.Point(95, 25);
+            this.cmbBaseSpeed.Name = "cmbBaseSpeed";
+            this.cmbBaseSpeed.Size = new System.Drawing.Size(210, 21);
+            this.cmbBaseSpeed.TabIndex = 1;
             // 
             // labelX4
             // 
@@ -738,13 +738,13 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX4.TabIndex = 2;
             this.labelX4.Text = "Q value";
             // 
-            // AVdSTxELBj
+            // cmbQValue
             // 
-            this.AVdSTxELBj.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.AVdSTxELBj.Location = new System.Drawing.Point(95, 55);
-            this.AVdSTxELBj.Name = "AVdSTxELBj";
-            this.AVdSTxELBj.Size = new System.Drawing.Size(210, 21);
-            this.AVdSTxELBj.TabIndex = 3;
+            this.cmbQValue.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbQValue.Location = new System.Drawing.Point(95, 55);
+            this.cmbQValue.Name = "cmbQValue";
+            this.cmbQValue.Size = new System.Drawing.Size(210, 21);
+            this.cmbQValue.TabIndex = 3;
             // 
             // labelX5
             // 
@@ -754,13 +754,13 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX5.TabIndex = 4;
             this.labelX5.Text = "Session";
             // 
-            // I5tS0xA3jZ
+            // cmbSession
             // 
-            this.I5tS0xA3jZ.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.I5tS0xA3jZ.Location = new System.Drawing.Point(95, 85);
-            this.I5tS0xA3jZ.Name = "I5tS0xA3jZ";
-            this.I5tS0xA3jZ.Size = new System.Drawing.Size(210, 21);
-            this.I5tS0xA3jZ.TabIndex = 5;
+            this.cmbSession.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbSession.Location = new System.Drawing.Point(95, 85);
+            this.cmbSession.Name = "cmbSession";
+            this.cmbSession.Size = new System.Drawing.Size(210, 21);
+            this.cmbSession.TabIndex = 5;
             // 
             // labelX6
             // 
@@ -770,13 +770,13 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX6.TabIndex = 6;
             this.labelX6.Text = "Inventory flag";
             // 
-            // z27SW1xghB
+            // cmbInventoryFlag
             // 
-            this.z27SW1xghB.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.z27SW1xghB.Location = new System.Drawing.Point(95, 115);
-            this.z27SW1xghB.Name = "z27SW1xghB";
-            this.z27SW1xghB.Size = new System.Drawing.Size(210, 21);
-            this.z27SW1xghB.TabIndex = 7;
+            this.cmbInventoryFlag.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbInventoryFlag.Location = new System.Drawing.Point(95, 115);
+            this.cmbInventoryFlag.Name = "cmbInventoryFlag";
+            this.cmbInventoryFlag.Size = new System.Drawing.Size(210, 21);
+            this.cmbInventoryFlag.TabIndex = 7;
             // 
             // btnGetBaseband
             // 
@@ -799,9 +799,9 @@ namespace DrataVel.Reader.Demo.Frms
             // groupBox2
             // 
             this.groupBox2.Controls.Add(this.labelX7);
-            this.groupBox2.Controls.Add(this.VLdSDV3SuO);
+            this.groupBox2.Controls.Add(this.cmbAutoDormancy);
             this.groupBox2.Controls.Add(this.labelX8);
-            this.groupBox2.Controls.Add(this.gDLSHkMnX5);
+            this.groupBox2.Controls.Add(this.txtDormancyIdleTime);
             this.groupBox2.Controls.Add(this.btnGetAutoDormancy);
             this.groupBox2.Controls.Add(this.btnSetAutoDormancy);
             this.groupBox2.Location = new System.Drawing.Point(420, 10);
@@ -818,13 +818,13 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX7.TabIndex = 0;
             this.labelX7.Text = "Dormancy";
             // 
-            // VLdSDV3SuO
+            // cmbAutoDormancy
             // 
-            this.VLdSDV3SuO.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.VLdSDV3SuO.Location = new System.Drawing.Point(105, 25);
-            this.VLdSDV3SuO.Name = "VLdSDV3SuO";
-            this.VLdSDV3SuO.Size = new System.Drawing.Size(90, 21);
-            this.VLdSDV3SuO.TabIndex = 1;
+            this.cmbAutoDormancy.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbAutoDormancy.Location = new System.Drawing.Point(105, 25);
+            this.cmbAutoDormancy.Name = "cmbAutoDormancy";
+            this.cmbAutoDormancy.Size = new System.Drawing.Size(90, 21);
+            this.cmbAutoDormancy.TabIndex = 1;
             // 
             // labelX8
             // 
@@ -834,12 +834,12 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX8.TabIndex = 2;
             this.labelX8.Text = "Idle time (s)";
             // 
-            // gDLSHkMnX5
+            // txtDormancyIdleTime
             // 
-            this.gDLSHkMnX5.Location = new System.Drawing.Point(105, 55);
-            this.gDLSHkMnX5.Name = "gDLSHkMnX5";
-            this.gDLSHkMnX5.Size = new System.Drawing.Size(90, 21);
-            this.gDLSHkMnX5.TabIndex = 3;
+            this.txtDormancyIdleTime.Location = new System.Drawing.Point(105, 55);
+            this.txtDormancyIdleTime.Name = "txtDormancyIdleTime";
+            this.txtDormancyIdleTime.Size = new System.Drawing.Size(90, 21);
+            this.txtDormancyIdleTime.TabIndex = 3;
             // 
             // btnGetAutoDormancy
             // 
@@ -1056,7 +1056,7 @@ namespace DrataVel.Reader.Demo.Frms
             // groupBox12
             // 
             this.groupBox12.Controls.Add(this.labelX13);
-            this.groupBox12.Controls.Add(this.PtfSxnpJnV);
+            this.groupBox12.Controls.Add(this.cmbFreqRange);
             this.groupBox12.Controls.Add(this.btnGetFreqRange);
             this.groupBox12.Controls.Add(this.btnSetFreqRange);
             this.groupBox12.Location = new System.Drawing.Point(10, 10);
@@ -1073,13 +1073,13 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX13.TabIndex = 0;
             this.labelX13.Text = "Region";
             // 
-            // PtfSxnpJnV
+            // cmbFreqRange
             // 
-            this.PtfSxnpJnV.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.PtfSxnpJnV.Location = new System.Drawing.Point(95, 25);
-            this.PtfSxnpJnV.Name = "PtfSxnpJnV";
-            this.PtfSxnpJnV.Size = new System.Drawing.Size(250, 21);
-            this.PtfSxnpJnV.TabIndex = 1;
+            this.cmbFreqRange.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbFreqRange.Location = new System.Drawing.Point(95, 25);
+            this.cmbFreqRange.Name = "cmbFreqRange";
+            this.cmbFreqRange.Size = new System.Drawing.Size(250, 21);
+            this.cmbFreqRange.TabIndex = 1;
             // 
             // btnGetFreqRange
             // 
@@ -1715,19 +1715,19 @@ namespace DrataVel.Reader.Demo.Frms
         private DevComponents.DotNetBar.Controls.ComboBoxEx cmbPower15;
         private DevComponents.DotNetBar.Controls.CheckBoxX chkAntenna16;
         private DevComponents.DotNetBar.Controls.ComboBoxEx cmbPower16;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx yYGfkVLLsD;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbPowerReadFlag;
         private DevComponents.DotNetBar.Controls.ComboBoxEx cmbPowerRate;
         private DevComponents.DotNetBar.ButtonX btnGetCapabilities;
         private DevComponents.DotNetBar.ButtonX btnGetPower;
         private DevComponents.DotNetBar.ButtonX btnSetPower;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx XVRStXaCOp;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx AVdSTxELBj;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx I5tS0xA3jZ;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx z27SW1xghB;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbBaseSpeed;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbQValue;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbSession;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbInventoryFlag;
         private DevComponents.DotNetBar.ButtonX btnGetBaseband;
         private DevComponents.DotNetBar.ButtonX btnSetBaseband;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx VLdSDV3SuO;
-        private DevComponents.DotNetBar.Controls.TextBoxX gDLSHkMnX5;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbAutoDormancy;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtDormancyIdleTime;
         private DevComponents.DotNetBar.ButtonX btnGetAutoDormancy;
         private DevComponents.DotNetBar.ButtonX btnSetAutoDormancy;
         private DevComponents.DotNetBar.LabelX labelX9;
@@ -1748,7 +1748,7 @@ namespace DrataVel.Reader.Demo.Frms
         private DevComponents.DotNetBar.ButtonX btnGetLogOnOff;
         private DevComponents.DotNetBar.ButtonX btnSetLogOnOff;
         private DevComponents.DotNetBar.LabelX labelX13;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx PtfSxnpJnV;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbFreqRange;
         private DevComponents.DotNetBar.ButtonX btnGetFreqRange;
         private DevComponents.DotNetBar.ButtonX btnSetFreqRange;
         private DevComponents.DotNetBar.Controls.ComboBoxEx cmbFreqArea;

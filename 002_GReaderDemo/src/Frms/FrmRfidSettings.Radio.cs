@@ -33,112 +33,112 @@ namespace DrataVel.Reader.Demo.Frms
         private void FrmRfidSettings_Load(object e, EventArgs m)
         {
             //基带速率
-            this.XVRStXaCOp.Items.Clear();
-            ComboBoxItem httpCl = new ComboBoxItem(((Control)this.XVRStXaCOp).Name + LanguageBll.GetDefaultToastUnkonwValue(196), LanguageBll.GetDefaultToastUnkonwValue(204));
+            this.cmbBaseSpeed.Items.Clear();
+            ComboBoxItem httpCl = new ComboBoxItem(((Control)this.cmbBaseSpeed).Name + LanguageBll.GetDefaultToastUnkonwValue(196), LanguageBll.GetDefaultToastUnkonwValue(204));
             httpCl.Tag = 0;
 
-            ComboBoxItem log = new ComboBoxItem(((Control)this.XVRStXaCOp).Name + LanguageBll.GetDefaultToastUnkonwValue(212), LanguageBll.GetDefaultToastUnkonwValue(220) + RCL.Val(LanguageBll.GetDefaultToastUnkonwValue(222)));
+            ComboBoxItem log = new ComboBoxItem(((Control)this.cmbBaseSpeed).Name + LanguageBll.GetDefaultToastUnkonwValue(212), LanguageBll.GetDefaultToastUnkonwValue(220) + RCL.Val(LanguageBll.GetDefaultToastUnkonwValue(222)));
             log.Tag = 1;
 
-            ComboBoxItem ci = new ComboBoxItem(((Control)this.XVRStXaCOp).Name + LanguageBll.GetDefaultToastUnkonwValue(228), LanguageBll.GetDefaultToastUnkonwValue(236));
+            ComboBoxItem ci = new ComboBoxItem(((Control)this.cmbBaseSpeed).Name + LanguageBll.GetDefaultToastUnkonwValue(228), LanguageBll.GetDefaultToastUnkonwValue(236));
             ci.Tag = 2;
 
-            ComboBoxItem rc = new ComboBoxItem(((Control)this.XVRStXaCOp).Name + LanguageBll.GetDefaultToastUnkonwValue(258), LanguageBll.GetDefaultToastUnkonwValue(266) + RCL.Val(LanguageBll.GetDefaultToastUnkonwValue(268)));
+            ComboBoxItem rc = new ComboBoxItem(((Control)this.cmbBaseSpeed).Name + LanguageBll.GetDefaultToastUnkonwValue(258), LanguageBll.GetDefaultToastUnkonwValue(266) + RCL.Val(LanguageBll.GetDefaultToastUnkonwValue(268)));
             rc.Tag = 3;
 
-            ComboBoxItem rg = new ComboBoxItem(((Control)this.XVRStXaCOp).Name + LanguageBll.GetDefaultToastUnkonwValue(288), LanguageBll.GetDefaultToastUnkonwValue(296));
+            ComboBoxItem rg = new ComboBoxItem(((Control)this.cmbBaseSpeed).Name + LanguageBll.GetDefaultToastUnkonwValue(288), LanguageBll.GetDefaultToastUnkonwValue(296));
             rg.Tag = 4;
 
-            ComboBoxItem gg = new ComboBoxItem(((Control)this.XVRStXaCOp).Name + LanguageBll.GetDefaultToastUnkonwValue(318), LanguageBll.GetDefaultToastUnkonwValue(326));
+            ComboBoxItem gg = new ComboBoxItem(((Control)this.cmbBaseSpeed).Name + LanguageBll.GetDefaultToastUnkonwValue(318), LanguageBll.GetDefaultToastUnkonwValue(326));
             gg.Tag = 5;
 
-            ComboBoxItem clR = new ComboBoxItem(((Control)this.XVRStXaCOp).Name + LanguageBll.GetDefaultToastUnkonwValue(348), LanguageBll.GetDefaultToastUnkonwValue(356));
+            ComboBoxItem clR = new ComboBoxItem(((Control)this.cmbBaseSpeed).Name + LanguageBll.GetDefaultToastUnkonwValue(348), LanguageBll.GetDefaultToastUnkonwValue(356));
             clR.Tag = 6;
 
-            ComboBoxItem xG = new ComboBoxItem(((Control)this.XVRStXaCOp).Name + LanguageBll.GetDefaultToastUnkonwValue(378), LanguageBll.GetDefaultToastUnkonwValue(386));
+            ComboBoxItem xG = new ComboBoxItem(((Control)this.cmbBaseSpeed).Name + LanguageBll.GetDefaultToastUnkonwValue(378), LanguageBll.GetDefaultToastUnkonwValue(386));
             xG.Tag = 7;
 
-            ComboBoxItem ljL = new ComboBoxItem(((Control)this.XVRStXaCOp).Name + LanguageBll.GetDefaultToastUnkonwValue(408), LanguageBll.GetDefaultToastUnkonwValue(416));
+            ComboBoxItem ljL = new ComboBoxItem(((Control)this.cmbBaseSpeed).Name + LanguageBll.GetDefaultToastUnkonwValue(408), LanguageBll.GetDefaultToastUnkonwValue(416));
             ljL.Tag = 10;
 
-            ComboBoxItem brc = new ComboBoxItem(((Control)this.XVRStXaCOp).Name + LanguageBll.GetDefaultToastUnkonwValue(436), LanguageBll.GetDefaultToastUnkonwValue(444));
+            ComboBoxItem brc = new ComboBoxItem(((Control)this.cmbBaseSpeed).Name + LanguageBll.GetDefaultToastUnkonwValue(436), LanguageBll.GetDefaultToastUnkonwValue(444));
             brc.Tag = 11;
 
-            ComboBoxItem djj = new ComboBoxItem(((Control)this.XVRStXaCOp).Name + LanguageBll.GetDefaultToastUnkonwValue(464), LanguageBll.GetDefaultToastUnkonwValue(472));
+            ComboBoxItem djj = new ComboBoxItem(((Control)this.cmbBaseSpeed).Name + LanguageBll.GetDefaultToastUnkonwValue(464), LanguageBll.GetDefaultToastUnkonwValue(472));
             djj.Tag = 12;
 
-            ComboBoxItem axv = new ComboBoxItem(((Control)this.XVRStXaCOp).Name + LanguageBll.GetDefaultToastUnkonwValue(492), LanguageBll.GetDefaultToastUnkonwValue(500));
+            ComboBoxItem axv = new ComboBoxItem(((Control)this.cmbBaseSpeed).Name + LanguageBll.GetDefaultToastUnkonwValue(492), LanguageBll.GetDefaultToastUnkonwValue(500));
             axv.Tag = 13;
 
-            ComboBoxItem aOp = new ComboBoxItem(((Control)this.XVRStXaCOp).Name + LanguageBll.GetDefaultToastUnkonwValue(520), LanguageBll.GetDefaultToastUnkonwValue(528));
+            ComboBoxItem aOp = new ComboBoxItem(((Control)this.cmbBaseSpeed).Name + LanguageBll.GetDefaultToastUnkonwValue(520), LanguageBll.GetDefaultToastUnkonwValue(528));
             aOp.Tag = 255;
 
-            this.XVRStXaCOp.Items.Add(httpCl);
-            this.XVRStXaCOp.Items.Add(log);
-            this.XVRStXaCOp.Items.Add(ci);
-            this.XVRStXaCOp.Items.Add(rc);
-            this.XVRStXaCOp.Items.Add(rg);
-            this.XVRStXaCOp.Items.Add(gg);
-            this.XVRStXaCOp.Items.Add(clR);
-            this.XVRStXaCOp.Items.Add(xG);
-            this.XVRStXaCOp.Items.Add(ljL);
-            this.XVRStXaCOp.Items.Add(brc);
-            this.XVRStXaCOp.Items.Add(djj);
-            this.XVRStXaCOp.Items.Add(axv);
-            this.XVRStXaCOp.Items.Add(aOp);
+            this.cmbBaseSpeed.Items.Add(httpCl);
+            this.cmbBaseSpeed.Items.Add(log);
+            this.cmbBaseSpeed.Items.Add(ci);
+            this.cmbBaseSpeed.Items.Add(rc);
+            this.cmbBaseSpeed.Items.Add(rg);
+            this.cmbBaseSpeed.Items.Add(gg);
+            this.cmbBaseSpeed.Items.Add(clR);
+            this.cmbBaseSpeed.Items.Add(xG);
+            this.cmbBaseSpeed.Items.Add(ljL);
+            this.cmbBaseSpeed.Items.Add(brc);
+            this.cmbBaseSpeed.Items.Add(djj);
+            this.cmbBaseSpeed.Items.Add(axv);
+            this.cmbBaseSpeed.Items.Add(aOp);
 
 
-            this.I5tS0xA3jZ.Items.Clear();
-            this.I5tS0xA3jZ.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(10448));
-            this.I5tS0xA3jZ.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(38340));
-            this.I5tS0xA3jZ.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(38230));
-            this.I5tS0xA3jZ.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(38108));
+            this.cmbSession.Items.Clear();
+            this.cmbSession.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(10448));
+            this.cmbSession.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(38340));
+            this.cmbSession.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(38230));
+            this.cmbSession.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(38108));
 
-            this.AVdSTxELBj.Items.Clear();
-            this.AVdSTxELBj.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(538) + RCL.Val(LanguageBll.GetDefaultToastUnkonwValue(540)));
-            this.AVdSTxELBj.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(38340));
-            this.AVdSTxELBj.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(38230));
-            this.AVdSTxELBj.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(38108));
-            this.AVdSTxELBj.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(588) + RCL.Val(LanguageBll.GetDefaultToastUnkonwValue(590)));
-            this.AVdSTxELBj.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(37864));
-            this.AVdSTxELBj.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(37742));
-            this.AVdSTxELBj.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(37620));
-            this.AVdSTxELBj.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(37498));
-            this.AVdSTxELBj.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(38302));
-            this.AVdSTxELBj.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(38190));
-            this.AVdSTxELBj.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(38068));
-            this.AVdSTxELBj.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(37946));
-            this.AVdSTxELBj.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(37824));
-            this.AVdSTxELBj.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(37702));
-            this.AVdSTxELBj.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(37580));
+            this.cmbQValue.Items.Clear();
+            this.cmbQValue.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(538) + RCL.Val(LanguageBll.GetDefaultToastUnkonwValue(540)));
+            this.cmbQValue.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(38340));
+            this.cmbQValue.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(38230));
+            this.cmbQValue.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(38108));
+            this.cmbQValue.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(588) + RCL.Val(LanguageBll.GetDefaultToastUnkonwValue(590)));
+            this.cmbQValue.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(37864));
+            this.cmbQValue.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(37742));
+            this.cmbQValue.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(37620));
+            this.cmbQValue.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(37498));
+            this.cmbQValue.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(38302));
+            this.cmbQValue.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(38190));
+            this.cmbQValue.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(38068));
+            this.cmbQValue.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(37946));
+            this.cmbQValue.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(37824));
+            this.cmbQValue.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(37702));
+            this.cmbQValue.Items.Add(LanguageBll.GetDefaultToastUnkonwValue(37580));
 
-            this.z27SW1xghB.Items.Clear();
-            ComboBoxItem tp = new ComboBoxItem(((Control)this.z27SW1xghB).Name + LanguageBll.GetDefaultToastUnkonwValue(196), RCL.Val(LanguageBll.GetDefaultToastUnkonwValue(646)));
+            this.cmbInventoryFlag.Items.Clear();
+            ComboBoxItem tp = new ComboBoxItem(((Control)this.cmbInventoryFlag).Name + LanguageBll.GetDefaultToastUnkonwValue(196), RCL.Val(LanguageBll.GetDefaultToastUnkonwValue(646)));
             tp.Tag = 0;
 
-            ComboBoxItem ctp = new ComboBoxItem(((Control)this.z27SW1xghB).Name + LanguageBll.GetDefaultToastUnkonwValue(212), RCL.Val(LanguageBll.GetDefaultToastUnkonwValue(672)));
+            ComboBoxItem ctp = new ComboBoxItem(((Control)this.cmbInventoryFlag).Name + LanguageBll.GetDefaultToastUnkonwValue(212), RCL.Val(LanguageBll.GetDefaultToastUnkonwValue(672)));
             ctp.Tag = 1;
 
-            ComboBoxItem lg = new ComboBoxItem(((Control)this.z27SW1xghB).Name + LanguageBll.GetDefaultToastUnkonwValue(228), RCL.Val(LanguageBll.GetDefaultToastUnkonwValue(698)));
+            ComboBoxItem lg = new ComboBoxItem(((Control)this.cmbInventoryFlag).Name + LanguageBll.GetDefaultToastUnkonwValue(228), RCL.Val(LanguageBll.GetDefaultToastUnkonwValue(698)));
             lg.Tag = 2;
 
-            this.z27SW1xghB.Items.Add(tp);
-            this.z27SW1xghB.Items.Add(ctp);
-            this.z27SW1xghB.Items.Add(lg);
+            this.cmbInventoryFlag.Items.Add(tp);
+            this.cmbInventoryFlag.Items.Add(ctp);
+            this.cmbInventoryFlag.Items.Add(lg);
 
 
-            this.InitFrequencyRangeCombo(this.PtfSxnpJnV);
+            this.InitFrequencyRangeCombo(this.cmbFreqRange);
             this.InitFrequencyRangeCombo(this.cmbFreqArea);
 
-            this.VLdSDV3SuO.Items.Clear();
-            ComboBoxItem jwE = new ComboBoxItem(((Control)this.VLdSDV3SuO).Name + LanguageBll.GetDefaultToastUnkonwValue(196), RCL.Val(LanguageBll.GetDefaultToastUnkonwValue(700)));
+            this.cmbAutoDormancy.Items.Clear();
+            ComboBoxItem jwE = new ComboBoxItem(((Control)this.cmbAutoDormancy).Name + LanguageBll.GetDefaultToastUnkonwValue(196), RCL.Val(LanguageBll.GetDefaultToastUnkonwValue(700)));
             jwE.Tag = 0;
 
-            ComboBoxItem dj = new ComboBoxItem(((Control)this.VLdSDV3SuO).Name + LanguageBll.GetDefaultToastUnkonwValue(212), RCL.Val(LanguageBll.GetDefaultToastUnkonwValue(702)));
+            ComboBoxItem dj = new ComboBoxItem(((Control)this.cmbAutoDormancy).Name + LanguageBll.GetDefaultToastUnkonwValue(212), RCL.Val(LanguageBll.GetDefaultToastUnkonwValue(702)));
             dj.Tag = 1;
 
-            this.VLdSDV3SuO.Items.Add(jwE);
-            this.VLdSDV3SuO.Items.Add(dj);
+            this.cmbAutoDormancy.Items.Add(jwE);
+            this.cmbAutoDormancy.Items.Add(dj);
 
 
             //初始化功率选择控件
@@ -216,10 +216,10 @@ namespace DrataVel.Reader.Demo.Frms
                     this.clientConn.SendSynMsg(msgGetBaseband);
                     if (msgGetBaseband.RtCode == 0)
                     {
-                        base.SelectComboItemByTag(this.XVRStXaCOp, msgGetBaseband.BaseSpeed);
-                        this.I5tS0xA3jZ.SelectedIndex = (int)msgGetBaseband.Session;
-                        this.AVdSTxELBj.SelectedIndex = (int)msgGetBaseband.QValue;
-                        this.z27SW1xghB.SelectedIndex = (int)msgGetBaseband.InventoryFlag;
+                        base.SelectComboItemByTag(this.cmbBaseSpeed, msgGetBaseband.BaseSpeed);
+                        this.cmbSession.SelectedIndex = (int)msgGetBaseband.Session;
+                        this.cmbQValue.SelectedIndex = (int)msgGetBaseband.QValue;
+                        this.cmbInventoryFlag.SelectedIndex = (int)msgGetBaseband.InventoryFlag;
                     }
                     else
                     {
@@ -243,10 +243,10 @@ namespace DrataVel.Reader.Demo.Frms
                 if (this.clientConn != null)
                 {
                     MsgBaseSetBaseband msgSetBaseband = new MsgBaseSetBaseband();
-                    msgSetBaseband.BaseSpeed = byte.Parse(((ComboBoxItem)this.XVRStXaCOp.SelectedItem).Tag.ToString());
-                    msgSetBaseband.Session = (byte)this.I5tS0xA3jZ.SelectedIndex;
-                    msgSetBaseband.QValue = (byte)this.AVdSTxELBj.SelectedIndex;
-                    msgSetBaseband.InventoryFlag = (byte)this.z27SW1xghB.SelectedIndex;
+                    msgSetBaseband.BaseSpeed = byte.Parse(((ComboBoxItem)this.cmbBaseSpeed.SelectedItem).Tag.ToString());
+                    msgSetBaseband.Session = (byte)this.cmbSession.SelectedIndex;
+                    msgSetBaseband.QValue = (byte)this.cmbQValue.SelectedIndex;
+                    msgSetBaseband.InventoryFlag = (byte)this.cmbInventoryFlag.SelectedIndex;
 
                     if (!this.chkPersetPower.Checked)
                     {
@@ -283,7 +283,7 @@ namespace DrataVel.Reader.Demo.Frms
                     this.clientConn.SendSynMsg(msgGetFreqRange);
                     if (msgGetFreqRange.RtCode == 0)
                     {
-                        this.PtfSxnpJnV.SelectedIndex = ((int)msgGetFreqRange.FreqRangeIndex);
+                        this.cmbFreqRange.SelectedIndex = ((int)msgGetFreqRange.FreqRangeIndex);
                         this.cmbFreqArea.SelectedIndex = ((int)msgGetFreqRange.FreqRangeIndex);
                     }
                     else
@@ -308,7 +308,7 @@ namespace DrataVel.Reader.Demo.Frms
                 if (this.clientConn != null)
                 {
                     MsgBaseSetFreqRange msgSetFreqRange = new MsgBaseSetFreqRange();
-                    msgSetFreqRange.FreqRangeIndex = (byte)this.PtfSxnpJnV.SelectedIndex;
+                    msgSetFreqRange.FreqRangeIndex = (byte)this.cmbFreqRange.SelectedIndex;
 
                     if (!this.chkPersetPower.Checked)
                     {
@@ -318,7 +318,7 @@ namespace DrataVel.Reader.Demo.Frms
                     this.clientConn.SendSynMsg(msgSetFreqRange);
                     if (msgSetFreqRange.RtCode == 0)
                     {
-                        this.cmbFreqArea.SelectedIndex = this.PtfSxnpJnV.SelectedIndex;
+                        this.cmbFreqArea.SelectedIndex = this.cmbFreqRange.SelectedIndex;
                         base.ShowTip(FrmBaseDialog.SET_SUCCESS, 2000);
                     }
                     else
@@ -347,8 +347,8 @@ namespace DrataVel.Reader.Demo.Frms
                     this.clientConn.SendSynMsg(msgGetAutoDormancy);
                     if (msgGetAutoDormancy.RtCode == 0)
                     {
-                        this.VLdSDV3SuO.SelectedIndex = msgGetAutoDormancy.OnOff;
-                        this.gDLSHkMnX5.Text = msgGetAutoDormancy.FreeTime.ToString();
+                        this.cmbAutoDormancy.SelectedIndex = msgGetAutoDormancy.OnOff;
+                        this.txtDormancyIdleTime.Text = msgGetAutoDormancy.FreeTime.ToString();
                     }
                     else
                     {
@@ -372,10 +372,10 @@ namespace DrataVel.Reader.Demo.Frms
                 if (this.clientConn != null)
                 {
                     MsgBaseSetAutoDormancy msgSetAutoDormancy = new MsgBaseSetAutoDormancy();
-                    msgSetAutoDormancy.OnOff = (byte)this.VLdSDV3SuO.SelectedIndex;
+                    msgSetAutoDormancy.OnOff = (byte)this.cmbAutoDormancy.SelectedIndex;
                     if (msgSetAutoDormancy.OnOff == 1)
                     {
-                        msgSetAutoDormancy.FreeTime = UInt16.Parse(this.gDLSHkMnX5.Text.Trim());
+                        msgSetAutoDormancy.FreeTime = UInt16.Parse(this.txtDormancyIdleTime.Text.Trim());
                     }
 
                     this.clientConn.SendSynMsg(msgSetAutoDormancy);
@@ -403,9 +403,9 @@ namespace DrataVel.Reader.Demo.Frms
                 if (this.clientConn != null)
                 {
                     MsgBaseGetPower msgGetPower = new MsgBaseGetPower();
-                    if (this.yYGfkVLLsD.SelectedIndex > 0)
+                    if (this.cmbPowerReadFlag.SelectedIndex > 0)
                     {
-                        msgGetPower.Flag = (byte)(this.yYGfkVLLsD.SelectedIndex - 1);
+                        msgGetPower.Flag = (byte)(this.cmbPowerReadFlag.SelectedIndex - 1);
                     }
 
                     this.clientConn.SendSynMsg(msgGetPower);

@@ -13,19 +13,19 @@ namespace DrataVel.Reader.Demo.Frms
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void WriteChipTestDebugMsg(string msg)
 		{
-			if (DU3YpjM57s.InvokeRequired)
+			if (txtChipTestLog.InvokeRequired)
 			{
-				DU3YpjM57s.BeginInvoke(new WriteDebug(WriteChipTestDebugMsg), msg);
+				txtChipTestLog.BeginInvoke(new WriteDebug(WriteChipTestDebugMsg), msg);
 			}
 			else
 			{
-				if (kpguUAfupm >= 50000)
+				if (chipTestLogLines >= 50000)
 				{
-					kpguUAfupm = 0;
-					DU3YpjM57s.Clear();
+					chipTestLogLines = 0;
+					txtChipTestLog.Clear();
 				}
-				DU3YpjM57s.AppendText(DateTimeUtils.Now + "::" + msg + Environment.NewLine);
-				kpguUAfupm++;
+				txtChipTestLog.AppendText(DateTimeUtils.Now + "::" + msg + Environment.NewLine);
+				chipTestLogLines++;
 			}
 		}
 
@@ -37,8 +37,8 @@ namespace DrataVel.Reader.Demo.Frms
 				if (mClient != null)
 				{
 					MsgHubChange msgHubChange = new MsgHubChange();
-					msgHubChange.PortIndex = (byte)(iD6YVNELXD.SelectedIndex + 1);
-					if (msgHubChange.PortIndex == iD6YVNELXD.Items.Count)
+					msgHubChange.PortIndex = (byte)(cbxHubPort.SelectedIndex + 1);
+					if (msgHubChange.PortIndex == cbxHubPort.Items.Count)
 					{
 						msgHubChange.PortIndex = 255;
 					}
@@ -104,7 +104,7 @@ namespace DrataVel.Reader.Demo.Frms
 					return;
 				}
 				mTesTimes++;
-				if (mTesTimes >= V8yu8y9PMp)
+				if (mTesTimes >= requiredTestReads)
 				{
 					lock (lockEPClog)
 					{
@@ -129,8 +129,8 @@ namespace DrataVel.Reader.Demo.Frms
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void btnStartBurn_Click(object e, EventArgs m)
 		{
-			AB5YGg7akF.Enabled = false;
-			AB5YGg7akF.Text = "正在烧写......";
+			btnStartBurn.Enabled = false;
+			btnStartBurn.Text = "正在烧写......";
 			ThreadPool.QueueUserWorkItem(DoChipSet);
 		}
 
@@ -143,8 +143,8 @@ namespace DrataVel.Reader.Demo.Frms
 				return;
 			}
 			ShowTip(e, 2000);
-			AB5YGg7akF.Enabled = true;
-			AB5YGg7akF.Text = "开始烧写";
+			btnStartBurn.Enabled = true;
+			btnStartBurn.Text = "开始烧写";
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

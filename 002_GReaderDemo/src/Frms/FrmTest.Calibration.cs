@@ -24,7 +24,7 @@ namespace DrataVel.Reader.Demo.Frms
                     MsgTestDCbiasGet msg = new MsgTestDCbiasGet();
                     mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
-                        ec7uImXu7L.Text = msg.Param.ToString();
+                        txtDcBias.Text = msg.Param.ToString();
                     else
                         ShowTip(GET_FAILURE);
                 }
@@ -59,7 +59,7 @@ namespace DrataVel.Reader.Demo.Frms
                     return;
                 MsgTestDCbias msg = new MsgTestDCbias();
                 msg.OptionType = 0x01;
-                msg.Param = sbyte.Parse(ec7uImXu7L.Text.Trim());
+                msg.Param = sbyte.Parse(txtDcBias.Text.Trim());
                 mClient.SendSynMsg(msg);
                 if (msg.RtCode == 0)
                     ShowTip(OPTION_SUCCESS);
@@ -78,19 +78,19 @@ namespace DrataVel.Reader.Demo.Frms
         {
             for (int i = 0xFF; i >= 0; i--)
             {
-                xqyubnPlfa.Items.Add(i.ToString());
+                cbxPowerParam.Items.Add(i.ToString());
             }
-            xqyubnPlfa.SelectedItem = 0x0A.ToString();
-            InitPowerCombo(qdeuS6gM9I);
-            if (qdeuS6gM9I.Items.Count >= 30)
-                qdeuS6gM9I.SelectedIndex = 30;
+            cbxPowerParam.SelectedItem = 0x0A.ToString();
+            InitPowerCombo(cbxPower);
+            if (cbxPower.Items.Count >= 30)
+                cbxPower.SelectedIndex = 30;
         }
 
         private void SetValToTrackBar(object e, EventArgs m)
         {
             try
             {
-                paAud7ibkA.Value = int.Parse(xqyubnPlfa.Text);
+                trackBarPowerParam.Value = int.Parse(cbxPowerParam.Text);
             }
             catch { }
         }
@@ -115,8 +115,8 @@ namespace DrataVel.Reader.Demo.Frms
                     msg.ChildFreqRange = (byte)cbFrqSpaceSet.SelectedIndex;
                     if (cbFrequencyRangeSet.SelectedIndex == 0 && cbFrqSpaceSet.SelectedIndex >= 2)
                         msg.ChildFreqRange -= 2;//应为902-928会与072-873的前2个值相等
-                    msg.Power = (byte)qdeuS6gM9I.SelectedIndex;
-                    msg.PowerParam = byte.Parse(xqyubnPlfa.Text.Trim());
+                    msg.Power = (byte)cbxPower.SelectedIndex;
+                    msg.PowerParam = byte.Parse(cbxPowerParam.Text.Trim());
                     mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                         ShowTip(OPTION_SUCCESS);
@@ -131,7 +131,7 @@ namespace DrataVel.Reader.Demo.Frms
         {
             try
             {
-                xqyubnPlfa.SelectedItem = paAud7ibkA.Value.ToString();
+                cbxPowerParam.SelectedItem = trackBarPowerParam.Value.ToString();
             }
             catch { }
         }
@@ -144,8 +144,8 @@ namespace DrataVel.Reader.Demo.Frms
         #region 自动批量校准
         private void btnIncrease_Click(object e, EventArgs m)
         {
-            if (qdeuS6gM9I.SelectedIndex < qdeuS6gM9I.Items.Count - 1)
-                qdeuS6gM9I.SelectedIndex++;
+            if (cbxPower.SelectedIndex < cbxPower.Items.Count - 1)
+                cbxPower.SelectedIndex++;
         }
 
         /// <summary>
@@ -162,8 +162,8 @@ namespace DrataVel.Reader.Demo.Frms
                     msg.ChildFreqRange = (byte)cbFrqSpaceSet.SelectedIndex;
                     if (cbFrequencyRangeSet.SelectedIndex == 0 && cbFrqSpaceSet.SelectedIndex >= 2)
                         msg.ChildFreqRange -= 2;//应为902-928会与072-873的前2个值相等
-                    msg.Power = (byte)qdeuS6gM9I.SelectedIndex;
-                    msg.PowerParam = byte.Parse(xqyubnPlfa.Text.Trim());
+                    msg.Power = (byte)cbxPower.SelectedIndex;
+                    msg.PowerParam = byte.Parse(cbxPowerParam.Text.Trim());
                     mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                         ShowTip(OPTION_SUCCESS);
@@ -189,7 +189,7 @@ namespace DrataVel.Reader.Demo.Frms
                 if (mClient != null)
                 {
                     byte outPut = (byte)(Math.Log(int.Parse(groupBoxCarrierWave.Tag.ToString()), 2) + 1);
-                    byte dbm = (byte)qdeuS6gM9I.SelectedIndex;
+                    byte dbm = (byte)cbxPower.SelectedIndex;
 
                     MsgBaseSetPower msgSetPower = new MsgBaseSetPower();
                     msgSetPower.DicPower = new System.Collections.Generic.Dictionary<byte, byte> { { outPut, dbm } };
@@ -207,10 +207,10 @@ namespace DrataVel.Reader.Demo.Frms
                     msg.ChildFreqRange = (byte)cbFrqSpaceSet.SelectedIndex;
                     if (cbFrequencyRangeSet.SelectedIndex == 0 && cbFrqSpaceSet.SelectedIndex >= 2)
                         msg.ChildFreqRange -= 2;
-                    msg.Power = (byte)qdeuS6gM9I.SelectedIndex;
+                    msg.Power = (byte)cbxPower.SelectedIndex;
                     mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
-                        xqyubnPlfa.Text = msg.PowerParam.ToString();
+                        cbxPowerParam.Text = msg.PowerParam.ToString();
                     else
                         ShowTip(GET_FAILURE);
                 }
@@ -259,8 +259,8 @@ namespace DrataVel.Reader.Demo.Frms
                     mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                     {
-                        sr4uKPqnLK.Text = msg.PreValue.ToString();
-                        SmVuLrI22C.Text = msg.SufValue.ToString();
+                        txtVswrForward.Text = msg.PreValue.ToString();
+                        txtVswrReflected.Text = msg.SufValue.ToString();
                         ShowTip(OPTION_SUCCESS);
                     }
                     else
@@ -280,15 +280,15 @@ namespace DrataVel.Reader.Demo.Frms
                 if (mClient != null)
                 {
                     MsgTestSJCCapacity msg = new MsgTestSJCCapacity();
-                    if (qX7YOdW3nC.Checked)
+                    if (chkReadSjc.Checked)
                         msg.IsGetSJC = true;
                     mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                     {
-                        qWCl5ffeTF.Text = Util.BytesToHexString(new byte[] { msg.ValueI });
-                        jtLlDpxLNO.Text = Util.BytesToHexString(new byte[] { msg.ValueQ });
-                        vdel1XghWv.Text = Util.BytesToHexString(new byte[] { msg.ValueS });
-                        eWhYsPU3EF.Text = msg.SjcValue.ToString();
+                        txtValueI.Text = Util.BytesToHexString(new byte[] { msg.ValueI });
+                        txtValueQ.Text = Util.BytesToHexString(new byte[] { msg.ValueQ });
+                        txtValueS.Text = Util.BytesToHexString(new byte[] { msg.ValueS });
+                        txtSjcValue.Text = msg.SjcValue.ToString();
                         ShowTip(OPTION_SUCCESS);
                     }
                     else
@@ -318,7 +318,7 @@ namespace DrataVel.Reader.Demo.Frms
                     mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                     {
-                        sACdf9T0pb.Text = msg.StandardValue.ToString();
+                        txtRssiStandard.Text = msg.StandardValue.ToString();
                         ShowTip(GET_SUCCESS);
                     }
                 }
@@ -333,7 +333,7 @@ namespace DrataVel.Reader.Demo.Frms
                 if (mClient != null)
                 {
                     MsgTestSetRssiCalibration msg = new MsgTestSetRssiCalibration();
-                    msg.StandardValue = short.Parse(sACdf9T0pb.Text.Trim());
+                    msg.StandardValue = short.Parse(txtRssiStandard.Text.Trim());
                     mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                         ShowTip(SET_SUCCESS);
@@ -350,18 +350,18 @@ namespace DrataVel.Reader.Demo.Frms
             {
             if (mClient != null)
             {
-                if (!string.IsNullOrEmpty(H9odqaWOh7.Text) && H9odqaWOh7.Text.Trim().Length == 20)
+                if (!string.IsNullOrEmpty(txtImei.Text) && txtImei.Text.Trim().Length == 20)
                 {
                     MsgTestSerialNoSet msg = new MsgTestSerialNoSet();
-                    msg.Imei = H9odqaWOh7.Text.Trim();
-                    if (!string.IsNullOrEmpty(yUUYqeRqwK.Text))
-                        msg.TuyaPid = yUUYqeRqwK.Text.Trim();
-                    if (!string.IsNullOrEmpty(Ue7YyK7qt7.Text))
-                        msg.TuyaUuid = Ue7YyK7qt7.Text.Trim();
-                    if (!string.IsNullOrEmpty(WHUlz9mttl.Text))
-                        msg.TuyaAuthKey = WHUlz9mttl.Text.Trim();
-                    if (!string.IsNullOrEmpty(S63YBQpRGq.Text))
-                        msg.TuyaShortUrl = S63YBQpRGq.Text.Trim();
+                    msg.Imei = txtImei.Text.Trim();
+                    if (!string.IsNullOrEmpty(txtTuyaPid.Text))
+                        msg.TuyaPid = txtTuyaPid.Text.Trim();
+                    if (!string.IsNullOrEmpty(txtTuyaUuid.Text))
+                        msg.TuyaUuid = txtTuyaUuid.Text.Trim();
+                    if (!string.IsNullOrEmpty(txtTuyaAuthKey.Text))
+                        msg.TuyaAuthKey = txtTuyaAuthKey.Text.Trim();
+                    if (!string.IsNullOrEmpty(txtTuyaShortUrl.Text))
+                        msg.TuyaShortUrl = txtTuyaShortUrl.Text.Trim();
                     mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
                         ShowTip(SET_SUCCESS);
@@ -387,15 +387,15 @@ namespace DrataVel.Reader.Demo.Frms
                     mClient.SendSynMsg(msg, 1000);
                     if (msg.RtCode == 0)
                     {
-                        H9odqaWOh7.Text = msg.Imei;
+                        txtImei.Text = msg.Imei;
                         if (!string.IsNullOrEmpty(msg.TuyaPid))
-                            yUUYqeRqwK.Text = msg.TuyaPid;
+                            txtTuyaPid.Text = msg.TuyaPid;
                         if (!string.IsNullOrEmpty(msg.TuyaUuid))
-                            Ue7YyK7qt7.Text = msg.TuyaUuid;
+                            txtTuyaUuid.Text = msg.TuyaUuid;
                         if (!string.IsNullOrEmpty(msg.TuyaAuthKey))
-                            WHUlz9mttl.Text = msg.TuyaAuthKey;
+                            txtTuyaAuthKey.Text = msg.TuyaAuthKey;
                         if (!string.IsNullOrEmpty(msg.TuyaShortUrl))
-                            S63YBQpRGq.Text = msg.TuyaShortUrl;
+                            txtTuyaShortUrl.Text = msg.TuyaShortUrl;
                         ShowTip(GET_SUCCESS);
                     }
                     else
@@ -417,12 +417,12 @@ namespace DrataVel.Reader.Demo.Frms
                     mClient.SendSynMsg(msg, 1000);
                     if (msg.RtCode == 0)
                     {
-                        PXgdFYPkxs.SelectedIndex = ParamChange(msg.Mode);
-                        qmLdBWXe7R.SelectedIndex = msg.Rs485Baudrate;
-                        pr4dMvQvj5.SelectedIndex = msg.Rs485Databits;
-                        FwWdie9El0.SelectedIndex = msg.Rs485Parity;
-                        xfcdR8xEYa.SelectedIndex = msg.Rs485Stopbits;
-                        vKOdKvpkbK.SelectedIndex = msg.Rs232Baudrate;
+                        cbxWorkingMode.SelectedIndex = ParamChange(msg.Mode);
+                        cbxRs485Baudrate.SelectedIndex = msg.Rs485Baudrate;
+                        cbxRs485Databits.SelectedIndex = msg.Rs485Databits;
+                        cbxRs485Parity.SelectedIndex = msg.Rs485Parity;
+                        cbxRs485Stopbits.SelectedIndex = msg.Rs485Stopbits;
+                        cbxRs232Baudrate.SelectedIndex = msg.Rs232Baudrate;
                         ShowTip(GET_SUCCESS);
                     }
                     else
@@ -439,27 +439,27 @@ namespace DrataVel.Reader.Demo.Frms
                 if (mClient != null)
                 {
                     MsgTestWorkingModeSet msg = new MsgTestWorkingModeSet();
-                    if (PXgdFYPkxs.SelectedIndex >= 0)
+                    if (cbxWorkingMode.SelectedIndex >= 0)
                     {
-                        msg.Mode = (byte)SwitchChange(PXgdFYPkxs.SelectedIndex);
-                        if (PXgdFYPkxs.SelectedIndex == 1)
+                        msg.Mode = (byte)SwitchChange(cbxWorkingMode.SelectedIndex);
+                        if (cbxWorkingMode.SelectedIndex == 1)
                         {
-                            if (qmLdBWXe7R.SelectedIndex < 0 || pr4dMvQvj5.SelectedIndex < 0 || FwWdie9El0.SelectedIndex < 0 || xfcdR8xEYa.SelectedIndex < 0)
+                            if (cbxRs485Baudrate.SelectedIndex < 0 || cbxRs485Databits.SelectedIndex < 0 || cbxRs485Parity.SelectedIndex < 0 || cbxRs485Stopbits.SelectedIndex < 0)
                                 throw new Exception(Language.RCL.Val(Constraint.Please_select_data));
                             else
                             {
-                                msg.Rs485Baudrate = (byte)qmLdBWXe7R.SelectedIndex;
-                                msg.Rs485Databits = (byte)pr4dMvQvj5.SelectedIndex;
-                                msg.Rs485Parity = (byte)FwWdie9El0.SelectedIndex;
-                                msg.Rs485Stopbits = (byte)xfcdR8xEYa.SelectedIndex;
+                                msg.Rs485Baudrate = (byte)cbxRs485Baudrate.SelectedIndex;
+                                msg.Rs485Databits = (byte)cbxRs485Databits.SelectedIndex;
+                                msg.Rs485Parity = (byte)cbxRs485Parity.SelectedIndex;
+                                msg.Rs485Stopbits = (byte)cbxRs485Stopbits.SelectedIndex;
                             }
                         }
-                        else if (PXgdFYPkxs.SelectedIndex == 2)
+                        else if (cbxWorkingMode.SelectedIndex == 2)
                         {
-                            if (vKOdKvpkbK.SelectedIndex < 0)
+                            if (cbxRs232Baudrate.SelectedIndex < 0)
                                 throw new Exception(Language.RCL.Val(Constraint.Please_select_data));
                             else
-                                msg.Rs232Baudrate = (byte)vKOdKvpkbK.SelectedIndex;
+                                msg.Rs232Baudrate = (byte)cbxRs232Baudrate.SelectedIndex;
                         }
                         mClient.SendSynMsg(msg);
                         if (msg.RtCode == 0)
@@ -522,7 +522,7 @@ namespace DrataVel.Reader.Demo.Frms
                     if (msg.RtCode == 0)
                     {
                         byte[] valBytes = Util.ConvertIntToByteArray(msg.Password, 2);
-                        wMhdnkHSuo.Text = Util.ConvertByteArrayToHexString(valBytes);
+                        txtEpcEncryptPassword.Text = Util.ConvertByteArrayToHexString(valBytes);
                         ShowTip(GET_SUCCESS);
                     }
                 }
@@ -537,7 +537,7 @@ namespace DrataVel.Reader.Demo.Frms
                 if (mClient != null)
                 {
                     MsgTestSetEpcEncryParam msg = new MsgTestSetEpcEncryParam();
-                    byte[] valBytes = Util.ConvertHexStringToByteArray(wMhdnkHSuo.Text.Trim());
+                    byte[] valBytes = Util.ConvertHexStringToByteArray(txtEpcEncryptPassword.Text.Trim());
                     System.Collections.BitArray bitArray = Util.ConvertByteArrayToBitArray(valBytes);
                     int start = 0;
                     msg.Password = (ushort)Util.CalculateVal(ref bitArray, ref start, 16);
@@ -558,7 +558,7 @@ namespace DrataVel.Reader.Demo.Frms
                     MsgAppGetEthernetMac msg = new MsgAppGetEthernetMac();
                     mClient.SendSynMsg(msg);
                     if (msg.RtCode == 0)
-                        OvqdHQL6r7.Text = msg.EthernetMac;
+                        txtReaderMac.Text = msg.EthernetMac;
                 }
             }
             catch { }

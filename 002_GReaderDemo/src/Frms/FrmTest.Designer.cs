@@ -2,52 +2,52 @@ namespace DrataVel.Reader.Demo.Frms
 {
     partial class FrmTest
     {
-        private DevComponents.DotNetBar.Controls.TextBoxX ec7uImXu7L;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx qdeuS6gM9I;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx xqyubnPlfa;
-        private System.Windows.Forms.TrackBar paAud7ibkA;
-        private DevComponents.DotNetBar.Controls.TextBoxX sr4uKPqnLK;
-        private DevComponents.DotNetBar.Controls.TextBoxX SmVuLrI22C;
-        private DevComponents.DotNetBar.Controls.TextBoxX qWCl5ffeTF;
-        private DevComponents.DotNetBar.Controls.TextBoxX jtLlDpxLNO;
-        private DevComponents.DotNetBar.Controls.TextBoxX vdel1XghWv;
-        private DevComponents.DotNetBar.Controls.TextBoxX eWhYsPU3EF;
-        private DevComponents.DotNetBar.Controls.CheckBoxX qX7YOdW3nC;
-        private DevComponents.DotNetBar.Controls.TextBoxX sACdf9T0pb;
-        private DevComponents.DotNetBar.Controls.TextBoxX OvqdHQL6r7;
-        private DevComponents.DotNetBar.Controls.TextBoxX H9odqaWOh7;
-        private DevComponents.DotNetBar.Controls.TextBoxX yUUYqeRqwK;
-        private DevComponents.DotNetBar.Controls.TextBoxX Ue7YyK7qt7;
-        private DevComponents.DotNetBar.Controls.TextBoxX WHUlz9mttl;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtDcBias;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cbxPower;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cbxPowerParam;
+        private System.Windows.Forms.TrackBar trackBarPowerParam;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtVswrForward;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtVswrReflected;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtValueI;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtValueQ;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtValueS;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtSjcValue;
+        private DevComponents.DotNetBar.Controls.CheckBoxX chkReadSjc;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtRssiStandard;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtReaderMac;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtImei;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtTuyaPid;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtTuyaUuid;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtTuyaAuthKey;
         private DevComponents.DotNetBar.LabelX labelX23;
-        private DevComponents.DotNetBar.Controls.TextBoxX S63YBQpRGq;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtTuyaShortUrl;
         private DevComponents.DotNetBar.LabelX labelX24;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx PXgdFYPkxs;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cbxWorkingMode;
         private DevComponents.DotNetBar.LabelX labelX25;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx qmLdBWXe7R;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cbxRs485Baudrate;
         private DevComponents.DotNetBar.LabelX labelX26;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx pr4dMvQvj5;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cbxRs485Databits;
         private DevComponents.DotNetBar.LabelX labelX27;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx FwWdie9El0;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cbxRs485Parity;
         private DevComponents.DotNetBar.LabelX labelX28;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx xfcdR8xEYa;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cbxRs485Stopbits;
         private DevComponents.DotNetBar.LabelX labelX29;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx vKOdKvpkbK;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cbxRs232Baudrate;
         private DevComponents.DotNetBar.LabelX labelX30;
-        private DevComponents.DotNetBar.Controls.TextBoxX wMhdnkHSuo;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtEpcEncryptPassword;
         private DevComponents.DotNetBar.LabelX labelX31;
         private DevComponents.DotNetBar.LabelX labelX32;
         private DevComponents.DotNetBar.LabelX labelX33;
         private DevComponents.DotNetBar.LabelX labelX34;
         private DevComponents.DotNetBar.LabelX labelX35;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx iD6YVNELXD;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cbxHubPort;
         private DevComponents.DotNetBar.ButtonX btnChipTest;
-        private DevComponents.DotNetBar.ButtonX AB5YGg7akF;
-        private DevComponents.DotNetBar.Controls.TextBoxX DU3YpjM57s;
+        private DevComponents.DotNetBar.ButtonX btnStartBurn;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtChipTestLog;
         private bool mbtest;
         private int mTesTimes;
-        private int V8yu8y9PMp;
-        private int kpguUAfupm;
+        private int requiredTestReads;
+        private int chipTestLogLines;
 
         #region Windows Form Designer generated code
 
@@ -101,40 +101,40 @@ namespace DrataVel.Reader.Demo.Frms
             this.paAdjustValue = new System.Windows.Forms.TrackBar();
             this.buttonX5 = new DevComponents.DotNetBar.ButtonX();
             this.labelX7 = new DevComponents.DotNetBar.LabelX();
-            this.ec7uImXu7L = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txtDcBias = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.buttonX9 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX10 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX11 = new DevComponents.DotNetBar.ButtonX();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
             this.labelX8 = new DevComponents.DotNetBar.LabelX();
-            this.qdeuS6gM9I = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.cbxPower = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.buttonX12 = new DevComponents.DotNetBar.ButtonX();
             this.labelX9 = new DevComponents.DotNetBar.LabelX();
-            this.xqyubnPlfa = new DevComponents.DotNetBar.Controls.ComboBoxEx();
-            this.paAud7ibkA = new System.Windows.Forms.TrackBar();
+            this.cbxPowerParam = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.trackBarPowerParam = new System.Windows.Forms.TrackBar();
             this.buttonX13 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX14 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX15 = new DevComponents.DotNetBar.ButtonX();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.labelX10 = new DevComponents.DotNetBar.LabelX();
-            this.sr4uKPqnLK = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txtVswrForward = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.labelX11 = new DevComponents.DotNetBar.LabelX();
-            this.SmVuLrI22C = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txtVswrReflected = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.buttonX16 = new DevComponents.DotNetBar.ButtonX();
             this.labelX12 = new DevComponents.DotNetBar.LabelX();
-            this.qWCl5ffeTF = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txtValueI = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.labelX13 = new DevComponents.DotNetBar.LabelX();
-            this.jtLlDpxLNO = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txtValueQ = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.labelX14 = new DevComponents.DotNetBar.LabelX();
-            this.vdel1XghWv = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txtValueS = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.labelX15 = new DevComponents.DotNetBar.LabelX();
-            this.eWhYsPU3EF = new DevComponents.DotNetBar.Controls.TextBoxX();
-            this.qX7YOdW3nC = new DevComponents.DotNetBar.Controls.CheckBoxX();
+            this.txtSjcValue = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.chkReadSjc = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.buttonX17 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX18 = new DevComponents.DotNetBar.ButtonX();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
             this.labelX16 = new DevComponents.DotNetBar.LabelX();
-            this.sACdf9T0pb = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txtRssiStandard = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.buttonX19 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX20 = new DevComponents.DotNetBar.ButtonX();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
@@ -142,40 +142,40 @@ namespace DrataVel.Reader.Demo.Frms
             this.txt_Mac = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.buttonX21 = new DevComponents.DotNetBar.ButtonX();
             this.labelX18 = new DevComponents.DotNetBar.LabelX();
-            this.OvqdHQL6r7 = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txtReaderMac = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.buttonX22 = new DevComponents.DotNetBar.ButtonX();
             this.groupBox8 = new System.Windows.Forms.GroupBox();
             this.labelX19 = new DevComponents.DotNetBar.LabelX();
-            this.H9odqaWOh7 = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txtImei = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.labelX20 = new DevComponents.DotNetBar.LabelX();
-            this.yUUYqeRqwK = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txtTuyaPid = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.labelX21 = new DevComponents.DotNetBar.LabelX();
-            this.Ue7YyK7qt7 = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txtTuyaUuid = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.labelX22 = new DevComponents.DotNetBar.LabelX();
-            this.WHUlz9mttl = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txtTuyaAuthKey = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.labelX23 = new DevComponents.DotNetBar.LabelX();
-            this.S63YBQpRGq = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txtTuyaShortUrl = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.buttonX23 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX24 = new DevComponents.DotNetBar.ButtonX();
             this.groupBox9 = new System.Windows.Forms.GroupBox();
             this.labelX24 = new DevComponents.DotNetBar.LabelX();
-            this.PXgdFYPkxs = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.cbxWorkingMode = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.labelX25 = new DevComponents.DotNetBar.LabelX();
-            this.qmLdBWXe7R = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.cbxRs485Baudrate = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.labelX26 = new DevComponents.DotNetBar.LabelX();
-            this.pr4dMvQvj5 = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.cbxRs485Databits = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.labelX27 = new DevComponents.DotNetBar.LabelX();
-            this.FwWdie9El0 = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.cbxRs485Parity = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.labelX28 = new DevComponents.DotNetBar.LabelX();
-            this.xfcdR8xEYa = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.cbxRs485Stopbits = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.labelX29 = new DevComponents.DotNetBar.LabelX();
-            this.vKOdKvpkbK = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.cbxRs232Baudrate = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.buttonX25 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX26 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX27 = new DevComponents.DotNetBar.ButtonX();
             this.groupBox10 = new System.Windows.Forms.GroupBox();
             this.labelX30 = new DevComponents.DotNetBar.LabelX();
-            this.wMhdnkHSuo = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.txtEpcEncryptPassword = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.buttonX28 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX29 = new DevComponents.DotNetBar.ButtonX();
             this.groupBox11 = new System.Windows.Forms.GroupBox();
@@ -234,13 +234,13 @@ namespace DrataVel.Reader.Demo.Frms
             this.buttonX50 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX51 = new DevComponents.DotNetBar.ButtonX();
             this.groupBox18 = new System.Windows.Forms.GroupBox();
-            this.iD6YVNELXD = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.cbxHubPort = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.buttonX52 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX53 = new DevComponents.DotNetBar.ButtonX();
             this.groupBox19 = new System.Windows.Forms.GroupBox();
             this.btnChipTest = new DevComponents.DotNetBar.ButtonX();
-            this.AB5YGg7akF = new DevComponents.DotNetBar.ButtonX();
-            this.DU3YpjM57s = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.btnStartBurn = new DevComponents.DotNetBar.ButtonX();
+            this.txtChipTestLog = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.sanCanTest = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.tboxHex = new DevComponents.DotNetBar.Controls.TextBoxX();
             ((System.ComponentModel.ISupportInitialize)(this.superTabControl1)).BeginInit();
@@ -268,7 +268,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.groupBox18.SuspendLayout();
             this.groupBox19.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.paAdjustValue)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.paAud7ibkA)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarPowerParam)).BeginInit();
             this.SuspendLayout();
             // 
             // superTabControl1
@@ -723,7 +723,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.groupBox3.Controls.Add(this.paAdjustValue);
             this.groupBox3.Controls.Add(this.buttonX5);
             this.groupBox3.Controls.Add(this.labelX7);
-            this.groupBox3.Controls.Add(this.ec7uImXu7L);
+            this.groupBox3.Controls.Add(this.txtDcBias);
             this.groupBox3.Controls.Add(this.buttonX9);
             this.groupBox3.Controls.Add(this.buttonX10);
             this.groupBox3.Controls.Add(this.buttonX11);
@@ -778,12 +778,12 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX7.TabIndex = 4;
             this.labelX7.Text = "Bias";
             // 
-            // ec7uImXu7L
+            // txtDcBias
             // 
-            this.ec7uImXu7L.Location = new System.Drawing.Point(82, 73);
-            this.ec7uImXu7L.Name = "ec7uImXu7L";
-            this.ec7uImXu7L.Size = new System.Drawing.Size(70, 21);
-            this.ec7uImXu7L.TabIndex = 5;
+            this.txtDcBias.Location = new System.Drawing.Point(82, 73);
+            this.txtDcBias.Name = "txtDcBias";
+            this.txtDcBias.Size = new System.Drawing.Size(70, 21);
+            this.txtDcBias.TabIndex = 5;
             // 
             // buttonX9
             // 
@@ -815,11 +815,11 @@ namespace DrataVel.Reader.Demo.Frms
             // groupBox4
             // 
             this.groupBox4.Controls.Add(this.labelX8);
-            this.groupBox4.Controls.Add(this.qdeuS6gM9I);
+            this.groupBox4.Controls.Add(this.cbxPower);
             this.groupBox4.Controls.Add(this.buttonX12);
             this.groupBox4.Controls.Add(this.labelX9);
-            this.groupBox4.Controls.Add(this.xqyubnPlfa);
-            this.groupBox4.Controls.Add(this.paAud7ibkA);
+            this.groupBox4.Controls.Add(this.cbxPowerParam);
+            this.groupBox4.Controls.Add(this.trackBarPowerParam);
             this.groupBox4.Controls.Add(this.buttonX13);
             this.groupBox4.Controls.Add(this.buttonX14);
             this.groupBox4.Controls.Add(this.buttonX15);
@@ -837,18 +837,18 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX8.TabIndex = 0;
             this.labelX8.Text = "Power (dBm)";
             // 
-            // qdeuS6gM9I
+            // cbxPower
             // 
-            this.qdeuS6gM9I.DisplayMember = "Text";
-            this.qdeuS6gM9I.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.qdeuS6gM9I.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.qdeuS6gM9I.FormattingEnabled = true;
-            this.qdeuS6gM9I.ItemHeight = 15;
-            this.qdeuS6gM9I.Location = new System.Drawing.Point(90, 19);
-            this.qdeuS6gM9I.Name = "qdeuS6gM9I";
-            this.qdeuS6gM9I.Size = new System.Drawing.Size(80, 21);
-            this.qdeuS6gM9I.TabIndex = 1;
-            this.qdeuS6gM9I.SelectedIndexChanged += new System.EventHandler(this.cbxPower_SelectedIndexChanged);
+            this.cbxPower.DisplayMember = "Text";
+            this.cbxPower.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cbxPower.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxPower.FormattingEnabled = true;
+            this.cbxPower.ItemHeight = 15;
+            this.cbxPower.Location = new System.Drawing.Point(90, 19);
+            this.cbxPower.Name = "cbxPower";
+            this.cbxPower.Size = new System.Drawing.Size(80, 21);
+            this.cbxPower.TabIndex = 1;
+            this.cbxPower.SelectedIndexChanged += new System.EventHandler(this.cbxPower_SelectedIndexChanged);
             // 
             // buttonX12
             // 
@@ -867,29 +867,29 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX9.TabIndex = 3;
             this.labelX9.Text = "Parameter";
             // 
-            // xqyubnPlfa
+            // cbxPowerParam
             // 
-            this.xqyubnPlfa.DisplayMember = "Text";
-            this.xqyubnPlfa.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.xqyubnPlfa.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.xqyubnPlfa.FormattingEnabled = true;
-            this.xqyubnPlfa.ItemHeight = 15;
-            this.xqyubnPlfa.Location = new System.Drawing.Point(90, 49);
-            this.xqyubnPlfa.Name = "xqyubnPlfa";
-            this.xqyubnPlfa.Size = new System.Drawing.Size(80, 21);
-            this.xqyubnPlfa.TabIndex = 4;
-            this.xqyubnPlfa.SelectedIndexChanged += new System.EventHandler(this.SetValToTrackBar);
-            this.xqyubnPlfa.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbxWorkStrength_KeyDown);
+            this.cbxPowerParam.DisplayMember = "Text";
+            this.cbxPowerParam.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cbxPowerParam.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.cbxPowerParam.FormattingEnabled = true;
+            this.cbxPowerParam.ItemHeight = 15;
+            this.cbxPowerParam.Location = new System.Drawing.Point(90, 49);
+            this.cbxPowerParam.Name = "cbxPowerParam";
+            this.cbxPowerParam.Size = new System.Drawing.Size(80, 21);
+            this.cbxPowerParam.TabIndex = 4;
+            this.cbxPowerParam.SelectedIndexChanged += new System.EventHandler(this.SetValToTrackBar);
+            this.cbxPowerParam.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbxWorkStrength_KeyDown);
             // 
-            // paAud7ibkA
+            // trackBarPowerParam
             // 
-            this.paAud7ibkA.Location = new System.Drawing.Point(176, 45);
-            this.paAud7ibkA.Maximum = 255;
-            this.paAud7ibkA.Name = "paAud7ibkA";
-            this.paAud7ibkA.Size = new System.Drawing.Size(244, 45);
-            this.paAud7ibkA.TabIndex = 5;
-            this.paAud7ibkA.TickFrequency = 16;
-            this.paAud7ibkA.Scroll += new System.EventHandler(this.btnIncreases_Click);
+            this.trackBarPowerParam.Location = new System.Drawing.Point(176, 45);
+            this.trackBarPowerParam.Maximum = 255;
+            this.trackBarPowerParam.Name = "trackBarPowerParam";
+            this.trackBarPowerParam.Size = new System.Drawing.Size(244, 45);
+            this.trackBarPowerParam.TabIndex = 5;
+            this.trackBarPowerParam.TickFrequency = 16;
+            this.trackBarPowerParam.Scroll += new System.EventHandler(this.btnIncreases_Click);
             // 
             // buttonX13
             // 
@@ -921,19 +921,19 @@ namespace DrataVel.Reader.Demo.Frms
             // groupBox5
             // 
             this.groupBox5.Controls.Add(this.labelX10);
-            this.groupBox5.Controls.Add(this.sr4uKPqnLK);
+            this.groupBox5.Controls.Add(this.txtVswrForward);
             this.groupBox5.Controls.Add(this.labelX11);
-            this.groupBox5.Controls.Add(this.SmVuLrI22C);
+            this.groupBox5.Controls.Add(this.txtVswrReflected);
             this.groupBox5.Controls.Add(this.buttonX16);
             this.groupBox5.Controls.Add(this.labelX12);
-            this.groupBox5.Controls.Add(this.qWCl5ffeTF);
+            this.groupBox5.Controls.Add(this.txtValueI);
             this.groupBox5.Controls.Add(this.labelX13);
-            this.groupBox5.Controls.Add(this.jtLlDpxLNO);
+            this.groupBox5.Controls.Add(this.txtValueQ);
             this.groupBox5.Controls.Add(this.labelX14);
-            this.groupBox5.Controls.Add(this.vdel1XghWv);
+            this.groupBox5.Controls.Add(this.txtValueS);
             this.groupBox5.Controls.Add(this.labelX15);
-            this.groupBox5.Controls.Add(this.eWhYsPU3EF);
-            this.groupBox5.Controls.Add(this.qX7YOdW3nC);
+            this.groupBox5.Controls.Add(this.txtSjcValue);
+            this.groupBox5.Controls.Add(this.chkReadSjc);
             this.groupBox5.Controls.Add(this.buttonX17);
             this.groupBox5.Controls.Add(this.buttonX18);
             this.groupBox5.Location = new System.Drawing.Point(444, 150);
@@ -950,12 +950,12 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX10.TabIndex = 0;
             this.labelX10.Text = "Forward";
             // 
-            // sr4uKPqnLK
+            // txtVswrForward
             // 
-            this.sr4uKPqnLK.Location = new System.Drawing.Point(72, 19);
-            this.sr4uKPqnLK.Name = "sr4uKPqnLK";
-            this.sr4uKPqnLK.Size = new System.Drawing.Size(60, 21);
-            this.sr4uKPqnLK.TabIndex = 1;
+            this.txtVswrForward.Location = new System.Drawing.Point(72, 19);
+            this.txtVswrForward.Name = "txtVswrForward";
+            this.txtVswrForward.Size = new System.Drawing.Size(60, 21);
+            this.txtVswrForward.TabIndex = 1;
             // 
             // labelX11
             // 
@@ -965,12 +965,12 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX11.TabIndex = 2;
             this.labelX11.Text = "Reflected";
             // 
-            // SmVuLrI22C
+            // txtVswrReflected
             // 
-            this.SmVuLrI22C.Location = new System.Drawing.Point(202, 19);
-            this.SmVuLrI22C.Name = "SmVuLrI22C";
-            this.SmVuLrI22C.Size = new System.Drawing.Size(60, 21);
-            this.SmVuLrI22C.TabIndex = 3;
+            this.txtVswrReflected.Location = new System.Drawing.Point(202, 19);
+            this.txtVswrReflected.Name = "txtVswrReflected";
+            this.txtVswrReflected.Size = new System.Drawing.Size(60, 21);
+            this.txtVswrReflected.TabIndex = 3;
             // 
             // buttonX16
             // 
@@ -989,12 +989,12 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX12.TabIndex = 5;
             this.labelX12.Text = "I";
             // 
-            // qWCl5ffeTF
+            // txtValueI
             // 
-            this.qWCl5ffeTF.Location = new System.Drawing.Point(32, 49);
-            this.qWCl5ffeTF.Name = "qWCl5ffeTF";
-            this.qWCl5ffeTF.Size = new System.Drawing.Size(40, 21);
-            this.qWCl5ffeTF.TabIndex = 6;
+            this.txtValueI.Location = new System.Drawing.Point(32, 49);
+            this.txtValueI.Name = "txtValueI";
+            this.txtValueI.Size = new System.Drawing.Size(40, 21);
+            this.txtValueI.TabIndex = 6;
             // 
             // labelX13
             // 
@@ -1004,12 +1004,12 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX13.TabIndex = 7;
             this.labelX13.Text = "Q";
             // 
-            // jtLlDpxLNO
+            // txtValueQ
             // 
-            this.jtLlDpxLNO.Location = new System.Drawing.Point(102, 49);
-            this.jtLlDpxLNO.Name = "jtLlDpxLNO";
-            this.jtLlDpxLNO.Size = new System.Drawing.Size(40, 21);
-            this.jtLlDpxLNO.TabIndex = 8;
+            this.txtValueQ.Location = new System.Drawing.Point(102, 49);
+            this.txtValueQ.Name = "txtValueQ";
+            this.txtValueQ.Size = new System.Drawing.Size(40, 21);
+            this.txtValueQ.TabIndex = 8;
             // 
             // labelX14
             // 
@@ -1019,12 +1019,12 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX14.TabIndex = 9;
             this.labelX14.Text = "S";
             // 
-            // vdel1XghWv
+            // txtValueS
             // 
-            this.vdel1XghWv.Location = new System.Drawing.Point(172, 49);
-            this.vdel1XghWv.Name = "vdel1XghWv";
-            this.vdel1XghWv.Size = new System.Drawing.Size(40, 21);
-            this.vdel1XghWv.TabIndex = 10;
+            this.txtValueS.Location = new System.Drawing.Point(172, 49);
+            this.txtValueS.Name = "txtValueS";
+            this.txtValueS.Size = new System.Drawing.Size(40, 21);
+            this.txtValueS.TabIndex = 10;
             // 
             // labelX15
             // 
@@ -1034,20 +1034,20 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX15.TabIndex = 11;
             this.labelX15.Text = "SJC";
             // 
-            // eWhYsPU3EF
+            // txtSjcValue
             // 
-            this.eWhYsPU3EF.Location = new System.Drawing.Point(252, 49);
-            this.eWhYsPU3EF.Name = "eWhYsPU3EF";
-            this.eWhYsPU3EF.Size = new System.Drawing.Size(60, 21);
-            this.eWhYsPU3EF.TabIndex = 12;
+            this.txtSjcValue.Location = new System.Drawing.Point(252, 49);
+            this.txtSjcValue.Name = "txtSjcValue";
+            this.txtSjcValue.Size = new System.Drawing.Size(60, 21);
+            this.txtSjcValue.TabIndex = 12;
             // 
-            // qX7YOdW3nC
+            // chkReadSjc
             // 
-            this.qX7YOdW3nC.Location = new System.Drawing.Point(10, 80);
-            this.qX7YOdW3nC.Name = "qX7YOdW3nC";
-            this.qX7YOdW3nC.Size = new System.Drawing.Size(120, 20);
-            this.qX7YOdW3nC.TabIndex = 13;
-            this.qX7YOdW3nC.Text = "Read SJC";
+            this.chkReadSjc.Location = new System.Drawing.Point(10, 80);
+            this.chkReadSjc.Name = "chkReadSjc";
+            this.chkReadSjc.Size = new System.Drawing.Size(120, 20);
+            this.chkReadSjc.TabIndex = 13;
+            this.chkReadSjc.Text = "Read SJC";
             // 
             // buttonX17
             // 
@@ -1070,7 +1070,7 @@ namespace DrataVel.Reader.Demo.Frms
             // groupBox6
             // 
             this.groupBox6.Controls.Add(this.labelX16);
-            this.groupBox6.Controls.Add(this.sACdf9T0pb);
+            this.groupBox6.Controls.Add(this.txtRssiStandard);
             this.groupBox6.Controls.Add(this.buttonX19);
             this.groupBox6.Controls.Add(this.buttonX20);
             this.groupBox6.Location = new System.Drawing.Point(444, 266);
@@ -1087,12 +1087,12 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX16.TabIndex = 0;
             this.labelX16.Text = "Standard";
             // 
-            // sACdf9T0pb
+            // txtRssiStandard
             // 
-            this.sACdf9T0pb.Location = new System.Drawing.Point(90, 19);
-            this.sACdf9T0pb.Name = "sACdf9T0pb";
-            this.sACdf9T0pb.Size = new System.Drawing.Size(80, 21);
-            this.sACdf9T0pb.TabIndex = 1;
+            this.txtRssiStandard.Location = new System.Drawing.Point(90, 19);
+            this.txtRssiStandard.Name = "txtRssiStandard";
+            this.txtRssiStandard.Size = new System.Drawing.Size(80, 21);
+            this.txtRssiStandard.TabIndex = 1;
             // 
             // buttonX19
             // 
@@ -1118,7 +1118,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.groupBox7.Controls.Add(this.txt_Mac);
             this.groupBox7.Controls.Add(this.buttonX21);
             this.groupBox7.Controls.Add(this.labelX18);
-            this.groupBox7.Controls.Add(this.OvqdHQL6r7);
+            this.groupBox7.Controls.Add(this.txtReaderMac);
             this.groupBox7.Controls.Add(this.buttonX22);
             this.groupBox7.Location = new System.Drawing.Point(6, 6);
             this.groupBox7.Name = "groupBox7";
@@ -1158,13 +1158,13 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX18.TabIndex = 3;
             this.labelX18.Text = "Reader MAC";
             // 
-            // OvqdHQL6r7
+            // txtReaderMac
             // 
-            this.OvqdHQL6r7.Location = new System.Drawing.Point(90, 49);
-            this.OvqdHQL6r7.Name = "OvqdHQL6r7";
-            this.OvqdHQL6r7.ReadOnly = true;
-            this.OvqdHQL6r7.Size = new System.Drawing.Size(200, 21);
-            this.OvqdHQL6r7.TabIndex = 4;
+            this.txtReaderMac.Location = new System.Drawing.Point(90, 49);
+            this.txtReaderMac.Name = "txtReaderMac";
+            this.txtReaderMac.ReadOnly = true;
+            this.txtReaderMac.Size = new System.Drawing.Size(200, 21);
+            this.txtReaderMac.TabIndex = 4;
             // 
             // buttonX22
             // 
@@ -1178,15 +1178,15 @@ namespace DrataVel.Reader.Demo.Frms
             // groupBox8
             // 
             this.groupBox8.Controls.Add(this.labelX19);
-            this.groupBox8.Controls.Add(this.H9odqaWOh7);
+            this.groupBox8.Controls.Add(this.txtImei);
             this.groupBox8.Controls.Add(this.labelX20);
-            this.groupBox8.Controls.Add(this.yUUYqeRqwK);
+            this.groupBox8.Controls.Add(this.txtTuyaPid);
             this.groupBox8.Controls.Add(this.labelX21);
-            this.groupBox8.Controls.Add(this.Ue7YyK7qt7);
+            this.groupBox8.Controls.Add(this.txtTuyaUuid);
             this.groupBox8.Controls.Add(this.labelX22);
-            this.groupBox8.Controls.Add(this.WHUlz9mttl);
+            this.groupBox8.Controls.Add(this.txtTuyaAuthKey);
             this.groupBox8.Controls.Add(this.labelX23);
-            this.groupBox8.Controls.Add(this.S63YBQpRGq);
+            this.groupBox8.Controls.Add(this.txtTuyaShortUrl);
             this.groupBox8.Controls.Add(this.buttonX23);
             this.groupBox8.Controls.Add(this.buttonX24);
             this.groupBox8.Location = new System.Drawing.Point(6, 92);
@@ -1203,12 +1203,12 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX19.TabIndex = 0;
             this.labelX19.Text = "IMEI (20)";
             // 
-            // H9odqaWOh7
+            // txtImei
             // 
-            this.H9odqaWOh7.Location = new System.Drawing.Point(90, 19);
-            this.H9odqaWOh7.Name = "H9odqaWOh7";
-            this.H9odqaWOh7.Size = new System.Drawing.Size(330, 21);
-            this.H9odqaWOh7.TabIndex = 1;
+            this.txtImei.Location = new System.Drawing.Point(90, 19);
+            this.txtImei.Name = "txtImei";
+            this.txtImei.Size = new System.Drawing.Size(330, 21);
+            this.txtImei.TabIndex = 1;
             // 
             // labelX20
             // 
@@ -1218,12 +1218,12 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX20.TabIndex = 2;
             this.labelX20.Text = "Tuya PID";
             // 
-            // yUUYqeRqwK
+            // txtTuyaPid
             // 
-            this.yUUYqeRqwK.Location = new System.Drawing.Point(90, 49);
-            this.yUUYqeRqwK.Name = "yUUYqeRqwK";
-            this.yUUYqeRqwK.Size = new System.Drawing.Size(330, 21);
-            this.yUUYqeRqwK.TabIndex = 3;
+            this.txtTuyaPid.Location = new System.Drawing.Point(90, 49);
+            this.txtTuyaPid.Name = "txtTuyaPid";
+            this.txtTuyaPid.Size = new System.Drawing.Size(330, 21);
+            this.txtTuyaPid.TabIndex = 3;
             // 
             // labelX21
             // 
@@ -1233,12 +1233,12 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX21.TabIndex = 4;
             this.labelX21.Text = "Tuya UUID";
             // 
-            // Ue7YyK7qt7
+            // txtTuyaUuid
             // 
-            this.Ue7YyK7qt7.Location = new System.Drawing.Point(90, 79);
-            this.Ue7YyK7qt7.Name = "Ue7YyK7qt7";
-            this.Ue7YyK7qt7.Size = new System.Drawing.Size(330, 21);
-            this.Ue7YyK7qt7.TabIndex = 5;
+            this.txtTuyaUuid.Location = new System.Drawing.Point(90, 79);
+            this.txtTuyaUuid.Name = "txtTuyaUuid";
+            this.txtTuyaUuid.Size = new System.Drawing.Size(330, 21);
+            this.txtTuyaUuid.TabIndex = 5;
             // 
             // labelX22
             // 
@@ -1248,12 +1248,12 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX22.TabIndex = 6;
             this.labelX22.Text = "Tuya key";
             // 
-            // WHUlz9mttl
+            // txtTuyaAuthKey
             // 
-            this.WHUlz9mttl.Location = new System.Drawing.Point(90, 109);
-            this.WHUlz9mttl.Name = "WHUlz9mttl";
-            this.WHUlz9mttl.Size = new System.Drawing.Size(330, 21);
-            this.WHUlz9mttl.TabIndex = 7;
+            this.txtTuyaAuthKey.Location = new System.Drawing.Point(90, 109);
+            this.txtTuyaAuthKey.Name = "txtTuyaAuthKey";
+            this.txtTuyaAuthKey.Size = new System.Drawing.Size(330, 21);
+            this.txtTuyaAuthKey.TabIndex = 7;
             // 
             // labelX23
             // 
@@ -1263,12 +1263,12 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX23.TabIndex = 8;
             this.labelX23.Text = "Tuya URL";
             // 
-            // S63YBQpRGq
+            // txtTuyaShortUrl
             // 
-            this.S63YBQpRGq.Location = new System.Drawing.Point(90, 139);
-            this.S63YBQpRGq.Name = "S63YBQpRGq";
-            this.S63YBQpRGq.Size = new System.Drawing.Size(330, 21);
-            this.S63YBQpRGq.TabIndex = 9;
+            this.txtTuyaShortUrl.Location = new System.Drawing.Point(90, 139);
+            this.txtTuyaShortUrl.Name = "txtTuyaShortUrl";
+            this.txtTuyaShortUrl.Size = new System.Drawing.Size(330, 21);
+            this.txtTuyaShortUrl.TabIndex = 9;
             // 
             // buttonX23
             // 
@@ -1291,17 +1291,17 @@ namespace DrataVel.Reader.Demo.Frms
             // groupBox9
             // 
             this.groupBox9.Controls.Add(this.labelX24);
-            this.groupBox9.Controls.Add(this.PXgdFYPkxs);
+            this.groupBox9.Controls.Add(this.cbxWorkingMode);
             this.groupBox9.Controls.Add(this.labelX25);
-            this.groupBox9.Controls.Add(this.qmLdBWXe7R);
+            this.groupBox9.Controls.Add(this.cbxRs485Baudrate);
             this.groupBox9.Controls.Add(this.labelX26);
-            this.groupBox9.Controls.Add(this.pr4dMvQvj5);
+            this.groupBox9.Controls.Add(this.cbxRs485Databits);
             this.groupBox9.Controls.Add(this.labelX27);
-            this.groupBox9.Controls.Add(this.FwWdie9El0);
+            this.groupBox9.Controls.Add(this.cbxRs485Parity);
             this.groupBox9.Controls.Add(this.labelX28);
-            this.groupBox9.Controls.Add(this.xfcdR8xEYa);
+            this.groupBox9.Controls.Add(this.cbxRs485Stopbits);
             this.groupBox9.Controls.Add(this.labelX29);
-            this.groupBox9.Controls.Add(this.vKOdKvpkbK);
+            this.groupBox9.Controls.Add(this.cbxRs232Baudrate);
             this.groupBox9.Controls.Add(this.buttonX25);
             this.groupBox9.Controls.Add(this.buttonX26);
             this.groupBox9.Controls.Add(this.buttonX27);
@@ -1319,23 +1319,23 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX24.TabIndex = 0;
             this.labelX24.Text = "Mode";
             // 
-            // PXgdFYPkxs
+            // cbxWorkingMode
             // 
-            this.PXgdFYPkxs.DisplayMember = "Text";
-            this.PXgdFYPkxs.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.PXgdFYPkxs.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.PXgdFYPkxs.FormattingEnabled = true;
-            this.PXgdFYPkxs.ItemHeight = 15;
-            this.PXgdFYPkxs.Items.AddRange(new object[] {
+            this.cbxWorkingMode.DisplayMember = "Text";
+            this.cbxWorkingMode.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cbxWorkingMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxWorkingMode.FormattingEnabled = true;
+            this.cbxWorkingMode.ItemHeight = 15;
+            this.cbxWorkingMode.Items.AddRange(new object[] {
             "1",
             "8 (RS485)",
             "9 (RS232)",
             "10",
             "11"});
-            this.PXgdFYPkxs.Location = new System.Drawing.Point(90, 19);
-            this.PXgdFYPkxs.Name = "PXgdFYPkxs";
-            this.PXgdFYPkxs.Size = new System.Drawing.Size(150, 21);
-            this.PXgdFYPkxs.TabIndex = 1;
+            this.cbxWorkingMode.Location = new System.Drawing.Point(90, 19);
+            this.cbxWorkingMode.Name = "cbxWorkingMode";
+            this.cbxWorkingMode.Size = new System.Drawing.Size(150, 21);
+            this.cbxWorkingMode.TabIndex = 1;
             // 
             // labelX25
             // 
@@ -1345,23 +1345,23 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX25.TabIndex = 2;
             this.labelX25.Text = "RS485 baud";
             // 
-            // qmLdBWXe7R
+            // cbxRs485Baudrate
             // 
-            this.qmLdBWXe7R.DisplayMember = "Text";
-            this.qmLdBWXe7R.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.qmLdBWXe7R.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.qmLdBWXe7R.FormattingEnabled = true;
-            this.qmLdBWXe7R.ItemHeight = 15;
-            this.qmLdBWXe7R.Items.AddRange(new object[] {
+            this.cbxRs485Baudrate.DisplayMember = "Text";
+            this.cbxRs485Baudrate.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cbxRs485Baudrate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxRs485Baudrate.FormattingEnabled = true;
+            this.cbxRs485Baudrate.ItemHeight = 15;
+            this.cbxRs485Baudrate.Items.AddRange(new object[] {
             "9600",
             "19200",
             "115200",
             "230400",
             "460800"});
-            this.qmLdBWXe7R.Location = new System.Drawing.Point(90, 47);
-            this.qmLdBWXe7R.Name = "qmLdBWXe7R";
-            this.qmLdBWXe7R.Size = new System.Drawing.Size(150, 21);
-            this.qmLdBWXe7R.TabIndex = 3;
+            this.cbxRs485Baudrate.Location = new System.Drawing.Point(90, 47);
+            this.cbxRs485Baudrate.Name = "cbxRs485Baudrate";
+            this.cbxRs485Baudrate.Size = new System.Drawing.Size(150, 21);
+            this.cbxRs485Baudrate.TabIndex = 3;
             // 
             // labelX26
             // 
@@ -1371,22 +1371,22 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX26.TabIndex = 4;
             this.labelX26.Text = "Data bits";
             // 
-            // pr4dMvQvj5
+            // cbxRs485Databits
             // 
-            this.pr4dMvQvj5.DisplayMember = "Text";
-            this.pr4dMvQvj5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.pr4dMvQvj5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.pr4dMvQvj5.FormattingEnabled = true;
-            this.pr4dMvQvj5.ItemHeight = 15;
-            this.pr4dMvQvj5.Items.AddRange(new object[] {
+            this.cbxRs485Databits.DisplayMember = "Text";
+            this.cbxRs485Databits.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cbxRs485Databits.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxRs485Databits.FormattingEnabled = true;
+            this.cbxRs485Databits.ItemHeight = 15;
+            this.cbxRs485Databits.Items.AddRange(new object[] {
             "5",
             "6",
             "7",
             "8"});
-            this.pr4dMvQvj5.Location = new System.Drawing.Point(90, 75);
-            this.pr4dMvQvj5.Name = "pr4dMvQvj5";
-            this.pr4dMvQvj5.Size = new System.Drawing.Size(150, 21);
-            this.pr4dMvQvj5.TabIndex = 5;
+            this.cbxRs485Databits.Location = new System.Drawing.Point(90, 75);
+            this.cbxRs485Databits.Name = "cbxRs485Databits";
+            this.cbxRs485Databits.Size = new System.Drawing.Size(150, 21);
+            this.cbxRs485Databits.TabIndex = 5;
             // 
             // labelX27
             // 
@@ -1396,21 +1396,21 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX27.TabIndex = 6;
             this.labelX27.Text = "Parity";
             // 
-            // FwWdie9El0
+            // cbxRs485Parity
             // 
-            this.FwWdie9El0.DisplayMember = "Text";
-            this.FwWdie9El0.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.FwWdie9El0.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.FwWdie9El0.FormattingEnabled = true;
-            this.FwWdie9El0.ItemHeight = 15;
-            this.FwWdie9El0.Items.AddRange(new object[] {
+            this.cbxRs485Parity.DisplayMember = "Text";
+            this.cbxRs485Parity.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cbxRs485Parity.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxRs485Parity.FormattingEnabled = true;
+            this.cbxRs485Parity.ItemHeight = 15;
+            this.cbxRs485Parity.Items.AddRange(new object[] {
             "None",
             "Odd",
             "Even"});
-            this.FwWdie9El0.Location = new System.Drawing.Point(90, 103);
-            this.FwWdie9El0.Name = "FwWdie9El0";
-            this.FwWdie9El0.Size = new System.Drawing.Size(150, 21);
-            this.FwWdie9El0.TabIndex = 7;
+            this.cbxRs485Parity.Location = new System.Drawing.Point(90, 103);
+            this.cbxRs485Parity.Name = "cbxRs485Parity";
+            this.cbxRs485Parity.Size = new System.Drawing.Size(150, 21);
+            this.cbxRs485Parity.TabIndex = 7;
             // 
             // labelX28
             // 
@@ -1420,20 +1420,20 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX28.TabIndex = 8;
             this.labelX28.Text = "Stop bits";
             // 
-            // xfcdR8xEYa
+            // cbxRs485Stopbits
             // 
-            this.xfcdR8xEYa.DisplayMember = "Text";
-            this.xfcdR8xEYa.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.xfcdR8xEYa.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.xfcdR8xEYa.FormattingEnabled = true;
-            this.xfcdR8xEYa.ItemHeight = 15;
-            this.xfcdR8xEYa.Items.AddRange(new object[] {
+            this.cbxRs485Stopbits.DisplayMember = "Text";
+            this.cbxRs485Stopbits.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cbxRs485Stopbits.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxRs485Stopbits.FormattingEnabled = true;
+            this.cbxRs485Stopbits.ItemHeight = 15;
+            this.cbxRs485Stopbits.Items.AddRange(new object[] {
             "1",
             "2"});
-            this.xfcdR8xEYa.Location = new System.Drawing.Point(90, 131);
-            this.xfcdR8xEYa.Name = "xfcdR8xEYa";
-            this.xfcdR8xEYa.Size = new System.Drawing.Size(150, 21);
-            this.xfcdR8xEYa.TabIndex = 9;
+            this.cbxRs485Stopbits.Location = new System.Drawing.Point(90, 131);
+            this.cbxRs485Stopbits.Name = "cbxRs485Stopbits";
+            this.cbxRs485Stopbits.Size = new System.Drawing.Size(150, 21);
+            this.cbxRs485Stopbits.TabIndex = 9;
             // 
             // labelX29
             // 
@@ -1443,23 +1443,23 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX29.TabIndex = 10;
             this.labelX29.Text = "RS232 baud";
             // 
-            // vKOdKvpkbK
+            // cbxRs232Baudrate
             // 
-            this.vKOdKvpkbK.DisplayMember = "Text";
-            this.vKOdKvpkbK.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.vKOdKvpkbK.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.vKOdKvpkbK.FormattingEnabled = true;
-            this.vKOdKvpkbK.ItemHeight = 15;
-            this.vKOdKvpkbK.Items.AddRange(new object[] {
+            this.cbxRs232Baudrate.DisplayMember = "Text";
+            this.cbxRs232Baudrate.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cbxRs232Baudrate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxRs232Baudrate.FormattingEnabled = true;
+            this.cbxRs232Baudrate.ItemHeight = 15;
+            this.cbxRs232Baudrate.Items.AddRange(new object[] {
             "9600",
             "19200",
             "115200",
             "230400",
             "460800"});
-            this.vKOdKvpkbK.Location = new System.Drawing.Point(90, 159);
-            this.vKOdKvpkbK.Name = "vKOdKvpkbK";
-            this.vKOdKvpkbK.Size = new System.Drawing.Size(150, 21);
-            this.vKOdKvpkbK.TabIndex = 11;
+            this.cbxRs232Baudrate.Location = new System.Drawing.Point(90, 159);
+            this.cbxRs232Baudrate.Name = "cbxRs232Baudrate";
+            this.cbxRs232Baudrate.Size = new System.Drawing.Size(150, 21);
+            this.cbxRs232Baudrate.TabIndex = 11;
             // 
             // buttonX25
             // 
@@ -1491,7 +1491,7 @@ namespace DrataVel.Reader.Demo.Frms
             // groupBox10
             // 
             this.groupBox10.Controls.Add(this.labelX30);
-            this.groupBox10.Controls.Add(this.wMhdnkHSuo);
+            this.groupBox10.Controls.Add(this.txtEpcEncryptPassword);
             this.groupBox10.Controls.Add(this.buttonX28);
             this.groupBox10.Controls.Add(this.buttonX29);
             this.groupBox10.Location = new System.Drawing.Point(444, 210);
@@ -1508,12 +1508,12 @@ namespace DrataVel.Reader.Demo.Frms
             this.labelX30.TabIndex = 0;
             this.labelX30.Text = "Password";
             // 
-            // wMhdnkHSuo
+            // txtEpcEncryptPassword
             // 
-            this.wMhdnkHSuo.Location = new System.Drawing.Point(90, 19);
-            this.wMhdnkHSuo.Name = "wMhdnkHSuo";
-            this.wMhdnkHSuo.Size = new System.Drawing.Size(80, 21);
-            this.wMhdnkHSuo.TabIndex = 1;
+            this.txtEpcEncryptPassword.Location = new System.Drawing.Point(90, 19);
+            this.txtEpcEncryptPassword.Name = "txtEpcEncryptPassword";
+            this.txtEpcEncryptPassword.Size = new System.Drawing.Size(80, 21);
+            this.txtEpcEncryptPassword.TabIndex = 1;
             // 
             // buttonX28
             // 
@@ -2087,7 +2087,7 @@ namespace DrataVel.Reader.Demo.Frms
             // 
             // groupBox18
             // 
-            this.groupBox18.Controls.Add(this.iD6YVNELXD);
+            this.groupBox18.Controls.Add(this.cbxHubPort);
             this.groupBox18.Controls.Add(this.buttonX52);
             this.groupBox18.Controls.Add(this.buttonX53);
             this.groupBox18.Location = new System.Drawing.Point(6, 6);
@@ -2096,14 +2096,14 @@ namespace DrataVel.Reader.Demo.Frms
             this.groupBox18.TabIndex = 0;
             this.groupBox18.Text = "Antenna hub";
             // 
-            // iD6YVNELXD
+            // cbxHubPort
             // 
-            this.iD6YVNELXD.DisplayMember = "Text";
-            this.iD6YVNELXD.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.iD6YVNELXD.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.iD6YVNELXD.FormattingEnabled = true;
-            this.iD6YVNELXD.ItemHeight = 15;
-            this.iD6YVNELXD.Items.AddRange(new object[] {
+            this.cbxHubPort.DisplayMember = "Text";
+            this.cbxHubPort.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cbxHubPort.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxHubPort.FormattingEnabled = true;
+            this.cbxHubPort.ItemHeight = 15;
+            this.cbxHubPort.Items.AddRange(new object[] {
             "Port 1",
             "Port 2",
             "Port 3",
@@ -2121,10 +2121,10 @@ namespace DrataVel.Reader.Demo.Frms
             "Port 15",
             "Port 16",
             "All"});
-            this.iD6YVNELXD.Location = new System.Drawing.Point(10, 19);
-            this.iD6YVNELXD.Name = "iD6YVNELXD";
-            this.iD6YVNELXD.Size = new System.Drawing.Size(120, 21);
-            this.iD6YVNELXD.TabIndex = 0;
+            this.cbxHubPort.Location = new System.Drawing.Point(10, 19);
+            this.cbxHubPort.Name = "cbxHubPort";
+            this.cbxHubPort.Size = new System.Drawing.Size(120, 21);
+            this.cbxHubPort.TabIndex = 0;
             // 
             // buttonX52
             // 
@@ -2147,8 +2147,8 @@ namespace DrataVel.Reader.Demo.Frms
             // groupBox19
             // 
             this.groupBox19.Controls.Add(this.btnChipTest);
-            this.groupBox19.Controls.Add(this.AB5YGg7akF);
-            this.groupBox19.Controls.Add(this.DU3YpjM57s);
+            this.groupBox19.Controls.Add(this.btnStartBurn);
+            this.groupBox19.Controls.Add(this.txtChipTestLog);
             this.groupBox19.Location = new System.Drawing.Point(6, 62);
             this.groupBox19.Name = "groupBox19";
             this.groupBox19.Size = new System.Drawing.Size(868, 340);
@@ -2164,24 +2164,24 @@ namespace DrataVel.Reader.Demo.Frms
             this.btnChipTest.Text = "Chip test";
             this.btnChipTest.Click += new System.EventHandler(this.btnChipTest_Click);
             // 
-            // AB5YGg7akF
+            // btnStartBurn
             // 
-            this.AB5YGg7akF.Location = new System.Drawing.Point(126, 18);
-            this.AB5YGg7akF.Name = "AB5YGg7akF";
-            this.AB5YGg7akF.Size = new System.Drawing.Size(110, 23);
-            this.AB5YGg7akF.TabIndex = 1;
-            this.AB5YGg7akF.Text = "开始烧写";
-            this.AB5YGg7akF.Click += new System.EventHandler(this.btnStartBurn_Click);
+            this.btnStartBurn.Location = new System.Drawing.Point(126, 18);
+            this.btnStartBurn.Name = "btnStartBurn";
+            this.btnStartBurn.Size = new System.Drawing.Size(110, 23);
+            this.btnStartBurn.TabIndex = 1;
+            this.btnStartBurn.Text = "开始烧写";
+            this.btnStartBurn.Click += new System.EventHandler(this.btnStartBurn_Click);
             // 
-            // DU3YpjM57s
+            // txtChipTestLog
             // 
-            this.DU3YpjM57s.Location = new System.Drawing.Point(10, 48);
-            this.DU3YpjM57s.Multiline = true;
-            this.DU3YpjM57s.Name = "DU3YpjM57s";
-            this.DU3YpjM57s.ReadOnly = true;
-            this.DU3YpjM57s.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.DU3YpjM57s.Size = new System.Drawing.Size(848, 282);
-            this.DU3YpjM57s.TabIndex = 2;
+            this.txtChipTestLog.Location = new System.Drawing.Point(10, 48);
+            this.txtChipTestLog.Multiline = true;
+            this.txtChipTestLog.Name = "txtChipTestLog";
+            this.txtChipTestLog.ReadOnly = true;
+            this.txtChipTestLog.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtChipTestLog.Size = new System.Drawing.Size(848, 282);
+            this.txtChipTestLog.TabIndex = 2;
             // 
             // sanCanTest
             // 
@@ -2248,7 +2248,7 @@ namespace DrataVel.Reader.Demo.Frms
             this.groupBox19.ResumeLayout(false);
             this.groupBox19.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.paAdjustValue)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.paAud7ibkA)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarPowerParam)).EndInit();
             this.ResumeLayout(false);
 
         }
