@@ -102,7 +102,7 @@ namespace DrataVel.Reader.Demo.Frms
                 else
                 {
                     System.Text.Encoding enc = cboWriteDataType.SelectedIndex == 1 ? System.Text.Encoding.UTF8 : cboWriteDataType.SelectedIndex == 2 ? System.Text.Encoding.Unicode : System.Text.Encoding.GetEncoding("GBK");
-                    dataToWrite = BitConverter.ToString(enc.GetBytes(dataToWrite)).Replace("-", "");
+                    dataToWrite = Util.ConvertByteArrayToHexString(enc.GetBytes(dataToWrite));
                     dataToWrite = dataToWrite.PadRight((dataToWrite.Length + 3) / 4 * 4, '0');
                 }
                 msg.Area = 3;

@@ -111,7 +111,7 @@ namespace DrataVel.Reader.Demo.Frms
                 else
                 {
                     System.Text.Encoding enc = BankType.SelectedIndex == 1 ? System.Text.Encoding.UTF8 : BankType.SelectedIndex == 2 ? System.Text.Encoding.Unicode : System.Text.Encoding.GetEncoding("GBK");
-                    strWriteData = BitConverter.ToString(enc.GetBytes(strWriteData)).Replace("-", "");
+                    strWriteData = Util.ConvertByteArrayToHexString(enc.GetBytes(strWriteData));
                     strWriteData = strWriteData.PadRight((strWriteData.Length + 3) / 4 * 4, '0');
                 }
 
