@@ -6,8 +6,10 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DrataVel.Reader.Api.DAL;
+using DrataVel.Reader.Api.Entity;
 using DrataVel.Reader.Api.Protocol.Gx;
 using DrataVel.Reader.Api.Utils;
 using DrataVel.Reader.Demo;
@@ -260,6 +262,11 @@ namespace GReader.Tests
                 {
                     Call(frm, "btnSearch_Click");
                 }
+                GMulticast twin = new GMulticast { MAC = "020000000002" };   // two announcements before the grid catches up: one row
+                GUdpMulticast udp = Field<GUdpMulticast>(frm, "udpMulticast");
+                Task.Run(() => { udp.OnUdpMulticast(twin); udp.OnUdpMulticast(twin); }).Wait();
+                Wait(() => false, 300);
+                Assert.Equal(2, grid.Rows.Count);
                 DataGridViewRow row = grid.Rows[0];
                 Assert.Equal("020000000001", row.Cells["colMac"].Value);
                 Assert.Equal(sim.Sim.Port.ToString(), row.Cells["colServerPort"].Value);

@@ -83,19 +83,18 @@ namespace DrataVel.Reader.Demo.Frms
         /// </summary>
         private void OnUdpMulticast(GMulticast model)
         {
-            DataGridViewRow dgvr = null;
+            if (IsHandleCreated) BeginInvoke(new AddDevice(ShowDevice), model, null);
+        }
+
+        /// <summary>
+        /// 新读写器加一行，已有的更新其行（UI 线程上查找其行）
+        /// </summary>
+        private void ShowDevice(GMulticast model, DataGridViewRow dgvr)
+        {
             foreach (DataGridViewRow row in dgvDevices.Rows)
             {
                 if (((GMulticast)row.Tag).MAC == model.MAC) dgvr = row;
             }
-            if (IsHandleCreated) BeginInvoke(new AddDevice(ShowDevice), model, dgvr);
-        }
-
-        /// <summary>
-        /// 新读写器加一行，已有的更新其行
-        /// </summary>
-        private void ShowDevice(GMulticast model, DataGridViewRow dgvr)
-        {
             if (dgvr == null)
             {
                 dgvr = dgvDevices.Rows[dgvDevices.Rows.Add()];
