@@ -259,6 +259,7 @@ namespace GReader.Tests
                     Assert.Equal(new[] { "COM12", "COM7" }, Field<ComboBox>(dialog, "comboBoxEx_Coms").Items.Cast<object>().Select(o => o.ToString()));
                     Assert.Empty(Field<ComboBox>(dialog, "comboBoxEx_UsbHidSelect").Items);
                 }
+                Assert.Equal(new[] { "COM12", "COM7" }, FrmCreateClientPerformance.GetSerialPortNames());   // the performance connect dialog's list
             }
             finally
             {

@@ -27,7 +27,7 @@ namespace DrataVel.Reader.Demo.Frms
         [DllImport("advapi32.dll", SetLastError = true, CharSet = CharSet.Ansi, ExactSpelling = true, EntryPoint = "RegOpenKeyA")]
         private static extern int RegOpenKey(IntPtr arg0, string arg1, ref IntPtr arg2);
         [DllImport("advapi32.dll", SetLastError = true, CharSet = CharSet.Ansi, ExactSpelling = true, EntryPoint = "RegEnumValueA")]
-        private static extern int RegEnumValue(IntPtr arg0, int arg1, [In, Out, MarshalAs(UnmanagedType.VBByRefStr)] ref string arg2, ref int arg3, int arg4, int arg5, [In, Out, MarshalAs(UnmanagedType.VBByRefStr)] ref string arg6, ref int arg7);
+        private static extern int RegEnumValue(IntPtr arg0, int arg1, [MarshalAs(UnmanagedType.VBByRefStr)] ref string arg2, ref int arg3, int arg4, int arg5, [MarshalAs(UnmanagedType.VBByRefStr)] ref string arg6, ref int arg7);
         public FrmPerformance perfForm;
         private eConnectType _type;
         /// <summary>
